@@ -1,0 +1,13 @@
+namespace GalreTia.Infrastructure.Enums
+{
+    /// <summary>
+    /// Reported to callers through IGlucometerInterface.UpdateMeasures.
+    /// </summary>
+    public enum RocheMeasuresEnum
+    {
+        NEWVALUES,
+        WITHOUTVALUES,
+        VALUESWITHERRORS,
+        ERROR
+    }
+}

@@ -1,0 +1,10 @@
+namespace GalreTia.Infrastructure.Interfaces
+{
+    public interface IStartSetttings
+    {
+        /// <summary>
+        /// Takes no arguments and returns nothing.
+        /// </summary>
+        void StartSettings();
+    }
+}

@@ -1,0 +1,17 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace GalreTia.Views.OnBoarding.WearablesInstructions.KN550BTTensiometer
+{
+    ///View with Connect to Device and image
+    [XamlFilePath("Views/OnBoarding/WearablesInstructions/KN550BTTensiometer/KN550BTTensiometerInstructionsView4.xaml")]
+    public partial class KN550BTTensiometerInstructionsView4 : ContentView
+    {
+        public KN550BTTensiometerInstructionsView4()
+        {
+            // Builds the heading, image and text from the paired XAML; without this call the view
+            // stays empty.
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using GalreTia.Resources;
+using GalreTia.Views.OnBoarding.WearablesInstructions.ChestStrap;
+using Xamarin.Forms;
+
+namespace GalreTia.Views.OnBoarding.WearablesInstructions.PO3Oximeter
+{
+    public partial class PO3OximeterInstructionsView1 : ContentView
+    {
+        public PO3OximeterInstructionsView1()
+        {
+            // Builds the XAML layout; localized text and images are read once here.
+            InitializeComponent();
+        }
+    }
+}

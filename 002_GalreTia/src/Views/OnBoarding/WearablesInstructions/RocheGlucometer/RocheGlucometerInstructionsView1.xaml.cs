@@ -1,0 +1,12 @@
+namespace GalreTia.Views.OnBoarding.WearablesInstructions.RocheGlucometer
+{
+	[global::Xamarin.Forms.Xaml.XamlFilePath("Views/OnBoarding/WearablesInstructions/RocheGlucometer/RocheGlucometerInstructionsView1.xaml")]
+	public partial class RocheGlucometerInstructionsView1 : global::Xamarin.Forms.ContentView
+	{
+		public RocheGlucometerInstructionsView1 ()
+		{
+			// Builds the layout from the paired XAML; without it the view stays empty.
+			InitializeComponent ();
+		}
+	}
+}

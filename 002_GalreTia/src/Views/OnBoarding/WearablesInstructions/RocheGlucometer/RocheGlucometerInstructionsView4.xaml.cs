@@ -1,0 +1,14 @@
+namespace GalreTia.Views.OnBoarding.WearablesInstructions.RocheGlucometer
+{
+    using Xamarin.Forms;
+    using Xamarin.Forms.Xaml;
+
+    [XamlFilePath("Views/OnBoarding/WearablesInstructions/RocheGlucometer/RocheGlucometerInstructionsView4.xaml")]
+    public partial class RocheGlucometerInstructionsView4 : ContentView
+    {
+        /// <summary>
+        /// Builds the XAML tree; x:Static texts and images are read only once, here.
+        /// </summary>
+        public RocheGlucometerInstructionsView4() => this.InitializeComponent();
+    }
+}

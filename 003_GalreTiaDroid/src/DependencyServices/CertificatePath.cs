@@ -1,0 +1,41 @@
+using System;
+using System.IO;
+
+using Android.App;
+using Android.OS;
+
+using GalreTia.Interfaces;
+
+namespace GalreTia.Droid.DependencyServices
+{
+    public class CertificatePath : ICertificatePath
+    {
+        /// <summary>
+        /// Copies the asset to the external storage root only once. Later calls return the existing
+        /// file unchanged. Example: ("ca", "pem") gives "&lt;storage&gt;/ca.pem".
+        /// </summary>
+        public string GetCertificatePath(string fileName, string fileType)
+        {
+            string fileNameExtension = fileName + "." + fileType;
+            var filepath = Path.Combine(Android.OS.Environment.ExternalStorageDirectory.ToString(), fileNameExtension);
+            if (!File.Exists(filepath))
+            {
+                using (BinaryReader br = new BinaryReader(Application.Context.Assets.Open(fileNameExtension)))
+                {
+                    using (BinaryWriter bw = new BinaryWriter(new FileStream(filepath, FileMode.Create)))
+                    {
+                        byte[] buffer = new byte[2048];
+                        int length = 0;
+                        // Read returns 0 at the end of the asset; short reads write only length
+                        // bytes.
+                        while ((length = br.Read(buffer, 0, buffer.Length)) > 0)
+                        {
+                            bw.Write(buffer, 0, length);
+                        }
+                    }
+                }
+            }
+            return filepath;
+        }
+    }
+}
