@@ -7,7 +7,7 @@ namespace Com.Galvavo.Ble
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.galvavo.ble']/class[@name='BLEManager']"
 	[global::Android.Runtime.Register ("com/galvavo/ble/BLEManager", DoNotGenerateAcw=true)]
-	public sealed class BLEManager : global::Java.Lang.Object {
+	public sealed unsafe class BLEManager : global::Java.Lang.Object {
 		/// <summary>
 		/// This is the handle of the Java class, resolved through _members. Every caller reads it
 		/// from the same cached lookup.

@@ -124,7 +124,6 @@ namespace Com.Galvavo.Ble.Callback {
 			/// JNI calls registered native methods with the C calling convention, so the delegate's
 			/// function pointer must use Cdecl.
 			/// </summary>
-			[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 			static void n_OnExchangeDataStart_Lcom_galvavo_ble_protocol_model_DeviceExchangeDataStartPara_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
 				// Java passes its own local references for this call and frees them when it
@@ -160,7 +159,6 @@ namespace Com.Galvavo.Ble.Callback {
 				return cb_onExchangeDateIng_Lcom_galvavo_ble_protocol_model_DeviceExchangeDataIngPara_;
 			}
 
-			[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 			static void n_OnExchangeDateIng_Lcom_galvavo_ble_protocol_model_DeviceExchangeDataIngPara_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
 				global::Com.Galvavo.Ble.Callback.DeviceExchangeDataCallBack.ICallBack __this = global::Java.Lang.Object.GetObject<global::Com.Galvavo.Ble.Callback.DeviceExchangeDataCallBack.ICallBack> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -188,7 +186,6 @@ namespace Com.Galvavo.Ble.Callback {
 				return cb_onExchangeDatePause_Lcom_galvavo_ble_protocol_model_DeviceExchangeDataPausePara_;
 			}
 
-			[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 			static void n_OnExchangeDatePause_Lcom_galvavo_ble_protocol_model_DeviceExchangeDataPausePara_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
 				global::Com.Galvavo.Ble.Callback.DeviceExchangeDataCallBack.ICallBack __this = global::Java.Lang.Object.GetObject<global::Com.Galvavo.Ble.Callback.DeviceExchangeDataCallBack.ICallBack> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -216,7 +213,6 @@ namespace Com.Galvavo.Ble.Callback {
 				return cb_onExchangeDateResume_Lcom_galvavo_ble_protocol_model_DeviceExchangeDataResumePara_;
 			}
 
-			[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 			static void n_OnExchangeDateResume_Lcom_galvavo_ble_protocol_model_DeviceExchangeDataResumePara_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
 				global::Com.Galvavo.Ble.Callback.DeviceExchangeDataCallBack.ICallBack __this = global::Java.Lang.Object.GetObject<global::Com.Galvavo.Ble.Callback.DeviceExchangeDataCallBack.ICallBack> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -244,7 +240,6 @@ namespace Com.Galvavo.Ble.Callback {
 				return cb_onExchangeDateStop_Lcom_galvavo_ble_protocol_model_DeviceExchangeDataStopPara_;
 			}
 
-			[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 			static void n_OnExchangeDateStop_Lcom_galvavo_ble_protocol_model_DeviceExchangeDataStopPara_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
 				global::Com.Galvavo.Ble.Callback.DeviceExchangeDataCallBack.ICallBack __this = global::Java.Lang.Object.GetObject<global::Com.Galvavo.Ble.Callback.DeviceExchangeDataCallBack.ICallBack> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;

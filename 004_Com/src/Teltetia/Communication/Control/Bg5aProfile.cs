@@ -11,7 +11,7 @@ namespace Com.Teltetia.Communication.Control {
 	/// com/teltetia/communication/control/Bg5aProfile
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/teltetia/communication/control/Bg5aProfile", DoNotGenerateAcw=true)]
-	public class Bg5aProfile : global::Com.Teltetia.Sdk.Command.Bg5a.Bg5aMessageKey, global::Com.Teltetia.Communication.Control.IBaseProfile {
+	public unsafe class Bg5aProfile : global::Com.Teltetia.Sdk.Command.Bg5a.Bg5aMessageKey, global::Com.Teltetia.Communication.Control.IBaseProfile {
 
 
 		/// <summary>

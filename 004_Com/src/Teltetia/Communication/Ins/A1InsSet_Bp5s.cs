@@ -11,7 +11,7 @@ namespace Com.Teltetia.Communication.Ins {
 	/// class is emitted for this type. The name must match the one passed to _members below.
 	/// </summary>
 	[global::Android.Runtime.RegisterAttribute ("com/teltetia/communication/ins/A1InsSet_Bp5s", DoNotGenerateAcw=true)]
-	public class A1InsSet_Bp5s : global::Java.Lang.Object, global::Com.Teltetia.Communication.Base.Protocol.IGetBaseCommProtocolCallback {
+	public class A1InsSet_Bp5s : global::Java.Lang.Object, global::Com.Teltetia.Communication.Ins.IGetBaseCommProtocolCallback {
 
 		/// <summary>
 		/// One cached delegate per Java method that a subclass can override. They are static and

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Teltetia.Communication.Manager {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.teltetia.communication.manager']/class[@name='telteTiaDeviceHs6Callback']"
 	[Register ("com/teltetia/communication/manager/telteTiaDeviceHs6Callback", DoNotGenerateAcw=true)]
-	public abstract class TelteTiaDeviceHs6Callback : global::Java.Lang.Object {
+	public abstract unsafe class TelteTiaDeviceHs6Callback : global::Java.Lang.Object {
 
 		/// <summary>
 		/// The JNI name keeps the Java spelling with a lowercase i, unlike the C# type name.

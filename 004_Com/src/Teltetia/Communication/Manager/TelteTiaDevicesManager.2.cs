@@ -5,7 +5,7 @@ using Java.Interop;
 
 namespace Com.Teltetia.Communication.Manager
 {
-	public partial class TelteTiaDevicesManager : Java.Lang.Object
+	public unsafe partial class TelteTiaDevicesManager : Java.Lang.Object
 	{
 		public virtual IList<string> Am5Devices {
 			// The three strings must stay in step: the Java method name, its JNI signature, and

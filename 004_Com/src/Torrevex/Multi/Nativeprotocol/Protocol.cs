@@ -12,7 +12,7 @@ namespace Com.Torrevex.Multi.Nativeprotocol
     /// class of this name is used as is.
     /// </summary>
     [Register("com/torrevex/multi/nativeprotocol/Protocol", DoNotGenerateAcw = true)]
-    public class Protocol : Java.Lang.Object
+    public unsafe class Protocol : Java.Lang.Object
     {
         /// <summary>
         /// Every field and method lookup in this class goes through this peer table. Members are

@@ -6,7 +6,7 @@ namespace Com.Galvavo.Ble.Protocol.Model
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.galvavo.ble.protocol.model']/class[@name='BloodPressureAdjustDeviceReplyInfo']"
 	[global::Android.Runtime.Register ("com/galvavo/ble/protocol/model/BloodPressureAdjustDeviceReplyInfo", DoNotGenerateAcw=true)]
-	public class BloodPressureAdjustDeviceReplyInfo : global::Java.Lang.Object
+	public unsafe class BloodPressureAdjustDeviceReplyInfo : global::Java.Lang.Object
 	{
 		/// <summary>
 		/// The JNI class name must match the Register attribute exactly, or every field and method

@@ -6,7 +6,7 @@ namespace Com.Galvavo.Ble.Protocol.Model
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.galvavo.ble.protocol.model']/class[@name='BloodPressureAdjustPara']"
 	[global::Android.Runtime.Register ("com/galvavo/ble/protocol/model/BloodPressureAdjustPara", DoNotGenerateAcw=true)]
-	public class BloodPressureAdjustPara : global::Java.Lang.Object, global::Java.IO.ISerializable
+	public unsafe class BloodPressureAdjustPara : global::Java.Lang.Object, global::Java.IO.ISerializable
 	{
 		/// <summary>
 		/// The JNI class name must match the Register attribute, or field access fails at runtime.

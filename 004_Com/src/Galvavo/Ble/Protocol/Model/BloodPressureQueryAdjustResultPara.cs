@@ -6,7 +6,7 @@ namespace Com.Galvavo.Ble.Protocol.Model
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.galvavo.ble.protocol.model']/class[@name='BloodPressureQueryAdjustResultPara']"
 	[global::Android.Runtime.Register ("com/galvavo/ble/protocol/model/BloodPressureQueryAdjustResultPara", DoNotGenerateAcw=true)]
-	public class BloodPressureQueryAdjustResultPara : global::Java.Lang.Object, global::Java.IO.ISerializable
+	public unsafe class BloodPressureQueryAdjustResultPara : global::Java.Lang.Object, global::Java.IO.ISerializable
 	{
 		/// <summary>
 		/// This class binds no fields or methods of its own. An instance carries only its Java

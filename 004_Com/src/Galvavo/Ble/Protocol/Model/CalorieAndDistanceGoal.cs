@@ -6,7 +6,7 @@ namespace Com.Galvavo.Ble.Protocol.Model
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.galvavo.ble.protocol.model']/class[@name='CalorieAndDistanceGoal']"
 	[global::Android.Runtime.Register ("com/galvavo/ble/protocol/model/CalorieAndDistanceGoal", DoNotGenerateAcw=true)]
-	public class CalorieAndDistanceGoal : global::Java.Lang.Object
+	public unsafe class CalorieAndDistanceGoal : global::Java.Lang.Object
 	{
 		/// <summary>
 		/// Unlike the neighbouring models, this type does not implement ISerializable. The JNI name

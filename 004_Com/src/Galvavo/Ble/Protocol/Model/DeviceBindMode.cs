@@ -6,7 +6,7 @@ namespace Com.Galvavo.Ble.Protocol.Model
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.galvavo.ble.protocol.model']/class[@name='DeviceBindMode']"
 	[global::Android.Runtime.Register ("com/galvavo/ble/protocol/model/DeviceBindMode", DoNotGenerateAcw=true)]
-	public class DeviceBindMode : global::Java.Lang.Object, global::Java.IO.ISerializable
+	public unsafe class DeviceBindMode : global::Java.Lang.Object, global::Java.IO.ISerializable
 	{
 		/// <summary>
 		/// The SYS_MODE_* constants are 0 no bind, 1 bind and 2 OTA mode. They are compiled into

@@ -57,7 +57,7 @@ namespace Com.Galvavo.Ble.Protocol.Model {
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "The default constructor is preserved when the managed type is preserved.")]
 		
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.galvavo.ble.protocol.model']/class[@name='LongSit']/constructor[@name='LongSit' and count(parameter)=0]"
-		[global::System.Runtime.CompilerServices.RegisterAttribute (".ctor", "()V", "")]
+		[global::Android.Runtime.Register (".ctor", "()V", "")]
 		public unsafe LongSit () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle is already attached when the Java side created the object first; creating
@@ -277,7 +277,7 @@ namespace Com.Galvavo.Ble.Protocol.Model {
 		public unsafe virtual int EndHour {
 			// The first two arguments must match the Java method name and JNI signature; the third
 			// names the handler method above.
-			[global::System.Runtime.CompilerServices.RegisterAttribute ("getEndHour", "()I", "GetGetEndHourHandler")]
+			[global::Android.Runtime.Register ("getEndHour", "()I", "GetGetEndHourHandler")]
 			get {
 				const string __id = "getEndHour.()I";
 
@@ -288,7 +288,7 @@ namespace Com.Galvavo.Ble.Protocol.Model {
 				} finally {
 				}
 			}
-			[global::System.Runtime.CompilerServices.RegisterAttribute ("setEndHour", "(I)V", "GetSetEndHour_IHandler")]
+			[global::Android.Runtime.Register ("setEndHour", "(I)V", "GetSetEndHour_IHandler")]
 			set {
 				const string __id = "setEndHour.(I)V";
 
@@ -306,7 +306,7 @@ namespace Com.Galvavo.Ble.Protocol.Model {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvavo.ble.protocol.model']/class[@name='LongSit']/method[@name='getEndMinute' and count(parameter)=0]"
 		public unsafe virtual int EndMinute {
-			[global::System.Runtime.CompilerServices.RegisterAttribute ("getEndMinute", "()I", "GetGetEndMinuteHandler")]
+			[global::Android.Runtime.Register ("getEndMinute", "()I", "GetGetEndMinuteHandler")]
 			get {
 				const string __id = "getEndMinute.()I";
 
@@ -316,7 +316,7 @@ namespace Com.Galvavo.Ble.Protocol.Model {
 				} finally {
 				}
 			}
-			[global::System.Runtime.CompilerServices.RegisterAttribute ("setEndMinute", "(I)V", "GetSetEndMinute_IHandler")]
+			[global::Android.Runtime.Register ("setEndMinute", "(I)V", "GetSetEndMinute_IHandler")]
 			set {
 				const string __id = "setEndMinute.(I)V";
 
@@ -331,7 +331,7 @@ namespace Com.Galvavo.Ble.Protocol.Model {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvavo.ble.protocol.model']/class[@name='LongSit']/method[@name='getInterval' and count(parameter)=0]"
 		public unsafe virtual int Interval {
-			[global::System.Runtime.CompilerServices.RegisterAttribute ("getInterval", "()I", "GetGetIntervalHandler")]
+			[global::Android.Runtime.Register ("getInterval", "()I", "GetGetIntervalHandler")]
 			get {
 				const string __id = "getInterval.()I";
 
@@ -341,7 +341,7 @@ namespace Com.Galvavo.Ble.Protocol.Model {
 				} finally {
 				}
 			}
-			[global::System.Runtime.CompilerServices.RegisterAttribute ("setInterval", "(I)V", "GetSetInterval_IHandler")]
+			[global::Android.Runtime.Register ("setInterval", "(I)V", "GetSetInterval_IHandler")]
 			set {
 				const string __id = "setInterval.(I)V";
 
@@ -358,7 +358,7 @@ namespace Com.Galvavo.Ble.Protocol.Model {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvavo.ble.protocol.model']/class[@name='LongSit']/method[@name='isOnOff' and count(parameter)=0]"
 		public unsafe virtual bool OnOff {
-			[global::System.Runtime.CompilerServices.RegisterAttribute ("isOnOff", "()Z", "GetIsOnOffHandler")]
+			[global::Android.Runtime.Register ("isOnOff", "()Z", "GetIsOnOffHandler")]
 			get {
 				const string __id = "isOnOff.()Z";
 
@@ -368,7 +368,7 @@ namespace Com.Galvavo.Ble.Protocol.Model {
 				} finally {
 				}
 			}
-			[global::System.Runtime.CompilerServices.RegisterAttribute ("setOnOff", "(Z)V", "GetSetOnOff_ZHandler")]
+			[global::Android.Runtime.Register ("setOnOff", "(Z)V", "GetSetOnOff_ZHandler")]
 			set {
 				const string __id = "setOnOff.(Z)V";
 
@@ -385,7 +385,7 @@ namespace Com.Galvavo.Ble.Protocol.Model {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvavo.ble.protocol.model']/class[@name='LongSit']/method[@name='getStartHour' and count(parameter)=0]"
 		public unsafe virtual int StartHour {
-			[global::System.Runtime.CompilerServices.RegisterAttribute ("getStartHour", "()I", "GetGetStartHourHandler")]
+			[global::Android.Runtime.Register ("getStartHour", "()I", "GetGetStartHourHandler")]
 			get {
 				const string __id = "getStartHour.()I";
 
@@ -395,7 +395,7 @@ namespace Com.Galvavo.Ble.Protocol.Model {
 				} finally {
 				}
 			}
-			[global::System.Runtime.CompilerServices.RegisterAttribute ("setStartHour", "(I)V", "GetSetStartHour_IHandler")]
+			[global::Android.Runtime.Register ("setStartHour", "(I)V", "GetSetStartHour_IHandler")]
 			set {
 				const string __id = "setStartHour.(I)V";
 
@@ -410,7 +410,7 @@ namespace Com.Galvavo.Ble.Protocol.Model {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvavo.ble.protocol.model']/class[@name='LongSit']/method[@name='getStartMinute' and count(parameter)=0]"
 		public unsafe virtual int StartMinute {
-			[global::System.Runtime.CompilerServices.RegisterAttribute ("getStartMinute", "()I", "GetGetStartMinuteHandler")]
+			[global::Android.Runtime.Register ("getStartMinute", "()I", "GetGetStartMinuteHandler")]
 			get {
 				const string __id = "getStartMinute.()I";
 
@@ -420,7 +420,7 @@ namespace Com.Galvavo.Ble.Protocol.Model {
 				} finally {
 				}
 			}
-			[global::System.Runtime.CompilerServices.RegisterAttribute ("setStartMinute", "(I)V", "GetSetStartMinute_IHandler")]
+			[global::Android.Runtime.Register ("setStartMinute", "(I)V", "GetSetStartMinute_IHandler")]
 			set {
 				const string __id = "setStartMinute.(I)V";
 
@@ -476,7 +476,7 @@ namespace Com.Galvavo.Ble.Protocol.Model {
 		#pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvavo.ble.protocol.model']/class[@name='LongSit']/method[@name='getWeeks' and count(parameter)=0]"
-		[global::System.Runtime.CompilerServices.RegisterAttribute ("getWeeks", "()[Z", "GetGetWeeksHandler")]
+		[global::Android.Runtime.Register ("getWeeks", "()[Z", "GetGetWeeksHandler")]
 		public unsafe virtual bool[] GetWeeks ()
 		{
 			const string __id = "getWeeks.()[Z";
@@ -491,7 +491,7 @@ namespace Com.Galvavo.Ble.Protocol.Model {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvavo.ble.protocol.model']/class[@name='LongSit']/method[@name='setWeeks' and count(parameter)=1 and parameter[1][@type='boolean[]']]"
-		[global::System.Runtime.CompilerServices.RegisterAttribute ("setWeeks", "([Z)V", "GetSetWeeks_arrayZHandler")]
+		[global::Android.Runtime.Register ("setWeeks", "([Z)V", "GetSetWeeks_arrayZHandler")]
 		public unsafe virtual void SetWeeks (bool[]? p0)
 		{
 			const string __id = "setWeeks.([Z)V";

@@ -219,7 +219,7 @@ namespace Com.Galvavo.Ble.Protocol.Model {
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "The default constructor is preserved when the managed type is preserved.")]
 		
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.galvavo.ble.protocol.model']/class[@name='Menstrual']/constructor[@name='Menstrual' and count(parameter)=0]"
-		[global::System.Runtime.CompilerServices.RegisterAttribute (".ctor", "()V", "")]
+		[global::Android.Runtime.Register (".ctor", "()V", "")]
 		public unsafe Menstrual () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle is already attached when the Java side created the object first; creating

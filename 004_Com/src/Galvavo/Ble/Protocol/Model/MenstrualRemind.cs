@@ -120,7 +120,7 @@ namespace Com.Galvavo.Ble.Protocol.Model {
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "The default constructor is preserved when the managed type is preserved.")]
 		
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.galvavo.ble.protocol.model']/class[@name='MenstrualRemind']/constructor[@name='MenstrualRemind' and count(parameter)=0]"
-		[global::System.Runtime.CompilerServices.RegisterAttribute (".ctor", "()V", "")]
+		[global::Android.Runtime.Register (".ctor", "()V", "")]
 		public unsafe MenstrualRemind () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle is already attached when the Java side created the object first; a second

@@ -10,7 +10,6 @@ using Java.Util;
 using Com.Teltetia.Communication.Utils;
 using Java.IO;
 using Java.Net;
-using Com.Teltetia.Communication.Ble.Protocol;
 
 namespace Com.Teltetia.Communication.Base.Protocol
 {

@@ -7,7 +7,7 @@ namespace Com.Teltetia.Sdk.Command.Am6 {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.teltetia.sdk.command.am6']/class[@name='Am6Command']"
 	[global::Android.Runtime.Register ("com/teltetia/sdk/command/am6/Am6Command", DoNotGenerateAcw=true)]
-	public partial class Am6Command : global::Com.Teltetia.Sdk.Command.Am6.AuthCommand, global::Com.Teltetia.Sdk.Command.ICommonCommand {
+	public partial class Am6Command : global::Com.Teltetia.Sdk.Command.AuthCommand, global::Com.Teltetia.Sdk.Command.ICommonCommand {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.teltetia.sdk.command.am6']/class[@name='Am6Command']/field[@name='AccessoryName']"
 		[Register ("AccessoryName")]

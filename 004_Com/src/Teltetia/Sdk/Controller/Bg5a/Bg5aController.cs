@@ -10,7 +10,7 @@ namespace Com.Teltetia.Sdk.Controller.Bg5a
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.teltetia.sdk.controller.bg5a']/class[@name='Bg5aController']"
 	[global::Android.Runtime.Register ("com/teltetia/sdk/controller/bg5a/Bg5aController", DoNotGenerateAcw=true)]
-	public class Bg5aController : global::Com.Teltetia.Sdk.Controller.Bg5a.BleBaseController, global::Com.Teltetia.Sdk.Controller.ICommonController {
+	public class Bg5aController : global::Com.Teltetia.Sdk.Controller.BleBaseController, global::Com.Teltetia.Sdk.Controller.ICommonController {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.teltetia.sdk.controller.bg5a']/class[@name='Bg5aController']/field[@name='DeviceType']"
 		[Register ("DeviceType")]
 		public new const string DeviceType = (string) "BG5A";

@@ -7,7 +7,7 @@ namespace Com.Galvavo.Ble.Data.Manage.Database
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.galvavo.ble.data.manage.database']/class[@name='HealthActivity']"
 	[global::Android.Runtime.Register ("com/galvavo/ble/data/manage/database/HealthActivity", DoNotGenerateAcw=true)]
-	public class HealthActivity : global::Java.Lang.Object {
+	public unsafe class HealthActivity : global::Java.Lang.Object {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.galvavo.ble.data.manage.database']/class[@name='HealthActivity']/field[@name='aerobic_mins']"
 		[Register ("aerobic_mins")]

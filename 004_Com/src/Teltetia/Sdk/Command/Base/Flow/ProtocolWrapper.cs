@@ -7,7 +7,7 @@ using System.Text;
 
 namespace Com.Teltetia.Sdk.Command.Base.Flow {
 	[global::Android.Runtime.Register ("com/teltetia/sdk/command/base/flow/ProtocolWrapper", DoNotGenerateAcw=true)]
-	public partial class ProtocolWrapper : global::Java.Lang.Object, global::Com.Teltetia.Sdk.Command.Base.Flow.ICommonBaseProtocol {
+	public partial class ProtocolWrapper : global::Java.Lang.Object, global::Com.Teltetia.Sdk.Command.Base.ICommonBaseProtocol {
 
 		internal static new IntPtr class_ref {
 			get {

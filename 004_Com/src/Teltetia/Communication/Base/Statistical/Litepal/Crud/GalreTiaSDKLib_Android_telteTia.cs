@@ -6,7 +6,7 @@ namespace Com.Teltetia.Communication.Base.Statistical.Litepal.Crud {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.teltetia.communication.base.statistical.litepal.crud']/class[@name='One2OneAnalyzer']"
 	[global::Android.Runtime.Register ("com/teltetia/communication/base/statistical/litepal/crud/One2OneAnalyzer", DoNotGenerateAcw=true)]
-	public class One2OneAnalyzer : global::Com.Teltetia.Communication.Base.Statistical.Litepal.Crud.LitePalBase {
+	public class One2OneAnalyzer : global::Com.Teltetia.Communication.Base.Statistical.Litepal.LitePalBase {
 		/// <summary>
 		/// One2OneAnalyzer wraps the Java class of the same name so .NET code can call or override
 		/// its protected steps. All JNI method and constructor lookups go through this table. Each

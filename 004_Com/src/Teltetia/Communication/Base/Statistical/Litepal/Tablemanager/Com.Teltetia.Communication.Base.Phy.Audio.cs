@@ -6,7 +6,7 @@ namespace Com.Teltetia.Communication.Base.Statistical.Litepal.Tablemanager {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.teltetia.communication.base.statistical.litepal.tablemanager']/class[@name='Generator']"
 	[global::Android.Runtime.Register ("com/teltetia/communication/base/statistical/litepal/tablemanager/Generator", DoNotGenerateAcw=true)]
-	public abstract class Generator : global::Com.Teltetia.Communication.Base.Statistical.Litepal.Tablemanager.LitePalBase {
+	public abstract class Generator : global::Com.Teltetia.Communication.Base.Statistical.Litepal.LitePalBase {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.teltetia.communication.base.statistical.litepal.tablemanager']/class[@name='Generator']/field[@name='TAG']"
 		[Register ("TAG")]
 		public const string Tag = (string) "Generator";

@@ -1,0 +1,104 @@
+// Stand-in for the Android platform (Mono.Android): Android.OS.
+using System;
+using System.Collections.Generic;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Android.OS
+{
+	[Register ("android/os/Bundle", DoNotGenerateAcw = true)]
+	public sealed partial class Bundle : Java.Lang.Object
+	{
+		readonly Dictionary<string, string> strings = new Dictionary<string, string> ();
+		public Bundle () { }
+		internal Bundle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public void PutString (string key, string value) => strings [key] = value;
+		public string GetString (string key) => key != null && strings.TryGetValue (key, out var v) ? v : null;
+	}
+
+	/// <summary>What the program runs on (reported as Android 13).</summary>
+	public static partial class Build
+	{
+		public static partial class VERSION
+		{
+			public static BuildVersionCodes SdkInt => BuildVersionCodes.Tiramisu;
+		}
+	}
+
+	public enum BuildVersionCodes
+	{
+		Lollipop = 21,
+		M = 23,
+		N = 24,
+		O = 26,
+		P = 28,
+		Q = 29,
+		R = 30,
+		S = 31,
+		SV2 = 32,
+		Tiramisu = 33,
+	}
+
+	public static partial class Environment
+	{
+		/// <summary>The user's local application data folder plays the shared storage.</summary>
+		public static Java.IO.File ExternalStorageDirectory
+			=> new Java.IO.File (System.Environment.GetFolderPath (System.Environment.SpecialFolder.LocalApplicationData, System.Environment.SpecialFolderOption.Create));
+	}
+
+	[Register ("android/os/Looper", DoNotGenerateAcw = true)]
+	public sealed partial class Looper : Java.Lang.Object
+	{
+		static readonly Looper main = new Looper ();
+		Looper () { }
+		internal Looper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public static Looper MainLooper => main;
+		public static Looper MyLooper () => main;
+	}
+
+	[Register ("android/os/Message", DoNotGenerateAcw = true)]
+	public sealed partial class Message : Java.Lang.Object
+	{
+		public Message () { }
+		internal Message (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public int What { get; set; }
+		public int Arg1 { get; set; }
+		public int Arg2 { get; set; }
+		public Java.Lang.Object Obj { get; set; }
+	}
+
+	/// <summary>A message sent to the handler is handled at once on the caller's thread.</summary>
+	[Register ("android/os/Handler", DoNotGenerateAcw = true)]
+	public partial class Handler : Java.Lang.Object
+	{
+		public Handler () { }
+		public Handler (Looper looper) { }
+		protected Handler (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public virtual void HandleMessage (Message msg) { }
+		public bool SendMessage (Message msg) { HandleMessage (msg); return true; }
+		public bool Post (Action action) { action (); return true; }
+	}
+
+	[Register ("android/os/HandlerThread", DoNotGenerateAcw = true)]
+	public partial class HandlerThread : Java.Lang.Thread
+	{
+		public HandlerThread (string name) { }
+		protected HandlerThread (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public virtual Looper Looper => Looper.MainLooper;
+	}
+
+	[Register ("android/os/Parcelable", "", "Android.OS.IParcelableInvoker")]
+	public partial interface IParcelable : IJavaObject, IJavaPeerable { }
+
+	[Register ("android/os/Parcelable$Creator", "", "Android.OS.IParcelableCreatorInvoker")]
+	public partial interface IParcelableCreator : IJavaObject, IJavaPeerable { }
+
+	[Register ("android/os/Parcel", DoNotGenerateAcw = true)]
+	public sealed partial class Parcel : Java.Lang.Object
+	{
+		internal Parcel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Flags]
+	public enum ParcelableWriteFlags { None = 0, ReturnValue = 1 }
+}
