@@ -276,7 +276,7 @@ namespace Com.Teldalor.Pclinklibrary.Usb_cdc {
 			global::Com.Teldalor.Pclinklibrary.Usb_cdc.AbstractUSBDeviceManager __this = global::Java.Lang.Object.GetObject<global::Com.Teldalor.Pclinklibrary.Usb_cdc.AbstractUSBDeviceManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			// The array belongs to the Java caller; this makes a managed copy for the override to
 			// work on.
-			byte[] paramArrayOfByte = (byte[]) global::Android.Runtime.JNIEnv.GetArray (native_paramArrayOfByte, Android.Runtime.JniHandleOwnership.DoNotTransfer, typeof (byte));
+			byte[] paramArrayOfByte = (byte[]) global::Android.Runtime.JNIEnv.GetArray (native_paramArrayOfByte, global::Android.Runtime.JniHandleOwnership.DoNotTransfer, typeof (byte));
 			string paramString = global::Android.Runtime.JNIEnv.GetString (native_paramString, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.GetRawDdescriptors (paramArrayOfByte, paramString));
 		// The managed override may have changed the array, so its contents are copied back into
@@ -419,7 +419,7 @@ namespace Com.Teldalor.Pclinklibrary.Usb_cdc {
 		static void n_PrintRawDescriptors_arrayBLjava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_paramArrayOfByte, IntPtr native_paramString)
 		{
 			global::Com.Teldalor.Pclinklibrary.Usb_cdc.AbstractUSBDeviceManager __this = global::Java.Lang.Object.GetObject<global::Com.Teldalor.Pclinklibrary.Usb_cdc.AbstractUSBDeviceManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			byte[] paramArrayOfByte = (byte[]) global::Android.Runtime.JNIEnv.GetArray (native_paramArrayOfByte, Android.Runtime.JniHandleOwnership.DoNotTransfer, typeof (byte));
+			byte[] paramArrayOfByte = (byte[]) global::Android.Runtime.JNIEnv.GetArray (native_paramArrayOfByte, global::Android.Runtime.JniHandleOwnership.DoNotTransfer, typeof (byte));
 			string paramString = global::Android.Runtime.JNIEnv.GetString (native_paramString, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.PrintRawDescriptors (paramArrayOfByte, paramString);
 		// Copies any changes made by the managed override back into the Java caller's array.
@@ -488,7 +488,7 @@ namespace Com.Teldalor.Pclinklibrary.Usb_cdc {
 		static void n_Send_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Teldalor.Pclinklibrary.Usb_cdc.AbstractUSBDeviceManager __this = global::Java.Lang.Object.GetObject<global::Com.Teldalor.Pclinklibrary.Usb_cdc.AbstractUSBDeviceManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			byte[] p0 = (byte[]) global::Android.Runtime.JNIEnv.GetArray (native_p0, Android.Runtime.JniHandleOwnership.DoNotTransfer, typeof (byte));
+			byte[] p0 = (byte[]) global::Android.Runtime.JNIEnv.GetArray (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer, typeof (byte));
 			__this.Send (p0);
 		// Send receives a managed copy of the Java array, so anything the override writes into it
 		// is copied back to the Java side.

@@ -94,7 +94,7 @@ namespace Com.Teldalor.Pclinklibrary.Util {
 				__args [1] = new global::Java.Interop.JniArgumentValue (native_message);
 				// A null throwable is passed as a Java null, which selects no exception but still
 				// calls the three-argument overload.
-				__args [2] = new global::Java.Interop.JniArgumentValue ((t == null) ? IntPtr.Zero : ((global::Java.Lang.Object) t).Handle);
+				__args [2] = new global::Java.Interop.JniArgumentValue ((t == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) t).Handle);
 				_members.StaticMethods.InvokeVoidMethod ("error.(Ljava/lang/Class;Ljava/lang/String;Ljava/lang/Throwable;)V", __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_message);
@@ -158,7 +158,7 @@ namespace Com.Teldalor.Pclinklibrary.Util {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [3];
 				__args [0] = new global::Java.Interop.JniArgumentValue ((c == null) ? IntPtr.Zero : ((global::Java.Lang.Object) c).Handle);
 				__args [1] = new global::Java.Interop.JniArgumentValue (native_message);
-				__args [2] = new global::Java.Interop.JniArgumentValue ((t == null) ? IntPtr.Zero : ((global::Java.Lang.Object) t).Handle);
+				__args [2] = new global::Java.Interop.JniArgumentValue ((t == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) t).Handle);
 				_members.StaticMethods.InvokeVoidMethod ("warn.(Ljava/lang/Class;Ljava/lang/String;Ljava/lang/Throwable;)V", __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_message);

@@ -31,12 +31,12 @@ namespace Com.Teldalor.Pclinklibrary.Meter.Record
 
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		protected override nint ThresholdClass
+		{
 #if NET
 		[global::System.Diagnostics.CodeAnalysis.RequiresDynamicCode("Marshaling architecture-specific field types may require Type.MakeGenericType at run time.")]
 		[global::System.Diagnostics.CodeAnalysis.RequiresUnreferencedCode("Field and/or type may be trimmed if not referenced in user code.")]
 #endif
-		protected override nint ThresholdClass
-		{
 			get
 			{
 				return _members.JniPeerType.PeerReference.Handle;
@@ -45,12 +45,12 @@ namespace Com.Teldalor.Pclinklibrary.Meter.Record
 
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		protected override global::System.Type ThresholdType
+		{
 #if NET
 		[global::System.Diagnostics.CodeAnalysis.RequiresDynamicCode("Marshaling architecture-specific field types may require Type.MakeGenericType at run time.")]
 		[global::System.Diagnostics.CodeAnalysis.RequiresUnreferencedCode("Field and/or type may be trimmed if not referenced in user code.")]
 #endif
-		protected override global::System.Type ThresholdType
-		{
 			get
 			{
 				return _members.ManagedPeerType;

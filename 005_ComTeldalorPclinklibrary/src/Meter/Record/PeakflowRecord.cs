@@ -12,7 +12,7 @@ namespace Com.Teldalor.Pclinklibrary.Meter.Record
     /// already comes from the bound library.
     /// </summary>
     [Register("com/teldalor/pclinklibrary/meter/record/PeakflowRecord", DoNotGenerateAcw = true)]
-    public class PeakflowRecord : global::Com.Teldalor.Pclinklibrary.Meter.AbstractRecord
+    public class PeakflowRecord : global::Com.Teldalor.Pclinklibrary.Meter.Record.AbstractRecord
     {
         /// <summary>
         /// The JNI class name has to match the Java class in the jar exactly. The class and its

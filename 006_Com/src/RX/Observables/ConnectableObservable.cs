@@ -10,7 +10,7 @@ namespace RX.Observables;
 /// </summary>
 [global::Android.Runtime.Register ("rx/observables/ConnectableObservable", DoNotGenerateAcw=true)]
 [global::Java.Interop.JavaTypeParameters (new global::System.String [] {"T"})]
-public abstract class ConnectableObservable : global::RX.Observables.Observable {
+public abstract class ConnectableObservable : global::RX.Observable {
 	// These are JNI callback delegates, one per overridable method. Each is built on first use by
 	// its Get...Handler method and reused afterwards, so Java overrides reach the managed virtual
 	// members.
@@ -63,7 +63,7 @@ public abstract class ConnectableObservable : global::RX.Observables.Observable 
 
 	// Metadata.xml XPath constructor reference: path="/api/package[@name='rx.observables']/class[@name='ConnectableObservable']/constructor[@name='ConnectableObservable' and count(parameter)=1 and parameter[1][@type='rx.Observable.OnSubscribe']]"
 	[global::Android.Runtime.Register (".ctor", "(Lrx/Observable$OnSubscribe;)V", "")]
-	protected unsafe ConnectableObservable (global::RX.Observables.Observable.IOnSubscribe? onSubscribe) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	protected unsafe ConnectableObservable (global::RX.Observable.IOnSubscribe? onSubscribe) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		// A nonzero handle means this peer is already bound to a Java object, for example through
 		// a subclass constructor. Creating a second Java instance here would leave one of them
@@ -105,13 +105,13 @@ public abstract class ConnectableObservable : global::RX.Observables.Observable 
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='rx.observables']/class[@name='ConnectableObservable']/method[@name='autoConnect' and count(parameter)=0]"
 	[global::Android.Runtime.Register ("autoConnect", "()Lrx/Observable;", "GetAutoConnectHandler")]
-	public virtual unsafe global::RX.Observables.Observable? AutoConnect ()
+	public virtual unsafe global::RX.Observable? AutoConnect ()
 	{
 		try {
 			// Virtual JNI dispatch, so a Java subclass override runs. TransferLocalRef hands the
 			// returned local reference to the wrapper, which then releases it.
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("autoConnect.()Lrx/Observable;", this, null);
-			return global::Java.Lang.Object.GetObject<global::RX.Observables.Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::RX.Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 		}
 	}
@@ -131,13 +131,13 @@ public abstract class ConnectableObservable : global::RX.Observables.Observable 
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='rx.observables']/class[@name='ConnectableObservable']/method[@name='autoConnect' and count(parameter)=1 and parameter[1][@type='int']]"
 	[global::Android.Runtime.Register ("autoConnect", "(I)Lrx/Observable;", "GetAutoConnect_IHandler")]
-	public virtual unsafe global::RX.Observables.Observable? AutoConnect (int numberOfSubscribers)
+	public virtual unsafe global::RX.Observable? AutoConnect (int numberOfSubscribers)
 	{
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (numberOfSubscribers);
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("autoConnect.(I)Lrx/Observable;", this, __args);
-			return global::Java.Lang.Object.GetObject<global::RX.Observables.Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::RX.Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 		}
 	}
@@ -161,14 +161,14 @@ public abstract class ConnectableObservable : global::RX.Observables.Observable 
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='rx.observables']/class[@name='ConnectableObservable']/method[@name='autoConnect' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='rx.functions.Action1&lt;? super rx.Subscription&gt;']]"
 	[global::Android.Runtime.Register ("autoConnect", "(ILrx/functions/Action1;)Lrx/Observable;", "GetAutoConnect_ILrx_functions_Action1_Handler")]
-	public virtual unsafe global::RX.Observables.Observable? AutoConnect (int numberOfSubscribers, global::RX.Functions.IAction1? connection)
+	public virtual unsafe global::RX.Observable? AutoConnect (int numberOfSubscribers, global::RX.Functions.IAction1? connection)
 	{
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 			__args [0] = new JniArgumentValue (numberOfSubscribers);
 			__args [1] = new JniArgumentValue ((connection == null) ? IntPtr.Zero : ((global::Java.Lang.Object) connection).Handle);
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("autoConnect.(ILrx/functions/Action1;)Lrx/Observable;", this, __args);
-			return global::Java.Lang.Object.GetObject<global::RX.Observables.Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::RX.Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			// Keeps connection reachable while its raw handle sits in the argument slot.
 			global::System.GC.KeepAlive (connection);
@@ -218,11 +218,11 @@ public abstract class ConnectableObservable : global::RX.Observables.Observable 
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='rx.observables']/class[@name='ConnectableObservable']/method[@name='refCount' and count(parameter)=0]"
 	[global::Android.Runtime.Register ("refCount", "()Lrx/Observable;", "GetRefCountHandler")]
-	public virtual unsafe global::RX.Observables.Observable? RefCount ()
+	public virtual unsafe global::RX.Observable? RefCount ()
 	{
 		try {
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("refCount.()Lrx/Observable;", this, null);
-			return global::Java.Lang.Object.GetObject<global::RX.Observables.Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::RX.Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 		}
 	}

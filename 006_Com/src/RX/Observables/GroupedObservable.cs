@@ -7,7 +7,7 @@ namespace RX.Observables;
 // Metadata.xml XPath class reference: path="/api/package[@name='rx.observables']/class[@name='GroupedObservable']"
 [global::Android.Runtime.Register ("rx/observables/GroupedObservable", DoNotGenerateAcw=true)]
 [global::Java.Interop.JavaTypeParameters (new global::System.String [] {"K","T"})]
-public class GroupedObservable : global::RX.Observables.Observable {
+public class GroupedObservable : global::RX.Observable {
 	// Delegate for the getKey callback, created on first lookup and then reused.
 	static Delegate? cb_getKey;
 
@@ -41,7 +41,7 @@ public class GroupedObservable : global::RX.Observables.Observable {
 
 	// Metadata.xml XPath constructor reference: path="/api/package[@name='rx.observables']/class[@name='GroupedObservable']/constructor[@name='GroupedObservable' and count(parameter)=2 and parameter[1][@type='K'] and parameter[2][@type='rx.Observable.OnSubscribe']]"
 	[global::Android.Runtime.Register (".ctor", "(Ljava/lang/Object;Lrx/Observable$OnSubscribe;)V", "")]
-	protected unsafe GroupedObservable (global::Java.Lang.Object key, global::RX.Observables.Observable.IOnSubscribe? onSubscribe) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	protected unsafe GroupedObservable (global::Java.Lang.Object key, global::RX.Observable.IOnSubscribe? onSubscribe) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		// An existing handle means the peer is already bound; returning here avoids creating a
 		// second Java object.
@@ -102,7 +102,7 @@ public class GroupedObservable : global::RX.Observables.Observable {
 	// Metadata.xml XPath method reference: path="/api/package[@name='rx.observables']/class[@name='GroupedObservable']/method[@name='create' and count(parameter)=2 and parameter[1][@type='K'] and parameter[2][@type='rx.Observable.OnSubscribe&lt;T&gt;']]"
 	[global::Android.Runtime.Register ("create", "(Ljava/lang/Object;Lrx/Observable$OnSubscribe;)Lrx/observables/GroupedObservable;", "")]
 	[global::Java.Interop.JavaTypeParameters (new global::System.String [] {"K", "T"})]
-	public static unsafe global::RX.Observables.GroupedObservable? Create (global::Java.Lang.Object? key, global::RX.Observables.Observable.IOnSubscribe? f)
+	public static unsafe global::RX.Observables.GroupedObservable? Create (global::Java.Lang.Object? key, global::RX.Observable.IOnSubscribe? f)
 	{
 		// Static factory on the Java class. The key gets its own local reference, which is deleted
 		// in finally, while f's handle is borrowed.
@@ -123,7 +123,7 @@ public class GroupedObservable : global::RX.Observables.Observable {
 	// Metadata.xml XPath method reference: path="/api/package[@name='rx.observables']/class[@name='GroupedObservable']/method[@name='from' and count(parameter)=2 and parameter[1][@type='K'] and parameter[2][@type='rx.Observable&lt;? extends T&gt;']]"
 	[global::Android.Runtime.Register ("from", "(Ljava/lang/Object;Lrx/Observable;)Lrx/observables/GroupedObservable;", "")]
 	[global::Java.Interop.JavaTypeParameters (new global::System.String [] {"K", "T"})]
-	public static unsafe global::RX.Observables.GroupedObservable? From (global::Java.Lang.Object? key, global::RX.Observables.Observable? o)
+	public static unsafe global::RX.Observables.GroupedObservable? From (global::Java.Lang.Object? key, global::RX.Observable? o)
 	{
 		// Same reference handling as Create. The key's local reference is released in finally, and
 		// o is kept alive until the call returns.

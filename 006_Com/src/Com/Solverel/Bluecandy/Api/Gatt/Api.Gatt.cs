@@ -29,7 +29,7 @@ namespace Com.Solverel.Bluecandy.Api.Gatt {
 
 
 	[global::Android.Runtime.Register ("com/solverel/bluecandy/api/gatt/GattStatusException", DoNotGenerateAcw=true)]
-	public sealed partial class GattStatusException : global::Com.Solverel.Bluecandy.Api.Gatt.BluetoothException {
+	public sealed partial class GattStatusException : global::Com.Solverel.Bluecandy.Api.BluetoothException {
 		internal static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;

@@ -7,7 +7,7 @@ using Java.Interop;
 
 namespace Com.Solverel.Bluecandy.Api.Gatt.Dataconverters {
 	[Register ("com/solverel/bluecandy/api/gatt/dataconverters/DataConverterException", DoNotGenerateAcw=true)]
-	public sealed class DataConverterException : global::Com.Solverel.Bluecandy.Api.Gatt.BluetoothException {
+	public sealed class DataConverterException : global::Com.Solverel.Bluecandy.Api.BluetoothException {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/solverel/bluecandy/api/gatt/dataconverters/DataConverterException", typeof (DataConverterException));
 
 		internal static IntPtr class_ref {

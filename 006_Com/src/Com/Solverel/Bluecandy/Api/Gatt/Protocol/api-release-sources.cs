@@ -34,7 +34,7 @@ namespace Com.Solverel.Bluecandy.Api.Gatt.Protocol
 
     // Metadata.xml XPath class reference: path="/api/package[@name='com.solverel.bluecandy.api.gatt.protocol']/class[@name='ProtocolException']"
     [global::Android.Runtime.RegisterAttribute("com/solverel/bluecandy/api/gatt/protocol/ProtocolException", DoNotGenerateAcw = true)]
-    public class ProtocolException : global::Com.Solverel.Bluecandy.Api.Gatt.Protocol.BluetoothException
+    public class ProtocolException : global::Com.Solverel.Bluecandy.Api.BluetoothException
     {
         /// <summary>
         /// This is resolved through the static peer members, so it names the ProtocolException
@@ -109,7 +109,7 @@ namespace Com.Solverel.Bluecandy.Api.Gatt.Protocol
             IntPtr native_message = global::Android.Runtime.JNIEnv.NewString(message);
             JniArgumentValue* __args = stackalloc JniArgumentValue[2];
             __args[0] = new JniArgumentValue(native_message);
-            __args[1] = new JniArgumentValue((throwable == null) ? IntPtr.Zero : ((global::Java.Lang.Object)throwable).Handle);
+            __args[1] = new JniArgumentValue((throwable == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable)throwable).Handle);
             try
             {
                 var __r = _members.InstanceMethods.StartCreateInstance("(Ljava/lang/String;Ljava/lang/Throwable;)V", this.GetType(), __args);

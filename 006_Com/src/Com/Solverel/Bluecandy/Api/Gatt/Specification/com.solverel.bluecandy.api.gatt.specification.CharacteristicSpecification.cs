@@ -102,9 +102,9 @@ namespace Com.Solverel.Bluecandy.Api.Gatt.Specification {
 				// This check runs before the base constructor. A handle whose Java object does not
 				// implement Notifiable is rejected with InvalidCastException, naming both classes,
 				// before any wrapper is bound to it.
-				if (!Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
+				if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
 					throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
-							Android.Runtime.JNIEnv.GetClassNameFromInstance (handle), "com.solverel.bluecandy.api.gatt.specification.CharacteristicSpecification.Notifiable"));
+							global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle), "com.solverel.bluecandy.api.gatt.specification.CharacteristicSpecification.Notifiable"));
 				return handle;
 			}
 
@@ -114,7 +114,7 @@ namespace Com.Solverel.Bluecandy.Api.Gatt.Specification {
 				// Dispose skip the delete. After this, ThresholdClass returns zero and the cached
 				// method IDs must not be used.
 				if (this.class_ref != IntPtr.Zero)
-					Android.Runtime.JNIEnv.DeleteGlobalRef (this.class_ref);
+					global::Android.Runtime.JNIEnv.DeleteGlobalRef (this.class_ref);
 				this.class_ref = IntPtr.Zero;
 				base.Dispose (disposing);
 			}
@@ -124,11 +124,11 @@ namespace Com.Solverel.Bluecandy.Api.Gatt.Specification {
 				// Methods are looked up on the object's runtime class rather than on the
 				// interface. A global reference keeps that class valid for the life of this
 				// wrapper; the local one would end with the current JNI frame.
-				IntPtr local_ref = Android.Runtime.JNIEnv.GetObjectClass (Handle);
-				this.class_ref = Android.Runtime.JNIEnv.NewGlobalRef (local_ref);
+				IntPtr local_ref = global::Android.Runtime.JNIEnv.GetObjectClass (Handle);
+				this.class_ref = global::Android.Runtime.JNIEnv.NewGlobalRef (local_ref);
 				// The local reference is deleted at once, so wrapping many objects does not fill
 				// the JNI local reference table.
-				Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
 			}
 			static Delegate cb_getConfiguration;
 #pragma warning disable 0169
@@ -328,25 +328,25 @@ namespace Com.Solverel.Bluecandy.Api.Gatt.Specification {
 
 			static IntPtr Validate (IntPtr handle)
 			{
-				if (!Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
+				if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
 					throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
-							Android.Runtime.JNIEnv.GetClassNameFromInstance (handle), "com.solverel.bluecandy.api.gatt.specification.CharacteristicSpecification.Readable"));
+							global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle), "com.solverel.bluecandy.api.gatt.specification.CharacteristicSpecification.Readable"));
 				return handle;
 			}
 
 			protected override void Dispose (bool disposing)
 			{
 				if (this.class_ref != IntPtr.Zero)
-					Android.Runtime.JNIEnv.DeleteGlobalRef (this.class_ref);
+					global::Android.Runtime.JNIEnv.DeleteGlobalRef (this.class_ref);
 				this.class_ref = IntPtr.Zero;
 				base.Dispose (disposing);
 			}
 
 			public IReadableInvoker (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (Validate (handle), transfer)
 			{
-				IntPtr local_ref = Android.Runtime.JNIEnv.GetObjectClass (Handle);
-				this.class_ref = Android.Runtime.JNIEnv.NewGlobalRef (local_ref);
-				Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
+				IntPtr local_ref = global::Android.Runtime.JNIEnv.GetObjectClass (Handle);
+				this.class_ref = global::Android.Runtime.JNIEnv.NewGlobalRef (local_ref);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
 			}
 			static Delegate cb_getRequirement;
 #pragma warning disable 0169
@@ -498,25 +498,25 @@ namespace Com.Solverel.Bluecandy.Api.Gatt.Specification {
 
 			static IntPtr Validate (IntPtr handle)
 			{
-				if (!Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
+				if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
 					throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
-							Android.Runtime.JNIEnv.GetClassNameFromInstance (handle), "com.solverel.bluecandy.api.gatt.specification.CharacteristicSpecification.ReadWritable"));
+							global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle), "com.solverel.bluecandy.api.gatt.specification.CharacteristicSpecification.ReadWritable"));
 				return handle;
 			}
 
 			protected override void Dispose (bool disposing)
 			{
 				if (this.class_ref != IntPtr.Zero)
-					Android.Runtime.JNIEnv.DeleteGlobalRef (this.class_ref);
+					global::Android.Runtime.JNIEnv.DeleteGlobalRef (this.class_ref);
 				this.class_ref = IntPtr.Zero;
 				base.Dispose (disposing);
 			}
 
 			public IReadWritableInvoker (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (Validate (handle), transfer)
 			{
-				IntPtr local_ref = Android.Runtime.JNIEnv.GetObjectClass (Handle);
-				this.class_ref = Android.Runtime.JNIEnv.NewGlobalRef (local_ref);
-				Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
+				IntPtr local_ref = global::Android.Runtime.JNIEnv.GetObjectClass (Handle);
+				this.class_ref = global::Android.Runtime.JNIEnv.NewGlobalRef (local_ref);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
 			}
 			static Delegate cb_getRequirement;
 #pragma warning disable 0169
@@ -667,25 +667,25 @@ namespace Com.Solverel.Bluecandy.Api.Gatt.Specification {
 
 			static IntPtr Validate (IntPtr handle)
 			{
-				if (!Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
+				if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
 					throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
-							Android.Runtime.JNIEnv.GetClassNameFromInstance (handle), "com.solverel.bluecandy.api.gatt.specification.CharacteristicSpecification.Writable"));
+							global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle), "com.solverel.bluecandy.api.gatt.specification.CharacteristicSpecification.Writable"));
 				return handle;
 			}
 
 			protected override void Dispose (bool disposing)
 			{
 				if (this.class_ref != IntPtr.Zero)
-					Android.Runtime.JNIEnv.DeleteGlobalRef (this.class_ref);
+					global::Android.Runtime.JNIEnv.DeleteGlobalRef (this.class_ref);
 				this.class_ref = IntPtr.Zero;
 				base.Dispose (disposing);
 			}
 
 			public IWritableInvoker (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (Validate (handle), transfer)
 			{
-				IntPtr local_ref = Android.Runtime.JNIEnv.GetObjectClass (Handle);
-				this.class_ref = Android.Runtime.JNIEnv.NewGlobalRef (local_ref);
-				Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
+				IntPtr local_ref = global::Android.Runtime.JNIEnv.GetObjectClass (Handle);
+				this.class_ref = global::Android.Runtime.JNIEnv.NewGlobalRef (local_ref);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
 			}
 			static Delegate cb_getRequirement;
 #pragma warning disable 0169
