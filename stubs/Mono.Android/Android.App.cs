@@ -28,7 +28,6 @@ namespace Android.App
 		protected virtual void OnSaveInstanceState (Bundle outState) { }
 		protected virtual void OnNewIntent (Intent intent) { }
 		public virtual void OnRequestPermissionsResult (int requestCode, string [] permissions, [GeneratedEnum] Content.PM.Permission [] grantResults) { }
-		public virtual void OnBackPressed () { }
 
 		// What Android does to an activity; the host calls these.
 		public void PerformCreate (Bundle savedInstanceState) => OnCreate (savedInstanceState);
@@ -44,7 +43,6 @@ namespace Android.App
 		/// <summary>No permission dialog exists: nothing is asked.</summary>
 		public virtual void RequestPermissions (string [] permissions, int requestCode) { }
 		public virtual void StartActivityForResult (Intent intent, int requestCode) { }
-		public virtual void RunOnUiThread (Action action) => action ();
 	}
 
 	[Register ("android/app/Application", DoNotGenerateAcw = true)]
@@ -59,7 +57,6 @@ namespace Android.App
 		public static Context Context => context ??= new Application ();
 
 		public virtual void OnCreate () { }
-		public virtual void OnTerminate () { }
 	}
 
 	[Register ("android/app/Service", DoNotGenerateAcw = true)]
@@ -72,13 +69,12 @@ namespace Android.App
 	}
 
 	[Register ("android/app/Dialog", DoNotGenerateAcw = true)]
-	public partial class Dialog : Java.Lang.Object, IDialogInterface
+	public partial class Dialog : Java.Lang.Object
 	{
 		public Dialog (Context context) { }
 		protected Dialog (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public virtual bool IsShowing { get; private set; }
 		public virtual void Show () => IsShowing = true;
-		public virtual void Dismiss () => IsShowing = false;
 	}
 
 	/// <summary>Shown as text on the console (there is no screen).</summary>
@@ -130,11 +126,10 @@ namespace Android.App
 	[Register ("android/app/NotificationChannel", DoNotGenerateAcw = true)]
 	public sealed partial class NotificationChannel : Java.Lang.Object
 	{
-		public NotificationChannel (string id, string name, [GeneratedEnum] NotificationImportance importance) { Id = id; Name = name; Importance = importance; }
+		public NotificationChannel (string id, string name, [GeneratedEnum] NotificationImportance importance) { Id = id; Name = name; }
 		internal NotificationChannel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public string Id { get; }
 		public string Name { get; }
-		public NotificationImportance Importance { get; }
 		public string Description { get; set; }
 	}
 
@@ -168,7 +163,6 @@ namespace Android.App
 		}
 
 		public void Cancel (int id) { lock (shown) shown.Remove (id); }
-		public bool AreNotificationsEnabled () => true;
 	}
 
 	[AttributeUsage (AttributeTargets.Class, AllowMultiple = false)]

@@ -18,22 +18,18 @@ namespace Android.Content
 		protected Context () { }
 		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		public virtual Context ApplicationContext => Android.App.Application.Context;
-		public virtual string PackageName => "pt.aldevik.alvovik.telemonit";
 		public virtual Res.AssetManager Assets => Res.AssetManager.Instance;
 		public virtual ContentResolver ContentResolver => ContentResolver.Instance;
 
 		/// <summary>The notification service is a plain in-process stand-in; no other system service exists here.</summary>
 		public virtual Java.Lang.Object GetSystemService (string name) => name == NotificationService ? notificationManager : null;
 
-		public virtual Intent RegisterReceiver (BroadcastReceiver receiver, IntentFilter filter)
+		public virtual Intent RegisterReceiver (BroadcastReceiver receiver, IntentFilter filter, ActivityFlags flags)
 		{
 			lock (receivers)
 				receivers.Add ((receiver, filter));
 			return null;
 		}
-		public virtual Intent RegisterReceiver (BroadcastReceiver receiver, IntentFilter filter, ActivityFlags flags) => RegisterReceiver (receiver, filter);
-		public virtual Intent RegisterReceiver (BroadcastReceiver receiver, IntentFilter filter, ReceiverFlags flags) => RegisterReceiver (receiver, filter);
 
 		public virtual void UnregisterReceiver (BroadcastReceiver receiver)
 		{
@@ -50,9 +46,6 @@ namespace Android.Content
 			foreach (var r in targets)
 				r.OnReceive (this, intent);
 		}
-
-		public virtual void StartActivity (Intent intent) { }
-		public virtual PM.Permission CheckSelfPermission (string permission) => PM.Permission.Granted;
 	}
 
 	[Register ("android/content/ContextWrapper", DoNotGenerateAcw = true)]
@@ -89,23 +82,16 @@ namespace Android.Content
 
 		public virtual Intent AddFlags (ActivityFlags flags) { Flags |= flags; return this; }
 		public virtual Intent PutExtra (string name, string value) { extras [name] = value; return this; }
-		public virtual Intent PutExtra (string name, int value) { extras [name] = value; return this; }
-		public virtual Intent PutExtra (string name, bool value) { extras [name] = value; return this; }
-		public virtual Intent PutExtra (string name, long value) { extras [name] = value; return this; }
 		public virtual bool HasExtra (string name) => name != null && extras.ContainsKey (name);
 		public virtual string GetStringExtra (string name) => name != null && extras.TryGetValue (name, out var v) ? v as string : null;
-		public virtual int GetIntExtra (string name, int defaultValue) => name != null && extras.TryGetValue (name, out var v) && v is int i ? i : defaultValue;
 	}
 
 	[Register ("android/content/IntentFilter", DoNotGenerateAcw = true)]
 	public partial class IntentFilter : Java.Lang.Object
 	{
 		readonly List<string> actions = new List<string> ();
-		public IntentFilter () { }
-		public IntentFilter (string action) { AddAction (action); }
+		public IntentFilter (string action) { if (action != null) actions.Add (action); }
 		protected IntentFilter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public virtual int Priority { get; set; }
-		public virtual void AddAction (string action) { if (action != null) actions.Add (action); }
 		public virtual bool HasAction (string action) => action != null && actions.Contains (action);
 	}
 
@@ -137,12 +123,6 @@ namespace Android.Content
 		public int Which { get; }
 	}
 
-	[Register ("android/content/DialogInterface", "", "Android.Content.IDialogInterfaceInvoker")]
-	public partial interface IDialogInterface : IJavaObject, IJavaPeerable
-	{
-		void Dismiss ();
-	}
-
 	[Register ("android/content/ContentResolver", DoNotGenerateAcw = true)]
 	public abstract partial class ContentResolver : Java.Lang.Object
 	{
@@ -155,7 +135,6 @@ namespace Android.Content
 	[Register ("android/content/ContentValues", DoNotGenerateAcw = true)]
 	public sealed partial class ContentValues : Java.Lang.Object
 	{
-		public ContentValues () { }
 		internal ContentValues (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 

@@ -1,6 +1,5 @@
 // Stand-in for the Android platform (Mono.Android): Android.OS.
 using System;
-using System.Collections.Generic;
 using Android.Runtime;
 using Java.Interop;
 
@@ -9,11 +8,8 @@ namespace Android.OS
 	[Register ("android/os/Bundle", DoNotGenerateAcw = true)]
 	public sealed partial class Bundle : Java.Lang.Object
 	{
-		readonly Dictionary<string, string> strings = new Dictionary<string, string> ();
 		public Bundle () { }
 		internal Bundle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public void PutString (string key, string value) => strings [key] = value;
-		public string GetString (string key) => key != null && strings.TryGetValue (key, out var v) ? v : null;
 	}
 
 	/// <summary>What the program runs on (reported as Android 13).</summary>
@@ -53,7 +49,6 @@ namespace Android.OS
 		Looper () { }
 		internal Looper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public static Looper MainLooper => main;
-		public static Looper MyLooper () => main;
 	}
 
 	[Register ("android/os/Message", DoNotGenerateAcw = true)]
@@ -63,28 +58,21 @@ namespace Android.OS
 		internal Message (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public int What { get; set; }
 		public int Arg1 { get; set; }
-		public int Arg2 { get; set; }
-		public Java.Lang.Object Obj { get; set; }
 	}
 
-	/// <summary>A message sent to the handler is handled at once on the caller's thread.</summary>
+	/// <summary>Messages reach HandleMessage only when Java sends them: never here.</summary>
 	[Register ("android/os/Handler", DoNotGenerateAcw = true)]
 	public partial class Handler : Java.Lang.Object
 	{
-		public Handler () { }
 		public Handler (Looper looper) { }
 		protected Handler (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public virtual void HandleMessage (Message msg) { }
-		public bool SendMessage (Message msg) { HandleMessage (msg); return true; }
-		public bool Post (Action action) { action (); return true; }
 	}
 
 	[Register ("android/os/HandlerThread", DoNotGenerateAcw = true)]
 	public partial class HandlerThread : Java.Lang.Thread
 	{
-		public HandlerThread (string name) { }
 		protected HandlerThread (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public virtual Looper Looper => Looper.MainLooper;
 	}
 
 	[Register ("android/os/Parcelable", "", "Android.OS.IParcelableInvoker")]

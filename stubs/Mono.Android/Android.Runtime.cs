@@ -83,7 +83,6 @@ namespace Android.Runtime
 		public static IntPtr NewString (string text) => IntPtr.Zero;
 		public static IntPtr NewArray<T> (T [] array) => IntPtr.Zero;
 		public static Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type) => null;
-		public static T [] GetArray<T> (IntPtr array_ptr) => null;
 		public static void CopyArray<T> (IntPtr src, T [] dest) { }
 		public static void CopyArray<T> (T [] src, IntPtr dest) { }
 		public static IntPtr ToLocalJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
@@ -91,7 +90,6 @@ namespace Android.Runtime
 		public static IntPtr NewGlobalRef (IntPtr jobject) => IntPtr.Zero;
 		public static void DeleteGlobalRef (IntPtr jobject) { }
 		public static IntPtr GetObjectClass (IntPtr jobject) => IntPtr.Zero;
-		public static IntPtr FindClass (string classname) => IntPtr.Zero;
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => IntPtr.Zero;
 		public static IntPtr GetStaticMethodID (IntPtr kls, string name, string signature) => IntPtr.Zero;
 		public static bool IsInstanceOf (IntPtr obj, IntPtr clazz) => false;
@@ -101,28 +99,17 @@ namespace Android.Runtime
 		/// <summary>No Java object is made: the new peer just gets a made-up handle.</summary>
 		public static IntPtr StartCreateInstance (string jniClassName, string signature) => JniPeerHandles.NewHandle ();
 		public static unsafe IntPtr StartCreateInstance (string jniClassName, string signature, JValue* constructorParameters) => JniPeerHandles.NewHandle ();
-		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature) => JniPeerHandles.NewHandle ();
-		public static unsafe IntPtr StartCreateInstance (Type type, string jniCtorSignature, JValue* constructorParameters) => JniPeerHandles.NewHandle ();
 		public static void FinishCreateInstance (IntPtr instance, string signature) { }
 		public static unsafe void FinishCreateInstance (IntPtr instance, string signature, JValue* constructorParameters) { }
 
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod) { }
 		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { }
-		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue [] parms) { }
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => IntPtr.Zero;
 		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => IntPtr.Zero;
-		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue [] parms) => IntPtr.Zero;
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) => false;
 		public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => false;
-		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue [] parms) => false;
 		public static sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod) => 0;
-		public static unsafe sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => 0;
-		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod) => 0;
-		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => 0;
-		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod) => 0;
-		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => 0;
 		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod) { }
-		public static unsafe void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { }
 	}
 
 	// Java collection adapters: no Java collection exists, so a zero handle reads as null and a
@@ -141,7 +128,6 @@ namespace Android.Runtime
 
 	public partial class JavaCollection
 	{
-		public static ICollection FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => null;
 		public static IntPtr ToLocalJniHandle (ICollection items) => IntPtr.Zero;
 	}
 
@@ -153,7 +139,6 @@ namespace Android.Runtime
 
 	public partial class JavaSet
 	{
-		public static ICollection FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => null;
 		public static IntPtr ToLocalJniHandle (ICollection items) => IntPtr.Zero;
 	}
 
@@ -184,21 +169,6 @@ namespace Android.Runtime
 	public partial class OutputStreamAdapter
 	{
 		public static IntPtr ToLocalJniHandle (Stream value) => IntPtr.Zero;
-	}
-
-	public partial class InputStreamAdapter
-	{
-		public static IntPtr ToLocalJniHandle (Stream value) => IntPtr.Zero;
-	}
-
-	public static partial class InputStreamInvoker
-	{
-		public static Stream FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => null;
-	}
-
-	public static partial class OutputStreamInvoker
-	{
-		public static Stream FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => null;
 	}
 
 	public static partial class ResourceIdManager

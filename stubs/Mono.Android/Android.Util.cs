@@ -15,7 +15,6 @@ namespace Android.Util
 	[Register ("android/util/SparseArray", DoNotGenerateAcw = true)]
 	public partial class SparseArray : Java.Lang.Object
 	{
-		public SparseArray () { }
 		protected SparseArray (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -32,14 +32,13 @@ namespace Android.Widget
 		protected TextView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public virtual Android.Text.JustificationMode JustificationMode { get; set; }
 		public virtual Android.Text.Method.IKeyListener KeyListener { get; set; }
-		public virtual Android.Text.InputTypes InputType { get; set; }
+		public virtual Android.Text.InputTypes InputType { get; private set; }
 		public virtual void SetRawInputType ([GeneratedEnum] Android.Text.InputTypes type) => InputType = type;
 	}
 
 	[Register ("android/widget/EditText", DoNotGenerateAcw = true)]
 	public partial class EditText : TextView
 	{
-		public EditText (Context context) : base (context) { }
 		protected EditText (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -65,7 +65,7 @@ namespace Java.Interop
 	}
 
 	/// <summary>Hands out the made-up handles that peers hold, and finds the peer of a handle.</summary>
-	public static partial class JniPeerHandles
+	internal static partial class JniPeerHandles
 	{
 		static long last = 0x1000;
 		static readonly Dictionary<IntPtr, WeakReference> peers = new Dictionary<IntPtr, WeakReference> ();

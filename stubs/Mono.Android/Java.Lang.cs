@@ -58,17 +58,6 @@ namespace Java.Lang
 
 		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class
 			=> GetObject<T> (handle, transfer);
-
-		public static Object GetObject (IntPtr handle, JniHandleOwnership transfer) => GetObject<Object> (handle, transfer);
-
-		public Class Class => null;
-
-		public static implicit operator Object (string value) => value == null ? null : new String (value);
-		public static implicit operator Object (int value) => new Integer (value);
-		public static implicit operator Object (long value) => new Long (value);
-		public static implicit operator Object (bool value) => new Boolean (value);
-		public static implicit operator Object (double value) => new Double (value);
-		public static explicit operator string (Object value) => value?.ToString ();
 	}
 
 	/// <summary>Java exceptions are .NET exceptions that are also peers.</summary>
@@ -80,7 +69,6 @@ namespace Java.Lang
 
 		public Throwable () => SetHandle (JniPeerHandles.NewHandle (), JniHandleOwnership.TransferLocalRef);
 		public Throwable (string message) : base (message) => SetHandle (JniPeerHandles.NewHandle (), JniHandleOwnership.TransferLocalRef);
-		public Throwable (string message, Throwable cause) : base (message, cause) => SetHandle (JniPeerHandles.NewHandle (), JniHandleOwnership.TransferLocalRef);
 		public Throwable (IntPtr handle, JniHandleOwnership transfer)
 		{
 			if (handle != IntPtr.Zero)
@@ -92,8 +80,6 @@ namespace Java.Lang
 		public virtual JniPeerMembers JniPeerMembers => _members;
 		protected virtual IntPtr ThresholdClass => IntPtr.Zero;
 		protected virtual Type ThresholdType => typeof (Throwable);
-		public virtual string LocalizedMessage => Message;
-		public Throwable Cause => InnerException as Throwable;
 
 		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
 		{
@@ -119,8 +105,6 @@ namespace Java.Lang
 			JniPeerHandles.Remove (handle);
 			handle = IntPtr.Zero;
 		}
-
-		public static Throwable FromException (System.Exception e) => e as Throwable ?? new Throwable (e?.Message);
 	}
 
 	[Register ("java/lang/Exception", DoNotGenerateAcw = true)]
@@ -128,7 +112,6 @@ namespace Java.Lang
 	{
 		public Exception () { }
 		public Exception (string message) : base (message) { }
-		public Exception (string message, Throwable cause) : base (message, cause) { }
 		protected Exception (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
@@ -137,16 +120,7 @@ namespace Java.Lang
 	{
 		public RuntimeException () { }
 		public RuntimeException (string message) : base (message) { }
-		public RuntimeException (string message, Throwable cause) : base (message, cause) { }
 		protected RuntimeException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
-
-	[Register ("java/lang/Error", DoNotGenerateAcw = true)]
-	public partial class Error : Throwable
-	{
-		public Error () { }
-		public Error (string message) : base (message) { }
-		protected Error (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
 	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]
@@ -163,9 +137,6 @@ namespace Java.Lang
 		public abstract int IntValue ();
 		public abstract long LongValue ();
 		public abstract double DoubleValue ();
-		public virtual float FloatValue () => (float) DoubleValue ();
-		public virtual short ShortValue () => (short) IntValue ();
-		public virtual sbyte ByteValue () => (sbyte) IntValue ();
 	}
 
 	// The boxed primitives keep their value in managed code (made from C#, they need no VM).
@@ -178,9 +149,7 @@ namespace Java.Lang
 		public override int IntValue () => value;
 		public override long LongValue () => value;
 		public override double DoubleValue () => value;
-		public static Integer ValueOf (int i) => new Integer (i);
 		public override string ToString () => value.ToString ();
-		public static explicit operator int (Integer value) => value.value;
 	}
 
 	[Register ("java/lang/Long", DoNotGenerateAcw = true)]
@@ -192,9 +161,7 @@ namespace Java.Lang
 		public override int IntValue () => (int) value;
 		public override long LongValue () => value;
 		public override double DoubleValue () => value;
-		public static Long ValueOf (long l) => new Long (l);
 		public override string ToString () => value.ToString ();
-		public static explicit operator long (Long value) => value.value;
 	}
 
 	[Register ("java/lang/Short", DoNotGenerateAcw = true)]
@@ -233,18 +200,6 @@ namespace Java.Lang
 		public override string ToString () => value.ToString (System.Globalization.CultureInfo.InvariantCulture);
 	}
 
-	[Register ("java/lang/Float", DoNotGenerateAcw = true)]
-	public sealed partial class Float : Number
-	{
-		readonly float value;
-		public Float (float value) { this.value = value; }
-		internal Float (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public override int IntValue () => (int) value;
-		public override long LongValue () => (long) value;
-		public override double DoubleValue () => value;
-		public override string ToString () => value.ToString (System.Globalization.CultureInfo.InvariantCulture);
-	}
-
 	[Register ("java/lang/Boolean", DoNotGenerateAcw = true)]
 	public sealed partial class Boolean : Object
 	{
@@ -252,9 +207,7 @@ namespace Java.Lang
 		public Boolean (bool value) { this.value = value; }
 		internal Boolean (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public bool BooleanValue () => value;
-		public static Boolean ValueOf (bool b) => new Boolean (b);
 		public override string ToString () => value ? "true" : "false";
-		public static explicit operator bool (Boolean value) => value.value;
 	}
 
 	[Register ("java/lang/String", DoNotGenerateAcw = true)]
@@ -273,33 +226,19 @@ namespace Java.Lang
 	public sealed partial class Class : Object
 	{
 		internal Class (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public string Name => null;
-		public string SimpleName => null;
-		public static Class FromType (Type type) => null;
-		public static Class ForName (string className) => null;
 	}
 
 	[Register ("java/lang/StringBuilder", DoNotGenerateAcw = true)]
 	public sealed partial class StringBuilder : Object, ICharSequence
 	{
-		readonly System.Text.StringBuilder sb = new System.Text.StringBuilder ();
-		public StringBuilder () { }
 		internal StringBuilder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public StringBuilder Append (string s) { sb.Append (s); return this; }
-		public override string ToString () => sb.ToString ();
 	}
 
 	[Register ("java/lang/Thread", DoNotGenerateAcw = true)]
 	public partial class Thread : Object, IRunnable
 	{
-		public Thread () { }
-		public Thread (IRunnable runnable) { }
 		protected Thread (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public virtual void Run () { }
-		/// <summary>No Java thread exists: Run is called on a pool thread.</summary>
-		public virtual void Start () => System.Threading.ThreadPool.QueueUserWorkItem (_ => Run ());
-		public virtual void Interrupt () { }
-		public static void Sleep (long millis) => System.Threading.Thread.Sleep ((int) millis);
 	}
 
 	[Register ("java/lang/Runnable", "", "Java.Lang.IRunnableInvoker")]
@@ -308,33 +247,9 @@ namespace Java.Lang
 		void Run ();
 	}
 
-	public sealed partial class Runnable : Object, IRunnable
-	{
-		readonly Action handler;
-		public Runnable (Action handler) { this.handler = handler; }
-		public void Run () => handler?.Invoke ();
-	}
-
 	[Register ("java/lang/Iterable", "", "Java.Lang.IIterableInvoker")]
-	public partial interface IIterable : IJavaObject, IJavaPeerable
-	{
-		Java.Util.IIterator Iterator ();
-	}
+	public partial interface IIterable : IJavaObject, IJavaPeerable { }
 
-	[Register ("java/lang/Cloneable", "", "Java.Lang.ICloneableInvoker")]
-	public partial interface ICloneable : IJavaObject, IJavaPeerable { }
-
-	[Register ("java/lang/Comparable", "", "Java.Lang.IComparableInvoker")]
-	public partial interface IComparable : IJavaObject, IJavaPeerable
-	{
-		int CompareTo (Object o);
-	}
-
-	[Register ("java/lang/Void", DoNotGenerateAcw = true)]
-	public sealed partial class Void : Object
-	{
-		internal Void (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
 }
 
 namespace Java.Lang.Annotation
@@ -355,7 +270,6 @@ namespace Java.Lang.Reflect
 	public sealed partial class Field : AccessibleObject
 	{
 		internal Field (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public string Name => null;
 	}
 
 	[Register ("java/lang/reflect/Constructor", DoNotGenerateAcw = true)]
@@ -364,9 +278,4 @@ namespace Java.Lang.Reflect
 		internal Constructor (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
-	[Register ("java/lang/reflect/Method", DoNotGenerateAcw = true)]
-	public sealed partial class Method : AccessibleObject
-	{
-		internal Method (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
 }
