@@ -11,11 +11,11 @@ using Android.Provider;
 using GalreTia.ViewModels;
 
 using PushNotificationsSDK = GalreTia.PushNotifications;
-using Infrastructure = GalreTia.Infrastructure.Interfaces;
 
 
 namespace GalreTia.Droid.PushNotifications
 {
+    using Infrastructure = global::GalreTia.Infrastructure.Interfaces;
     public class DeviceInstallationService : Infrastructure.PushNotifications.IDeviceInstallationService
     {
 		public string Token { get; set; }
@@ -34,7 +34,7 @@ namespace GalreTia.Droid.PushNotifications
 		/// Throws when Play Services is unavailable or no FCM token has arrived yet; Token is set
 		/// from OnNewToken in the messaging service.
 		/// </summary>
-		public PushNotificationsSDK.DeviceInstallation GetDeviceInstallation(params string[] tags)
+		public GalreTia.DTO.PushDto.DeviceInstallation GetDeviceInstallation(params string[] tags)
 		{
 			var current_user =  AppViewModel.Instance.AppUsers.AppUsersInfo.FirstOrDefault(x => x.Guid == AppViewModel.Instance.AppUsers.CurrentUserGuid);
 			if (!NotificationsSupported)
@@ -49,7 +49,7 @@ namespace GalreTia.Droid.PushNotifications
 			// Expects a current user with patient information; the patient identifier becomes the
 			// user tag.
 			var user = current_user.PatientInformation.PatientIdentifier.ToString();
-			var installation = new PushNotificationsSDK.DeviceInstallation
+			var installation = new GalreTia.DTO.PushDto.DeviceInstallation
 			{
 				InstallationId = GetDeviceId(),
 				Platform = "fcmv1",

@@ -77,6 +77,8 @@ namespace GalreTia.DTO.NotificationsDTO
             }
         }
 
+        public Color ArrowColor { get; set; }
+
         private bool _isNotificationRead;
         public bool IsNotificationRead
         {

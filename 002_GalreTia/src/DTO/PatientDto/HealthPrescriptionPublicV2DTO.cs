@@ -1,4 +1,3 @@
-using GalreTia.Infrastructure.Views.Public;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,3 @@
-using GalreTia.Infrastructure.Views.Public;
 using System;
 using System.Collections.Generic;
 

@@ -1,4 +1,3 @@
-using GalreTia.Infrastructure.Views.Public;
 using System.Collections.Generic;
 
 namespace GalreTia.DTO.PatientDto

@@ -5,8 +5,6 @@ using System.Threading.Tasks;
 using ALVOVIK.ApplicationCore.DTO.Public;
 using GalreTia.DTO.PatientDto;
 using GalreTia.Infrastructure.Enums;
-using GalreTia.Infrastructure.Implementations;
-using GalreTia.Infrastructure.Implementations.BLE;
 using GalreTia.Models;
 using GalreTia.Models.Wearables;
 using AppResources = GalreTia.Resources.Resources;

@@ -4,6 +4,14 @@ using System.Threading.Tasks;
 namespace GalreTia.Infrastructure.Interfaces
 {
     /// <summary>
+    /// The telteTia discovery service (StartScanningDevices/StopScanningDevices of IWearablesEvents),
+    /// base of the device interfaces below.
+    /// </summary>
+    public interface ItelteTia : IWearablesEvents
+    {
+    }
+
+    /// <summary>
     /// Reads stored results through SynchronizeOfflineData. Unlike the oximeter, it has no
     /// live-data calls.
     /// </summary>

@@ -1,7 +1,6 @@
 using GalreTia.DTO.AuthDto;
 using GalreTia.Infrastructure.Helpers;
 using GalreTia.Models.Auth;
-using GalreTia.Services.Cache;
 using GalreTia.Views.Popups;
 using System;
 using System.Text;
@@ -11,7 +10,6 @@ using System.Linq;
 using RestSharp;
 using RestSharp.Authenticators;
 using GalreTia.Models;
-using GalreTia.Services.Platform;
 using GalreTia.ViewModels;
 
 namespace GalreTia.Services.AuthService
@@ -26,7 +24,7 @@ namespace GalreTia.Services.AuthService
         private static IAuthenticator authenticator;
         private RestClient client;
         private byte[] bytes;
-        protected const string BaseUrl = "https://api.health-portal.example/";
+        protected static string BaseUrl => SettingsBaseUrl;
 
         ApiAuth()
         {

@@ -6,25 +6,20 @@ using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Text.RegularExpressions;
-using GalreTia.Core.ViewModel;
 using GalreTia.DTO.AuthDto;
 using GalreTia.DTO.PatientDto;
 using GalreTia.Infrastructure.Helpers;
 using GalreTia.Models;
-using GalreTia.Models.Appointment;
 using GalreTia.Resources;
 using GalreTia.Services;
-using GalreTia.Services.AppointmentService;
 using GalreTia.Services.AuthService;
 using GalreTia.Services.PatientService;
 using GalreTia.Views.Authentication;
-using GalreTia.Views.Onboarding.OnBoarding;
 using GalreTia.Views.OnBoarding;
 using GalreTia.Views.Popups;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using GalreTia.Models.Popups;
-using GalreTia.Constants;
 using AppResources = GalreTia.Resources.Resources;
 
 namespace GalreTia.ViewModels.Autentication

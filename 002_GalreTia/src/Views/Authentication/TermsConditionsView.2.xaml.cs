@@ -1,6 +1,4 @@
 using GalreTia.CustomRenderers;
-using GalreTia.Helpers;
-using GalreTia.Interface;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Shapes;
@@ -8,7 +6,6 @@ using Xamarin.Forms.Xaml;
 
 namespace GalreTia.Views.Authentication
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class TermsConditionsView : BasePage
     {
         /// <summary>

@@ -62,7 +62,7 @@ namespace GalreTia.Views.Dashboard
             updatePrescptionsAgain = !updatePrescptionsAgain;
         }
 
-        private void Handle_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        private void Handle_SelectionChanged(object sender, Syncfusion.XForms.TabView.SelectionChangedEventArgs e)
         {
             selectedIndex = e.Index;
             if (selectedIndex == 0)

@@ -43,10 +43,10 @@ namespace GalreTia.Views.OnBoarding
             if (String.IsNullOrEmpty(currentUser?.PatientInformation?.Name))
             {
                 GenericErrorPopUp errorPopup = new GenericErrorPopUp();
-                errorPopup.SetTitle(Resources.Resources.Error);
-                errorPopup.SetSubTitle(Resources.Resources.ErrorRetrievingInfo);
-                errorPopup.SetButtonText(Resources.Resources.OK);
-                errorPopup.SetImageSource(Resources.Images.Emoji_Error);
+                errorPopup.SetTitle(GalreTia.Resources.Resources.Error);
+                errorPopup.SetSubTitle(GalreTia.Resources.Resources.ErrorRetrievingInfo);
+                errorPopup.SetButtonText(GalreTia.Resources.Resources.OK);
+                errorPopup.SetImageSource(GalreTia.Resources.Images.Emoji_Error);
                 errorPopup.popUpButton.Clicked += ButtonAction;
 
                 await PopupNavigation.Instance.PushAsync(errorPopup);

@@ -1,4 +1,3 @@
-using GalreTia.Interfaces.Popups;
 using GalreTia.Models.Popups;
 using GalreTia.ViewModels.Popups;
 using Rg.Plugins.Popup.Pages;

@@ -50,7 +50,7 @@ namespace GalreTia.Views.Popups
         }
         private async void ButtonAction(object sender, EventArgs e)
         {
-            if (GenericErrorPopUpTitle.Text == Resources.Resources.ErrorLoadingApp)
+            if (GenericErrorPopUpTitle.Text == GalreTia.Resources.Resources.ErrorLoadingApp)
             {
                 if (PopupNavigation.Instance.PopupStack.Count > 0)
                     await PopupNavigation.Instance.PopAllAsync(true);
@@ -63,7 +63,7 @@ namespace GalreTia.Views.Popups
                 return;
             }
 
-            if (GenericErrorPopUpTitle.Text != Resources.Resources.NoNetworkTitle)
+            if (GenericErrorPopUpTitle.Text != GalreTia.Resources.Resources.NoNetworkTitle)
                 await PopupNavigation.Instance.PopAllAsync(true);
         }
     }

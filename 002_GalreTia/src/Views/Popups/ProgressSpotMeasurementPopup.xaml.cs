@@ -1,12 +1,10 @@
 using Rg.Plugins.Popup.Pages;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using GalreTia.ViewModels.Wearables;
 using GalreTia.ViewModels.Popups;
 using Rg.Plugins.Popup.Extensions;
 using GalreTia.Services;
 using GalreTia.Models.Wearables;
-using GalreTia.Utils.EntityModelMapper;
 
 namespace GalreTia.Views.Popups
 {

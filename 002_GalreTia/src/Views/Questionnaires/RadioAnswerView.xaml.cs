@@ -1,5 +1,4 @@
 using GalreTia.Models.Quiz;
-using GalreTia.ViewModels.Quiz;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

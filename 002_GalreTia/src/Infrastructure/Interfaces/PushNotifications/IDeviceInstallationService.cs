@@ -14,6 +14,6 @@ namespace GalreTia.Infrastructure.Interfaces.PushNotifications
         /// <summary>
         /// Because tags is a params array, calling with no tags passes an empty array, not null.
         /// </summary>
-        GalreTia.PushNotifications.DeviceInstallation GetDeviceInstallation(params string[] tags);
+        GalreTia.DTO.PushDto.DeviceInstallation GetDeviceInstallation(params string[] tags);
     }
 }

@@ -12,6 +12,7 @@ namespace GalreTia.Models.Dashboard.Home
         public double? Value { get; set; }
         public double? Value2 { get; set; }
         public string Time { get; set; }
+        public Color Color { get; set; }
 
         /// <summary>
         /// Range constructor: each slot carries a min/max pair, so Value, Value2 and Color stay

@@ -78,6 +78,9 @@ namespace GalreTia.Models.Dashboard.Home
                 NotifyPropertyChanged(nameof(IconStatusImage));
             }
         }
+        private Color _iconColor;
+        private Color _textColor;
+
         public Color IconColor
         {
             get => _iconColor;

@@ -99,7 +99,7 @@ namespace GalreTia.ViewModels.Dashboard.Exercises
             var aa = currentUser.AllPrescriptionList.Where(t => t.GroupMeasurement != null).FirstOrDefault();
             if (aa == null) return;
             var q = aa.ToHealthPrescriptions();
-            await Navigation.PushAsync(new ManualMeasurementsPage(q));
+            await Navigation.PushAsync(new ManualMeasurementsPage(q, aa.GroupMeasurement.Code, false));
             // IsDone is set once the page has been pushed, not when the measurement is completed.
             obj.IsDone = true;
         }

@@ -6,14 +6,11 @@ using GalreTia.Infrastructure.Enums;
 using GalreTia.Infrastructure.Helpers;
 using GalreTia.Infrastructure.Interfaces.PushNotifications;
 using GalreTia.Infrastructure.Singletons;
-using GalreTia.Infrastructure.Utils.Exceptions;
 using GalreTia.Models;
 using GalreTia.Models.Dashboard.Home;
 using GalreTia.Models.Dashboard.Prescriptions;
 using GalreTia.Models.Wearables;
-using GalreTia.Services.BluetoothConnection;
 using GalreTia.Services.PatientService;
-using GalreTia.Utils;
 using GalreTia.ViewModels.Dashboard.Exercises;
 using GalreTia.Views.Dashboard.Exercises;
 using GalreTia.Views.Dashboard.Measurements;
@@ -546,7 +543,7 @@ namespace GalreTia.ViewModels.Dashboard.Home
                             else if (prescription?.GroupMeasurement?.Code != null)
                             {
                                 this.measurementsNeedsUpdate = true;
-                                await Navigation.PushAsync(new ManualMeasurementsPage(healthPrescription, prescription?.GroupMeasurement?.Code));
+                                await Navigation.PushAsync(new ManualMeasurementsPage(healthPrescription, prescription?.GroupMeasurement?.Code, true));
                             }
 
                             break;

@@ -1,9 +1,7 @@
 using Microsoft.Azure.Amqp;
 using Plugin.BLE;
 using Plugin.Fingerprint;
-using GalreTia.Infrastructure.Enekk;
 using GalreTia.Infrastructure.Helpers;
-using GalreTia.Infrastructure.Services;
 using GalreTia.Models;
 using System;
 using System.Collections.Generic;
@@ -15,7 +13,6 @@ using GalreTia.Models.Dashboard.Home;
 using Xamarin.Forms;
 using GalreTia.Infrastructure.Enums;
 using System.Globalization;
-using GalreTia.Translations;
 using FFImageLoading.Forms;
 using System.ComponentModel.DataAnnotations;
 

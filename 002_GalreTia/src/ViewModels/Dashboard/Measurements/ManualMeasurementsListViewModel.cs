@@ -8,7 +8,6 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
     using System.Collections.ObjectModel;
     using GalreTia.Models;
     using GalreTia.DTO.PatientDto;
-    using GalreTia.Infrastructure.Constants;
     using GalreTia.Infrastructure.Enums;
     using GalreTia.Models.Dashboard.Prescriptions;
     using GalreTia.Models.Dashboard.Home;
@@ -250,7 +249,7 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
                 // Keeps only the first prescription of each group. For example, two prescriptions
                 // with code A and one with code B give two list entries. Later duplicates are
                 // dropped along with their names and observations.
-                prescriptionsAUTOAVAGrouped.ForEach(p => measurementsTemp.Add(p.First()));
+                prescriptionsAUTOAVAGrouped.ToList().ForEach(p => measurementsTemp.Add(p.First()));
 
                 // Questionnaires are not grouped, so every questionnaire prescription appears,
                 // even when several share a template.

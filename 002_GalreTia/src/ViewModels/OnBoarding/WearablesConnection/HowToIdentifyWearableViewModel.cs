@@ -6,7 +6,6 @@ using GalreTia.Models.Wearables;
 using GalreTia.Views.OnBoarding.WearablesConnection;
 using GalreTia.Infrastructure;
 using Microsoft.Extensions.DependencyInjection;
-using GalreTia.Infrastructure.Services;
 using GalreTia.Views;
 
 namespace GalreTia.ViewModels.OnBoarding.WearablesConnection

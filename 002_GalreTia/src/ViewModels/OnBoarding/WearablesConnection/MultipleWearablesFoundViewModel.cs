@@ -5,8 +5,6 @@ using System.Threading.Tasks;
 using GalreTia.Models;
 using GalreTia.Infrastructure;
 using Microsoft.Extensions.DependencyInjection;
-using GalreTia.Infrastructure.Services;
-using GalreTia.Infrastructure.Constants;
 using GalreTia.Resources;
 using GalreTia.Infrastructure.Helpers;
 using Plugin.BLE.Abstractions.Contracts;

@@ -190,7 +190,7 @@ namespace GalreTia.ViewModels.OnBoarding.WearablesConnection
                     HideLoading();
                     if (!locationPermission)
                         return;
-                    var permissions = DependencyService.Get<IBluetooth>().RequestPermissions();
+                    DependencyService.Get<IBluetooth>().RequestPermissions();
                     HideLoading();
                 }
 

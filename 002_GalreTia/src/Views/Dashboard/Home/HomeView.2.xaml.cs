@@ -5,7 +5,6 @@ using GalreTia.Infrastructure.Converters;
 using GalreTia.Models;
 using GalreTia.Services;
 using GalreTia.ViewModels.Dashboard.Home;
-using GalreTia.Views.Base;
 using GalreTia.Views.Dashboard.Notifications;
 using Syncfusion.XForms.BadgeView;
 using Xamarin.Forms;
@@ -16,18 +15,8 @@ using AppResources = GalreTia.Resources.Resources;
 
 namespace GalreTia.Views.Dashboard.Home
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class HomeView : ContentView
     {
-        /// <summary>
-        /// Builds the whole visual tree in code; bindings resolve against whatever BindingContext
-        /// the host sets, so all paths assume the home view model's property names.
-        /// </summary>
-        public HomeView()
-        {
-            InitializeComponent();
-        }
-
         /// <summary>
         /// Throws if the key is absent from the application resources or holds another type, so
         /// every resource used below must exist before this view is built.

@@ -4,11 +4,6 @@ namespace GalreTia.Views.Dashboard.Home
 {
     public partial class HomeView : ContentView
     {
-        public HomeView()
-        {
-            InitializeComponent();
-        }
-
         /// <summary>
         /// Builds the template for one status row: the time text on the left and a 20x20 status
         /// icon on the right. Every binding path resolves against each item's BindingContext, so

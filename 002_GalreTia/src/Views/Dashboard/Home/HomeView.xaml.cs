@@ -1,5 +1,4 @@
 using GalreTia.Infrastructure.Helpers;
-using GalreTia.Infrastructure.Models;
 using GalreTia.Models.Dashboard.Home;
 using GalreTia.ViewModels.Dashboard.Home;
 using GalreTia.Views.Dashboard.Notifications;

@@ -1,4 +1,3 @@
-using GalreTia.NavigationPage;
 using GalreTia.Services;
 using GalreTia.ViewModels.Dashboard.Measurements;
 using System;

@@ -1,4 +1,3 @@
-using GalreTia.Helper;
 using GalreTia.Models;
 using GalreTia.Resources;
 using Syncfusion.SfChart.XForms;

@@ -1,7 +1,4 @@
 using Plugin.BLE.Abstractions.Contracts;
-using GalreTia.Androids;
-using GalreTia.Models.API;
-using GalreTia.Models.Local;
 using GalreTia.Resources;
 using GalreTia.ViewModels.Dashboard.Measurements;
 using Syncfusion.SfChart.XForms;
@@ -335,7 +332,7 @@ namespace GalreTia.Views.Dashboard.Measurements
             header.Children.Add(informationLayout);
             informationList.Header = header;
 
-            informationList.ItemTemplate = new DataTemplate(LoadDataTemplate);
+            informationList.ItemTemplate = LoadDataTemplate();
 
             var emptyLayout = new StackLayout
             {

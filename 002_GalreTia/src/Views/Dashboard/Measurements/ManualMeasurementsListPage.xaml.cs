@@ -1,10 +1,7 @@
 using System;
-using GalreTia.ViewModels.Dashboard.Prescriptions;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using GalreTia.Infrastructure.Localization;
 using GalreTia.Models.Dashboard.Prescriptions;
-using GalreTia.Infrastructure.Services;
 using GalreTia.ViewModels.Dashboard.Measurements;
 
 namespace GalreTia.Views.Dashboard.Measurements

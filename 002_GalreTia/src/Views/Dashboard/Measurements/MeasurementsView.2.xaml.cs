@@ -3,11 +3,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration;
 using Syncfusion.XForms.Buttons;
 using GalreTia.Infrastructure.Converters;
-using GalreTia.Infrastructure.Service.Manual;
-using GalreTia.Infrastructure.DeviceCommunications;
 using GalreTia.Resources;
-using GalreTia.ViewModels.Dashboard.Measurements.Manual;
-using GalreTia.ViewModels.Providers;
 using AppImages = GalreTia.Resources.Images;
 using AppResources = GalreTia.Resources.Resources;
 namespace GalreTia.Views.Dashboard.Measurements

@@ -22,7 +22,7 @@ namespace GalreTia.Views.Dashboard.Measurements
             // "MeasurementsLayout" without clashing with the other rows or with the page.
             var nameScope = new NameScope();
             NameScope.SetNameScope(container, nameScope);
-            nameScope.RegisterName("MeasurementsLayout", measurementsLayout);
+            ((INameScope)nameScope).RegisterName("MeasurementsLayout", measurementsLayout);
 
             // The tap is attached to the whole container, so a tap on the icon, the text, the
             // values, the arrow or the separator margin opens the chart.

@@ -3,7 +3,6 @@ using System.Linq;
 using AutoMapper;
 using Rg.Plugins.Popup.Services;
 using GalreTia.Infrastructure;
-using GalreTia.Infrastructure.Attributes;
 using GalreTia.Infrastructure.Enums;
 using GalreTia.Models;
 using GalreTia.Models.Dashboard.Home;

@@ -4,11 +4,7 @@ using Xamarin.Forms.Xaml;
 using FFImageLoading.Forms;
 using Syncfusion.XForms.ProgressBar;
 using GalreTia.Resources;
-using GalreTia.Logging;
 using GalreTia.Models;
-using GalreTia.Controls;
-using GalreTia.Views.Dashboard.Measurements.Visualization;
-using Device = GalreTia.Models.Device;
 
 namespace GalreTia.Views.Dashboard.Measurements
 {

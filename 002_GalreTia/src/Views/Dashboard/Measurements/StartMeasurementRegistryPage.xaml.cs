@@ -47,7 +47,7 @@ namespace GalreTia.Views.Dashboard.Measurements {
             var model = new PopupModel();
             model.Title = metricInfo.QuestionMarkTitle;
             model.Description = metricInfo.QuestionMarkDescription;
-            model.ActionButtonText = Resources.OK;
+            model.ActionButtonText = GalreTia.Resources.Resources.OK;
 
             var view = new MeasurementInfoPopup(model);
             // The push is not awaited, so this handler returns before the popup is shown.

@@ -5,7 +5,6 @@ using Rg.Plugins.Popup.Services;
 using GalreTia.Resources;
 using GalreTia.ViewModels;
 using GalreTia.ViewModels.OnBoarding.WearablesConnection;
-using GalreTia.Views.OnBoarding.VitalConfig;
 using GalreTia.Views.Popups;
 using GalreTia.Infrastructure.Helpers;
 using Xamarin.Forms;

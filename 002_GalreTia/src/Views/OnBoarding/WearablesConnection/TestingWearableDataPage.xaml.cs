@@ -1,5 +1,4 @@
 using GalreTia.Infrastructure.Enums;
-using GalreTia.Infrastructure.Models.Db;
 using GalreTia.ViewModels.OnBoarding.WearablesConnection;
 using Xamarin.Forms;
 

@@ -29,7 +29,7 @@ namespace GalreTia.Views.Dashboard.Measurements.DataTemplates
                     break;
                 case Infrastructure.Enums.WearableTypeEnum.TELTETIATENSIOMETER:
                     //Verify if is a Tensiometer BP550BT
-                    if (wearableModel.Model == Resources.Resources.telteTiaTensiometerBP550BTModel)
+                    if (wearableModel.Model == GalreTia.Resources.Resources.telteTiaTensiometerBP550BTModel)
                         await Navigation.PushAsync(new SynchronizeMeasurementRegistryPage(wearableModel.PrescriptionId, wearableModel.WearableType, false));
                     else
                         await Navigation.PushAsync(new StartMeasurementRegistryPage(wearableModel.PrescriptionId, wearableModel.WearableType));

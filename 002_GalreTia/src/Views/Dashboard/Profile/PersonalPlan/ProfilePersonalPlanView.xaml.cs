@@ -1,4 +1,3 @@
-using GalreTia.Models.BaseModels.Plan;
 using GalreTia.ViewModels.Dashboard.PersonalPlan.Profile;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using GalreTia.Models.Authentication;
 using GalreTia.Models.Wearables;
 using GalreTia.ViewModels.Dashboard.Profile.WearablesManagement;
 using Xamarin.Forms;

@@ -1,5 +1,4 @@
 using FFImageLoading.Forms;
-using GalreTia.Configurations;
 using GalreTia.Resources;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

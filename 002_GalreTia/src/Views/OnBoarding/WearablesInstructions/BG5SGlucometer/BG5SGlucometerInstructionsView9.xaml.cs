@@ -1,9 +1,6 @@
 using Rg.Plugins.Popup.Pages;
-using GalreTia.Helpers;
-using GalreTia.Models.OnBoarding;
 using GalreTia.Services;
 using GalreTia.ViewModels.OnBoarding;
-using GalreTia.ViewModels.OnBoarding.WearablesInstructions.BG5SGlucometerInstructions;
 using GalreTia.Views;
 using Plugin.Connectivity;
 using Xamarin.Forms;

@@ -26,7 +26,7 @@ namespace GalreTia.Views.OnBoarding.WearablesInstructions.HS2SScale
             {
                 InstructionsView.Content = view2;
 
-                ButtonText.Text = Resources.Resources.Understood;
+                ButtonText.Text = GalreTia.Resources.Resources.Understood;
             }
             else
             {
@@ -53,7 +53,7 @@ namespace GalreTia.Views.OnBoarding.WearablesInstructions.HS2SScale
             }
             else
             {
-                ButtonText.Text = Resources.Resources.Next;
+                ButtonText.Text = GalreTia.Resources.Resources.Next;
 
                 InstructionsView.Content = view1;
             }

@@ -1,9 +1,7 @@
 using System;
 using GalreTia.Infrastructure.Enums;
-using GalreTia.Views.OnBoarding.MainScreen;
 using GalreTia.Views.OnBoarding.WearablesConnection;
 using GalreTia.Views.OnBoarding.WearablesInstructions.BP3LTensiometer;
-using GalreTia.Views.OnBoarding.WearablesInstructions.TELTETIA_PO3;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -35,7 +33,7 @@ namespace GalreTia.Views.OnBoarding.WearablesInstructions.KN550BTTensiometer
             else if (InstructionsView.Content == view3)
             {
                 InstructionsView.Content = view4;
-                ButtonText.Text = Resources.Resources.Understood;
+                ButtonText.Text = GalreTia.Resources.Resources.Understood;
             }
             else
                 await Navigation.PushAsync(new TestingWearableSynchronizeDataPage(WearableTypeEnum.TELTETIATENSIOMETER));
@@ -58,7 +56,7 @@ namespace GalreTia.Views.OnBoarding.WearablesInstructions.KN550BTTensiometer
                 Application.Current.MainPage.Navigation.PopAsync();
             else
             {
-                ButtonText.Text = Resources.Resources.Next;
+                ButtonText.Text = GalreTia.Resources.Resources.Next;
                 if (InstructionsView.Content == view4)
                     InstructionsView.Content = view3;
                 else if (InstructionsView.Content == view3)

@@ -4,7 +4,6 @@ using Xamarin.Forms.Xaml;
 namespace GalreTia.Views.OnBoarding.WearablesInstructions.KN550BTTensiometer
 {
     ///View with Connect to Device and image
-    [XamlFilePath("Views/OnBoarding/WearablesInstructions/KN550BTTensiometer/KN550BTTensiometerInstructionsView4.xaml")]
     public partial class KN550BTTensiometerInstructionsView4 : ContentView
     {
         public KN550BTTensiometerInstructionsView4()

@@ -25,7 +25,7 @@ namespace GalreTia.Views.OnBoarding.WearablesInstructions.NT13BThermometer
             if (InstructionsView.Content == view1)
             {
                 InstructionsView.Content = view2;
-                ButtonText.Text = Resources.Resources.Understood;
+                ButtonText.Text = GalreTia.Resources.Resources.Understood;
             }
             else
                 await Navigation.PushAsync(new TestingWearableDataPage(true, WearableTypeEnum.TELTETIATHERMOMETER));
@@ -48,7 +48,7 @@ namespace GalreTia.Views.OnBoarding.WearablesInstructions.NT13BThermometer
                 Application.Current.MainPage.Navigation.PopAsync();
             else
             {
-                ButtonText.Text = Resources.Resources.Next;
+                ButtonText.Text = GalreTia.Resources.Resources.Next;
                 InstructionsView.Content = view1;
             }
         }

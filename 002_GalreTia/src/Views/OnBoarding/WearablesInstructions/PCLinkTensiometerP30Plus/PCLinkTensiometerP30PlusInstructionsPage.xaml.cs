@@ -29,10 +29,10 @@ namespace GalreTia.Views.OnBoarding.WearablesInstructions.PCLinkTensiometerP30Pl
             textProgress = new List<string>
             {
                 string.Empty,
-                Resources.Resources.StartTheMeasurement,
-                Resources.Resources.MeasurementConcluded,
-                Resources.Resources.SynchronizeData,
-                Resources.Resources.TestWearable,
+                GalreTia.Resources.Resources.StartTheMeasurement,
+                GalreTia.Resources.Resources.MeasurementConcluded,
+                GalreTia.Resources.Resources.SynchronizeData,
+                GalreTia.Resources.Resources.TestWearable,
             };
 
             currentViewPage = 0;
@@ -79,7 +79,7 @@ namespace GalreTia.Views.OnBoarding.WearablesInstructions.PCLinkTensiometerP30Pl
         {
             ProgressText.Text = currentViewPage >= 1 ? textProgress[currentViewPage] : string.Empty;
             ProgressLayout.IsVisible = currentViewPage >= 1;
-            ProgressButton.Text = currentViewPage == 0 ? Resources.Resources.RocheManualInstructions : Resources.Resources.Next;
+            ProgressButton.Text = currentViewPage == 0 ? GalreTia.Resources.Resources.RocheManualInstructions : GalreTia.Resources.Resources.Next;
         }
     }
 }

@@ -1,5 +1,4 @@
 using GalreTia.Resources;
-using GalreTia.Views.OnBoarding.WearablesInstructions.ChestStrap;
 using Xamarin.Forms;
 
 namespace GalreTia.Views.OnBoarding.WearablesInstructions.PO3Oximeter

@@ -7,7 +7,6 @@ using Xamarin.Forms.Xaml;
 
 namespace GalreTia.Views.OnBoarding.WearablesInstructions.RocheGlucometer
 {
-    [XamlFilePath("Views/OnBoarding/WearablesInstructions/RocheGlucometer/RocheGlucometerInstructionsPage.xaml")]
     public partial class RocheGlucometerInstructionsPage : BasePage
     {
         #region ContentViews

@@ -1,6 +1,5 @@
 namespace GalreTia.Views.OnBoarding.WearablesInstructions.RocheGlucometer
 {
-	[global::Xamarin.Forms.Xaml.XamlFilePath("Views/OnBoarding/WearablesInstructions/RocheGlucometer/RocheGlucometerInstructionsView1.xaml")]
 	public partial class RocheGlucometerInstructionsView1 : global::Xamarin.Forms.ContentView
 	{
 		public RocheGlucometerInstructionsView1 ()

@@ -3,7 +3,6 @@ namespace GalreTia.Views.OnBoarding.WearablesInstructions.RocheGlucometer
     using Xamarin.Forms;
     using Xamarin.Forms.Xaml;
 
-    [XamlFilePath("Views/OnBoarding/WearablesInstructions/RocheGlucometer/RocheGlucometerInstructionsView4.xaml")]
     public partial class RocheGlucometerInstructionsView4 : ContentView
     {
         /// <summary>

@@ -1,0 +1,10 @@
+using Xamarin.Forms;
+
+namespace GalreTia.ViewModels.Dashboard.Profile.WearablesManagement
+{
+    public partial class WearablesFoundViewModel
+    {
+        // Backing field of ButtonBackgroundColor.
+        Color _buttonBackgroundColor;
+    }
+}

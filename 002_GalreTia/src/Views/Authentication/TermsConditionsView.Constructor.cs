@@ -1,0 +1,30 @@
+using Xamarin.Forms;
+
+namespace GalreTia.Views.Authentication
+{
+    /// <summary>
+    /// The constructor of the terms page and the template loaders its built UI names: every
+    /// section's items are shown with the bullet-point template.
+    /// </summary>
+    public partial class TermsConditionsView
+    {
+        public TermsConditionsView()
+        {
+            InitializeComponent();
+        }
+
+        class BulletLoader
+        {
+            public TermsConditionsView root;
+            public object LoadDataTemplate() => root.CreateBulletPointTemplate().CreateContent();
+        }
+
+        class en : BulletLoader { }
+        class eo : BulletLoader { }
+        class ep : BulletLoader { }
+        class eq : BulletLoader { }
+        class er : BulletLoader { }
+        class es : BulletLoader { }
+        class et : BulletLoader { }
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+using Xamarin.Forms;
+
+namespace GalreTia.Views.Dashboard.Home
+{
+    /// <summary>
+    /// One prescription card of the home list (HomeView.xaml). The card is the item template of
+    /// the list that HomeView builds; its taps go to the hosting HomeView.
+    /// </summary>
+    public partial class HomePrescriptionView : ContentView
+    {
+        public HomeView Host { get; set; }
+
+        public HomePrescriptionView()
+        {
+            InitializeComponent();
+        }
+
+        private void Button_Clicked(object sender, EventArgs e)
+        {
+            Host.PrescriptionClicked(sender, e);
+        }
+    }
+}

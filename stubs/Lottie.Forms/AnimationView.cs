@@ -1,0 +1,25 @@
+// Stand-in for the Com.Airbnb.Xamarin.Forms.Lottie package (assembly Lottie.Forms): AnimationView with the properties the
+// app's XAML sets; no animation is loaded or played.
+using Xamarin.Forms;
+
+namespace Lottie.Forms
+{
+    public enum AnimationSource { AssetOrBundle, EmbeddedResource }
+
+    public enum RepeatMode { Restart, Reverse }
+
+    public class AnimationView : View
+    {
+        public static readonly BindableProperty AnimationProperty = BindableProperty.Create(nameof(Animation), typeof(string), typeof(AnimationView));
+        public static readonly BindableProperty AnimationSourceProperty = BindableProperty.Create(nameof(AnimationSource), typeof(AnimationSource), typeof(AnimationView), AnimationSource.AssetOrBundle);
+        public static readonly BindableProperty AutoPlayProperty = BindableProperty.Create(nameof(AutoPlay), typeof(bool), typeof(AnimationView), true);
+        public static readonly BindableProperty RepeatModeProperty = BindableProperty.Create(nameof(RepeatMode), typeof(RepeatMode), typeof(AnimationView), RepeatMode.Restart);
+        public static readonly BindableProperty SpeedProperty = BindableProperty.Create(nameof(Speed), typeof(float), typeof(AnimationView), 1f);
+
+        public string Animation { get => (string)GetValue(AnimationProperty); set => SetValue(AnimationProperty, value); }
+        public AnimationSource AnimationSource { get => (AnimationSource)GetValue(AnimationSourceProperty); set => SetValue(AnimationSourceProperty, value); }
+        public bool AutoPlay { get => (bool)GetValue(AutoPlayProperty); set => SetValue(AutoPlayProperty, value); }
+        public RepeatMode RepeatMode { get => (RepeatMode)GetValue(RepeatModeProperty); set => SetValue(RepeatModeProperty, value); }
+        public float Speed { get => (float)GetValue(SpeedProperty); set => SetValue(SpeedProperty, value); }
+    }
+}

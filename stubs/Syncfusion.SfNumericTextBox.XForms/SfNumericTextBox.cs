@@ -1,0 +1,51 @@
+// Stand-in for the Syncfusion.SfNumericTextBox.XForms package (Syncfusion.Xamarin.SfNumericTextBox): SfNumericTextBox is
+// an Entry whose Value is the typed text read as a number in its Culture (and Value set from code is shown as text).
+using System.Globalization;
+using Xamarin.Forms;
+
+namespace Syncfusion.SfNumericTextBox.XForms
+{
+    public enum Parsers { Double, Decimal }
+
+    public class SfNumericTextBox : Entry
+    {
+        public static readonly BindableProperty ValueProperty = BindableProperty.Create(nameof(Value), typeof(object), typeof(SfNumericTextBox), defaultBindingMode: BindingMode.TwoWay,
+            propertyChanged: (b, o, n) => ((SfNumericTextBox)b).ShowValue(n));
+        public static readonly BindableProperty FormatStringProperty = BindableProperty.Create(nameof(FormatString), typeof(string), typeof(SfNumericTextBox));
+        public static readonly BindableProperty CultureProperty = BindableProperty.Create(nameof(Culture), typeof(CultureInfo), typeof(SfNumericTextBox), CultureInfo.CurrentCulture);
+        public static readonly BindableProperty ParserModeProperty = BindableProperty.Create(nameof(ParserMode), typeof(Parsers), typeof(SfNumericTextBox), Parsers.Double);
+        public static readonly BindableProperty MaximumNumberDecimalDigitsProperty = BindableProperty.Create(nameof(MaximumNumberDecimalDigits), typeof(int), typeof(SfNumericTextBox), 2);
+        public static readonly BindableProperty TextAlignmentProperty = BindableProperty.Create(nameof(TextAlignment), typeof(TextAlignment), typeof(SfNumericTextBox), TextAlignment.Start,
+            propertyChanged: (b, o, n) => ((Entry)b).HorizontalTextAlignment = (TextAlignment)n);
+
+        public object Value { get => GetValue(ValueProperty); set => SetValue(ValueProperty, value); }
+        public string FormatString { get => (string)GetValue(FormatStringProperty); set => SetValue(FormatStringProperty, value); }
+        public CultureInfo Culture { get => (CultureInfo)GetValue(CultureProperty); set => SetValue(CultureProperty, value); }
+        public Parsers ParserMode { get => (Parsers)GetValue(ParserModeProperty); set => SetValue(ParserModeProperty, value); }
+        public int MaximumNumberDecimalDigits { get => (int)GetValue(MaximumNumberDecimalDigitsProperty); set => SetValue(MaximumNumberDecimalDigitsProperty, value); }
+        public TextAlignment TextAlignment { get => (TextAlignment)GetValue(TextAlignmentProperty); set => SetValue(TextAlignmentProperty, value); }
+
+        private bool typing;
+
+        public SfNumericTextBox()
+        {
+            TextChanged += (s, e) =>
+            {
+                if (!double.TryParse(e.NewTextValue, NumberStyles.Number, Culture ?? CultureInfo.CurrentCulture, out double number)) return;
+                int digits = System.Math.Clamp(MaximumNumberDecimalDigits, 0, 15);
+                typing = true;
+                Value = ParserMode == Parsers.Decimal ? (object)System.Math.Round((decimal)number, digits) : System.Math.Round(number, digits);
+                typing = false;
+            };
+        }
+
+        private void ShowValue(object value)
+        {
+            if (typing) return;
+            var culture = Culture ?? CultureInfo.CurrentCulture;
+            if (value != null && double.TryParse(System.Convert.ToString(value, culture), NumberStyles.Number, culture, out double number))
+                Text = number.ToString(FormatString ?? "G", culture);
+            else Text = value?.ToString();
+        }
+    }
+}
