@@ -23,7 +23,6 @@ using Rg.Plugins.Popup.Events;
 using Rg.Plugins.Popup.Services;
 using GalreTia.Droid.telteTia;
 using GalreTia.Droid.PushNotifications;
-using GalreTia.Infrastructure.Custom_grid.Converters;
 using GalreTia.Infrastructure.Interfaces;
 using GalreTia.Infrastructure.Interfaces.PushNotifications;
 using GalreTia.PushNotifications;
@@ -78,6 +77,9 @@ namespace GalreTia.Droid
             // Forms must be initialised before LoadApplication and before any DependencyService or
             // MessagingCenter use below.
             Forms.Init(this, savedInstanceState);
+            // The running activity is the IBluetooth and IPushNotificationManager service.
+            DependencyService.RegisterSingleton<IBluetooth>(this);
+            DependencyService.RegisterSingleton<IPushNotificationManager>(this);
 
             //Android 13 permissions
             RequestPermissions(new string[] { Android.Manifest.Permission.PostNotifications }, 0);
@@ -383,7 +385,7 @@ namespace GalreTia.Droid
         public void CancelNotification(string id)
         {
             // The stored notification id is cleared after the cancel broadcast is sent.
-            Intent iin = new Intent("pt.aldevik.alvovik.telemonitsns");
+            Intent iin = new Intent(PushNotificationUtils.FILTERNAME);
             iin.PutExtra("id", id);
             CurrentContext.SendBroadcast(iin);
             SetNotificationId(string.Empty);

@@ -43,7 +43,7 @@ namespace GalreTia.Droid.CirculRing
             RingModeAction += RingMode;
             // Falls back to an empty model when no ring is stored, so IsDataTransferActive can be
             // read without a null check.
-            circulInfo = (CirculModel)WearableHelper.GetWearableFromList(WearableTypeEnum.Circul);
+            circulInfo = (CirculModel)WearableHelper.GetWearableFromList(WearableTypeEnum.CIRCULRING);
             if (circulInfo == null)
             {
                 circulInfo = new CirculModel();
@@ -107,7 +107,7 @@ namespace GalreTia.Droid.CirculRing
         /// Each call builds a new client and callback, replacing the ones in the singleton. The
         /// parameters are not used here.
         /// </summary>
-        public async Task StartScanningDevices(WearableTypeEnum wearableTypeEnum = WearableTypeEnum.Circul, string specificType = null)
+        public async Task StartScanningDevices(WearableTypeEnum wearableTypeEnum = WearableTypeEnum.CIRCULRING, string specificType = null)
         {
             // Clear the current scanned devices
             vm.AppUsers.AppUsersInfo.FirstOrDefault(x => x.Guid == vm.AppUsers.CurrentUserGuid).ScannedWearablesList.Clear();
@@ -141,7 +141,7 @@ namespace GalreTia.Droid.CirculRing
             AppUserModel currentUser = vm.AppUsers.AppUsersInfo.FirstOrDefault(x => x.Guid == vm.AppUsers.CurrentUserGuid);
             vm.ShowLoading();
             // Start scanning
-            await StartScanningDevices(WearableTypeEnum.Circul);
+            await StartScanningDevices(WearableTypeEnum.CIRCULRING);
             // Wait until the loading ends
             await Task.Delay(loadingTime);
             // Blocks the calling thread for a further 200 ms on top of the awaited delay.
@@ -152,7 +152,7 @@ namespace GalreTia.Droid.CirculRing
             {
                 // Connects to the stored ring, not to a scanned entry; ConnectToDevice then
                 // matches it by MAC.
-                var device = WearableHelper.GetWearableFromList(WearableTypeEnum.Circul);
+                var device = WearableHelper.GetWearableFromList(WearableTypeEnum.CIRCULRING);
                 if (device != null)
                 {
                     await ConnectToDevice(device);

@@ -6,7 +6,6 @@ using IO.Norvedex.Megableparse;
 using Rg.Plugins.Popup.Extensions;
 using Rg.Plugins.Popup.Services;
 using Rg.Plugins.Popup.Pages;
-using GalreTia.Droid.TelvimexWearable;
 using GalreTia.Infrastructure.Helpers;
 using GalreTia.Infrastructure.Enums;
 using GalreTia.Models.Dashboard.Measurements;
@@ -82,9 +81,9 @@ namespace GalreTia.Droid.CirculRing
             base.OnBatteryChanged(value, status);
             // Writes the battery level to the stored Circul entry, which may be a different object
             // from circulInfo before a connection event has swapped it in.
-            if (WearableHelper.GetWearableFromList(WearableTypeEnum.Circul) != null)
+            if (WearableHelper.GetWearableFromList(WearableTypeEnum.CIRCULRING) != null)
             {
-                ((CirculModel)WearableHelper.GetWearableFromList(WearableTypeEnum.Circul)).Battery = value.ToString();
+                ((CirculModel)WearableHelper.GetWearableFromList(WearableTypeEnum.CIRCULRING)).Battery = value.ToString();
             }
         }
         public override async void OnConnectionStateChange(bool connected, NorvedexBleDevice device)
@@ -98,9 +97,9 @@ namespace GalreTia.Droid.CirculRing
             // Switches to the stored Circul entry when there is one, so connection state lands on
             // the object the lists and UI hold. Without one, the private instance from the
             // constructor is used.
-            if (WearableHelper.GetWearableFromList(WearableTypeEnum.Circul) != null)
+            if (WearableHelper.GetWearableFromList(WearableTypeEnum.CIRCULRING) != null)
             {
-                circulInfo = (CirculModel)WearableHelper.GetWearableFromList(WearableTypeEnum.Circul);
+                circulInfo = (CirculModel)WearableHelper.GetWearableFromList(WearableTypeEnum.CIRCULRING);
             }
 
             if (connected == true)
@@ -138,7 +137,7 @@ namespace GalreTia.Droid.CirculRing
 
                 // When the ring was scanned but never bound, marks its scanned entry as unbound
                 // again so it can be paired from scratch.
-                if (currentUser.ScannedWearablesList.Any(x => x.WearableType == WearableTypeEnum.Circul) && !currentUser.BindedWearablesList.Any(x => x.MAC == circulInfo?.MAC))
+                if (currentUser.ScannedWearablesList.Any(x => x.WearableType == WearableTypeEnum.CIRCULRING) && !currentUser.BindedWearablesList.Any(x => x.MAC == circulInfo?.MAC))
                 {
                     Console.WriteLine("OnConnectionStateChange: Updating IsBinded property in scanned list...");
 
@@ -175,7 +174,7 @@ namespace GalreTia.Droid.CirculRing
 
                 // When no Circul is stored yet, this creates the two metric entries the live
                 // handlers look up by type. A stored ring already has its own entries.
-                if (WearableHelper.GetWearableFromList(WearableTypeEnum.Circul) == null)
+                if (WearableHelper.GetWearableFromList(WearableTypeEnum.CIRCULRING) == null)
                 {
                     circulInfo.MetricsListValues = new ObservableCollection<WearableMetricsValuesModel>();
                     // Always true for a freshly created collection; BPM and SPO2 are added once,
@@ -209,7 +208,7 @@ namespace GalreTia.Droid.CirculRing
 
                 // Adds the ring to the bound list only on first pairing, so the same ring is not
                 // added twice when it reconnects.
-                if (WearableHelper.GetWearableFromList(WearableTypeEnum.Circul) == null)
+                if (WearableHelper.GetWearableFromList(WearableTypeEnum.CIRCULRING) == null)
                 {
                     circulInfo.MetricsListValues = new ObservableCollection<WearableMetricsValuesModel>();
                     if (circulInfo.MetricsListValues.Count == 0)
@@ -308,8 +307,8 @@ namespace GalreTia.Droid.CirculRing
                     circulInfo.State = Resources.Resources.DataBeingMeasuredCorrectly;
                     // Assumes both SPO and BPM entries exist; otherwise FirstOrDefault returns
                     // null and this throws.
-                    circulInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.SPO).Value = live.Spo.ToString();
-                    circulInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.BPM).Value = live.Pr.ToString();
+                    circulInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.PEROXYSAT).Value = live.Spo.ToString();
+                    circulInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.HEARTRATE).Value = live.Pr.ToString();
                     circulInfo.LastDataSentTime = DateTime.Now.ToString("dd-MM-yyyy HH:mm:ss");
                     circulInfo.IsReadingData = true;
                     circulInfo.IsReadingDataForAzure = false;
@@ -317,16 +316,16 @@ namespace GalreTia.Droid.CirculRing
                 case 1:
                     // loss
                     circulInfo.State = Resources.Resources.TestingDataDescription;
-                    circulInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.SPO).Value = string.Empty;
-                    circulInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.BPM).Value = string.Empty;
+                    circulInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.PEROXYSAT).Value = string.Empty;
+                    circulInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.HEARTRATE).Value = string.Empty;
                     circulInfo.IsReadingData = false;
                     circulInfo.IsReadingDataForAzure = false;
                     break;
                 case 2:
                     // noWear
                     circulInfo.State = Resources.Resources.InvalidWearableDataWarning;
-                    circulInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.SPO).Value = string.Empty;
-                    circulInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.BPM).Value = string.Empty;
+                    circulInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.PEROXYSAT).Value = string.Empty;
+                    circulInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.HEARTRATE).Value = string.Empty;
                     circulInfo.IsReadingData = false;
                     circulInfo.IsReadingDataForAzure = false;
                     break;
@@ -356,8 +355,8 @@ namespace GalreTia.Droid.CirculRing
                     circulInfo.State = Resources.Resources.DataBeingRegisteredCorrectly;
                     try
                     {
-                        circulInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.SPO).Value = live.Spo.ToString();
-                        circulInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.BPM).Value = live.Pr.ToString();
+                        circulInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.PEROXYSAT).Value = live.Spo.ToString();
+                        circulInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.HEARTRATE).Value = live.Pr.ToString();
                         circulInfo.LastDataSentTime = DateTime.Now.ToString("dd-MM-yyyy HH:mm:ss");
                         circulInfo.IsReadingData = true;
                         string pulseRate = live.Pr.ToString();
@@ -388,16 +387,16 @@ namespace GalreTia.Droid.CirculRing
                 case 1:
                     // loss
                     circulInfo.State = Resources.Resources.TestingDataDescription;
-                    circulInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.SPO).Value = string.Empty;
-                    circulInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.BPM).Value = string.Empty;
+                    circulInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.PEROXYSAT).Value = string.Empty;
+                    circulInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.HEARTRATE).Value = string.Empty;
                     circulInfo.IsReadingData = false;
                     circulInfo.IsReadingDataForAzure = false;
                     break;
                 case 2:
                     // noWear
                     circulInfo.State = Resources.Resources.InvalidWearableDataWarning;
-                    circulInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.SPO).Value = string.Empty;
-                    circulInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.BPM).Value = string.Empty;
+                    circulInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.PEROXYSAT).Value = string.Empty;
+                    circulInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.HEARTRATE).Value = string.Empty;
                     circulInfo.IsReadingData = false;
                     circulInfo.IsReadingDataForAzure = false;
                     break;
@@ -705,13 +704,13 @@ namespace GalreTia.Droid.CirculRing
         {
             // The serial number and prescription come from the stored Circul entry, and the values
             // from circulInfo. This throws if no Circul is stored.
-            var circulModel = (CirculModel)WearableHelper.GetWearableFromList(WearableTypeEnum.Circul);
+            var circulModel = (CirculModel)WearableHelper.GetWearableFromList(WearableTypeEnum.CIRCULRING);
 
             // Created on first upload and then reused for all later uploads.
             if (eventHubHelper == null)
                 eventHubHelper = new EventHubHelper();
 
-            eventHubHelper.ProcessDataToSend(circulInfo.MetricsListValues, WearableTypeEnum.Circul.ToString(), circulModel.SerialNumber, circulModel.PrescriptionId, MeasurementEnum.Idle.ToString());
+            eventHubHelper.ProcessDataToSend(circulInfo.MetricsListValues, WearableTypeEnum.CIRCULRING.ToString(), circulModel.SerialNumber, circulModel.PrescriptionId, MeasurementEnum.CONTINUOUS.ToString());
         }
     }
 }

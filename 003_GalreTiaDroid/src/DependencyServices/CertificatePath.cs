@@ -6,6 +6,7 @@ using Android.OS;
 
 using GalreTia.Interfaces;
 
+[assembly: Xamarin.Forms.Dependency(typeof(GalreTia.Droid.DependencyServices.CertificatePath))]
 namespace GalreTia.Droid.DependencyServices
 {
     public class CertificatePath : ICertificatePath

@@ -7,6 +7,7 @@ using Android.App;
 using AndroidX.Core.App;
 using GalreTia.Droid.Bluetooth;
 
+[assembly: Xamarin.Forms.Dependency(typeof(GalreTia.Droid.DependencyServices.PermissionsRequest))]
 namespace GalreTia.Droid.DependencyServices
 {
     public class PermissionsRequest : IPermissionsRequest

@@ -50,7 +50,7 @@ namespace GalreTia.Droid.PCLink
             {
 			Console.WriteLine("PCLinkConnectedListener FORAP30 - OnConnectionStateChange_Disconnect: DeviceStateDisconnected");
 
-                  PCLinkTensiometerInfo = (PCLinkTensiometerP30PlusModel)WearableHelper.GetWearableFromList(WearableTypeEnum.PCLinkTensiometerP30Plus);
+                  PCLinkTensiometerInfo = (PCLinkTensiometerP30PlusModel)WearableHelper.GetWearableFromList(WearableTypeEnum.FORATENSIOMETER);
                   // Null check covers a disconnect when no monitor of this type is in the list.
                   if (PCLinkTensiometerInfo != null)
                   {

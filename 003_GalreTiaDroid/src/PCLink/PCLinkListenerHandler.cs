@@ -106,9 +106,9 @@ namespace GalreTia.Droid.PCLink
 
                         // The three metrics are added before the model joins the bound list, so
                         // the lookups further down find all of them.
-                        WearableHelper.AddWearableMetric(deviceBind, MeasurementValueTypeEnum.FirstPairValue);
-                        WearableHelper.AddWearableMetric(deviceBind, MeasurementValueTypeEnum.SecondPairValue);
-                        WearableHelper.AddWearableMetric(deviceBind, MeasurementValueTypeEnum.HeartRate);
+                        WearableHelper.AddWearableMetric(deviceBind, MeasurementValueTypeEnum.SYSBLOPRE);
+                        WearableHelper.AddWearableMetric(deviceBind, MeasurementValueTypeEnum.DIABLOPRE);
+                        WearableHelper.AddWearableMetric(deviceBind, MeasurementValueTypeEnum.HEARTRATE);
 
                         // Blocks the main looper thread for 100 ms.
                         Task.Delay(100).Wait();
@@ -128,15 +128,15 @@ namespace GalreTia.Droid.PCLink
 
                   // The cast assumes the helper returns a PCLinkTensiometerP30PlusModel for this
                   // type; a null result throws on the next line.
-                  PCLinkTensiometerInfo = (PCLinkTensiometerP30PlusModel)WearableHelper.GetWearableFromList(WearableTypeEnum.PCLinkTensiometerP30Plus);
+                  PCLinkTensiometerInfo = (PCLinkTensiometerP30PlusModel)WearableHelper.GetWearableFromList(WearableTypeEnum.FORATENSIOMETER);
                   PCLinkTensiometerInfo.IsConnected = true;
                   PCLinkTensiometerInfo.State = Resources.Resources.SynchronizeMeasurementWithWearableWarning;
 
                   // Clears old readings so nothing from a previous session is shown; each
                   // FirstOrDefault throws if its metric type is missing.
-                  PCLinkTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.FirstPairValue).Value = string.Empty;
-                  PCLinkTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.SecondPairValue).Value = string.Empty;
-                  PCLinkTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.HeartRate).Value = string.Empty;
+                  PCLinkTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.SYSBLOPRE).Value = string.Empty;
+                  PCLinkTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.DIABLOPRE).Value = string.Empty;
+                  PCLinkTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.HEARTRATE).Value = string.Empty;
                   PCLinkTensiometerInfo.Battery = string.Empty;
 
                   await Task.Delay(100);

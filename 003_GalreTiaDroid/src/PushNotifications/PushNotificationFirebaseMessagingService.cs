@@ -10,10 +10,10 @@ using Android.Util;
 
 using GalreTia.ViewModels;
 
-using Infrastructure = GalreTia.Infrastructure.Interfaces;
 
 namespace GalreTia.Droid.PushNotifications
 {
+    using Infrastructure = global::GalreTia.Infrastructure.Interfaces;
     /// <summary>
     /// Not exported; it only handles FCM message and token events delivered to this app.
     /// </summary>
@@ -45,9 +45,9 @@ namespace GalreTia.Droid.PushNotifications
             Receiver = new PushNotificationBroadcastReceiver(this);
             try
             {
-                // This runtime registration listens only for ".NotificationActivity" broadcasts. A
+                // This runtime registration listens for the cancel broadcast (FILTERNAME). A
                 // failed registration is logged and swallowed so the service still starts.
-                RegisterReceiver(Receiver, new IntentFilter(".NotificationActivity"), (ActivityFlags)ReceiverFlags.Exported);
+                RegisterReceiver(Receiver, new IntentFilter(PushNotificationUtils.FILTERNAME), (ActivityFlags)ReceiverFlags.Exported);
             }
             catch (Exception exc)
             {

@@ -1,6 +1,6 @@
-using Services = GalreTia.Services.Interfaces;
 namespace GalreTia.Droid.PushNotifications
 {
+    using Services = global::GalreTia.Services.Interfaces;
     /// <summary>
     /// The flag lives only in memory: false until SaveIfServiceIsAvailable runs, and false again
     /// after a restart.

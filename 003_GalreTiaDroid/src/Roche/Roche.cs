@@ -16,6 +16,7 @@ using GalreTia.Infrastructure.Helpers;
 using Rg.Plugins.Popup.Services;
 using RocheSDKNewVersion.binding.Kotlin.Jvm.Functions;
 
+[assembly: Xamarin.Forms.Dependency(typeof(GalreTia.Droid.Roche.Roche))]
 namespace GalreTia.Droid.Roche
 {
     /// <summary>
@@ -153,12 +154,11 @@ namespace GalreTia.Droid.Roche
                 }), new Function1Impl<Java.Lang.Object>(item =>
                 {
                     DEBUG(TAG, "OnPairingFailed ----> Not found");
-                    taskCompletionSource.SetResult(false);
+                    taskCompletionSource.TrySetResult(false);
                 }));
 
-                // The success callback of PairLe never completes taskCompletionSource; PairDevice
-                // only finishes through the failure callback, and a successful pairing is reported
-                // through connectInterface instead.
+                // PairDevice finishes through the failure callback or the status changes below; a
+                // successful pairing is also reported through connectInterface.
                 deviceFound.StatusChanged.Add(new Function1Impl<ScanResultItem.Status>(status =>
                 {
                     DEBUG(TAG, "Status ----> " + status.Value);
@@ -178,7 +178,7 @@ namespace GalreTia.Droid.Roche
                             // list, and reading SerialNumber then throws.
                             string serialNumber = user.ScannedWearablesList.FirstOrDefault(t => t.MAC == deviceInfo.Address).SerialNumber;
                             RocheGlucometerModel rocheGlucometerModel = new RocheGlucometerModel() { Name = Resources.Resources.AccuCheckInstant, SerialNumber = serialNumber, MAC = deviceInfo.Address, IsConnected = true, IsBinded = true };
-                            WearableHelper.AddWearableMetric(rocheGlucometerModel, MeasurementValueTypeEnum.ROCHE);
+                            WearableHelper.AddWearableMetric(rocheGlucometerModel, MeasurementValueTypeEnum.CAPGLY);
                             user.BindedWearablesList.Add(rocheGlucometerModel);
                             foreach (var item in user.ScannedWearablesList)
                             {
@@ -194,14 +194,16 @@ namespace GalreTia.Droid.Roche
                             // Storing TRY_CONNECT here is what later lets ConnectDevice and
                             // DisconnectDevice act, since both only proceed when the stored status
                             // is TRY_CONNECT.
-                            ChangeGLucometerInfo(deviceInfo?.TypeId, deviceInfo?.Address, GlucometerStatus.TRY_CONNECT);
+                            ChangeGLucometerInfo(deviceInfo?.TypeId, deviceInfo?.Address, GlucometerStatus.PAIRED);
                             connectInterface?.PairResult(true);
                         }
+                        taskCompletionSource.TrySetResult(true);
                     }
                     else if (status.Value.Equals(PAIREDERROR))
                     {
                         connectInterface?.PairResult(false);
                         ChangeGLucometerInfo(deviceInfo?.TypeId, deviceInfo?.Address, GlucometerStatus.UNPAIRED);
+                        taskCompletionSource.TrySetResult(false);
                     }
                 }));
                 await taskCompletionSource.Task;
@@ -243,7 +245,7 @@ namespace GalreTia.Droid.Roche
 
                 // Only the TRY_CONNECT state starts a connection; CONNECTED, UNPAIRED or no stored
                 // information leave this call doing nothing.
-                if (deviceInformation?.GlucometerStatus == GlucometerStatus.TRY_CONNECT)
+                if (deviceInformation?.GlucometerStatus == GlucometerStatus.PAIRED)
                 {
                     deviceConnectionController = Connect(new Function0Impl(() =>
                     {
@@ -251,7 +253,7 @@ namespace GalreTia.Droid.Roche
                         // ready and paused callbacks then throw.
                         wearable.IsDataTransferActive = true;
                         DEBUG(TAG, "Glucometer is ready ------->  ");
-                        ChangeGLucometerInfo(deviceInformation?.TypeId, deviceInformation?.Address, GlucometerStatus.CONNECTED);
+                        ChangeGLucometerInfo(deviceInformation?.TypeId, deviceInformation?.Address, GlucometerStatus.PAIREDCONNECT);
                         glucometer?.Ready(true);
                     }), new Function0Impl(() =>
                     {
@@ -259,7 +261,7 @@ namespace GalreTia.Droid.Roche
                         DEBUG(TAG, "Glucometer paused ------->  ");
                         // Pausing returns the stored state to TRY_CONNECT so that a later
                         // ConnectDevice call will try again.
-                        ChangeGLucometerInfo(deviceInformation?.TypeId, deviceInformation?.Address, GlucometerStatus.TRY_CONNECT);
+                        ChangeGLucometerInfo(deviceInformation?.TypeId, deviceInformation?.Address, GlucometerStatus.PAIRED);
                         glucometer?.Ready(false);
                     }), new Function1Impl<Java.Lang.Object>(item =>
                     {
@@ -273,7 +275,7 @@ namespace GalreTia.Droid.Roche
                 DEBUG(TAG, "Glucometer isn't connect ------->  ");
                 // Any failure while connecting also leaves TRY_CONNECT stored, so the next
                 // ConnectDevice call retries instead of giving up.
-                ChangeGLucometerInfo(deviceInformation?.TypeId, deviceInformation?.Address, GlucometerStatus.TRY_CONNECT);
+                ChangeGLucometerInfo(deviceInformation?.TypeId, deviceInformation?.Address, GlucometerStatus.PAIRED);
             }
         }
 
@@ -293,7 +295,7 @@ namespace GalreTia.Droid.Roche
         public async void SetGlucometerPaired()
         {
             deviceInformation = await GetDeviceInformationAsync();
-            ChangeGLucometerInfo(deviceInformation?.TypeId, deviceInformation?.Address, GlucometerStatus.TRY_CONNECT);
+            ChangeGLucometerInfo(deviceInformation?.TypeId, deviceInformation?.Address, GlucometerStatus.PAIRED);
         }
 
         public async void DisconnectDevice()
@@ -301,7 +303,7 @@ namespace GalreTia.Droid.Roche
             deviceInformation = await GetDeviceInformationAsync();
             // Disconnecting only happens in the TRY_CONNECT state; a CONNECTED state stored by the
             // ready callback is left as it is.
-            if (deviceInformation != null && deviceInformation.GlucometerStatus == GlucometerStatus.TRY_CONNECT)
+            if (deviceInformation != null && deviceInformation.GlucometerStatus == GlucometerStatus.PAIRED)
             {
                 deviceInfo = new BluetoothDeviceInfo(deviceInformation.TypeId, deviceInformation.Address);
                 deviceConnectionController?.Disconnect(deviceInfo.Address);
@@ -327,7 +329,7 @@ namespace GalreTia.Droid.Roche
                 // screen can tell "no readings on the meter" apart from a failed read.
                 if (measurements == null || measurements.Count == 0)
                 {
-                    glucometer.UpdateMeasures(RocheMeasuresEnum.NOT_FOUND);
+                    glucometer.UpdateMeasures(RocheMeasuresEnum.WITHOUTVALUES);
                 }
                 else
                 {
@@ -358,7 +360,7 @@ namespace GalreTia.Droid.Roche
                     if (doubleValue <= 0 || value.Equals(INFINITY))
                     {
                         DEBUG(TAG, "BloodGlucoseMeasurement -------> " + " Range value is incorrect ");
-                        glucometer.UpdateMeasures(RocheMeasuresEnum.VALUE_NOT_VALID);
+                        glucometer.UpdateMeasures(RocheMeasuresEnum.VALUESWITHERRORS);
                     }
                     else
                     {
@@ -372,7 +374,7 @@ namespace GalreTia.Droid.Roche
                         // appending, so the list must already hold at least one entry; an empty
                         // list makes the index -1 and throws.
                         wearable.MetricsListValues[wearable.MetricsListValues.Count - 1].Value = ConvertBloodGlucoseMeasurementIntoString(wearableMeasurement.Value.ToMgDL());
-                        glucometer.UpdateMeasures(RocheMeasuresEnum.SUCCESS);
+                        glucometer.UpdateMeasures(RocheMeasuresEnum.NEWVALUES);
                     }
                 }
             }), new Function1Impl<Java.Lang.Object>(error =>
@@ -454,7 +456,7 @@ namespace GalreTia.Droid.Roche
             DeviceInformation deviceInformation = await GetDeviceInformationAsync();
             // Only a stored status of CONNECTED counts as connected; missing information counts as
             // not connected.
-            return (deviceInformation == null || deviceInformation.GlucometerStatus != GlucometerStatus.CONNECTED) ? false : true;
+            return (deviceInformation == null || deviceInformation.GlucometerStatus != GlucometerStatus.PAIREDCONNECT) ? false : true;
         }
     }
 }

@@ -7,8 +7,8 @@ using GalreTia.Infrastructure.Interfaces;
 using Xamarin.Forms;
 using GalreTia.Droid.telteTia;
 using GalreTia.Infrastructure.Singletons;
-using GalreTia.Infrastructure.AppConfiguration;
 
+[assembly: Xamarin.Forms.Dependency(typeof(GalreTia.Droid.telteTia.telteTia))]
 namespace GalreTia.Droid.telteTia
 {
     /// <summary>
@@ -29,15 +29,15 @@ namespace GalreTia.Droid.telteTia
 
                 switch (wearableTypeEnum)
                 {
-                    case WearableTypeEnum.Oximeter:
+                    case WearableTypeEnum.TELTETIAOXIMETER:
                         telteTiaSingletonAndroid.Instance.TelteTiaDevicesManager.StartDiscovery(
                             DiscoveryTypeEnum.Po3);
                         break;
-                    case WearableTypeEnum.Tensiometer:
+                    case WearableTypeEnum.TELTETIATENSIOMETER:
 
                         // specificType is required for tensiometers; any value other than the
                         // BP550BT model name scans for BP3L.
-                        if (specificType.Equals(Resources.Resources.telteTiaTensiometerBP550BTModel))
+                        if (Resources.Resources.telteTiaTensiometerBP550BTModel.Equals(specificType))
                         {
                             telteTiaSingletonAndroid.Instance.TelteTiaDevicesManager.StartDiscovery(
                                 DiscoveryTypeEnum.Bp550bt);
@@ -49,19 +49,19 @@ namespace GalreTia.Droid.telteTia
                         }
 
                         break;
-                    case WearableTypeEnum.Thermometer:
+                    case WearableTypeEnum.TELTETIATHERMOMETER:
                         telteTiaSingletonAndroid.Instance.TelteTiaDevicesManager.StartDiscovery(
                             DiscoveryTypeEnum.Nt13b);
                         break;
-                    case WearableTypeEnum.Glucometer:
+                    case WearableTypeEnum.TELTETIAGLUCOMETER:
                         telteTiaSingletonAndroid.Instance.TelteTiaDevicesManager.StartDiscovery(
                             DiscoveryTypeEnum.Bg5s);
                         break;
-                    case WearableTypeEnum.Weighscale:
+                    case WearableTypeEnum.TELTETIASCALE:
                         telteTiaSingletonAndroid.Instance.TelteTiaDevicesManager.StartDiscovery(
                             DiscoveryTypeEnum.Hs2s);
                         break;
-                    case WearableTypeEnum.Pedometer:
+                    case WearableTypeEnum.TELTETIAPODOMETER:
                         telteTiaSingletonAndroid.Instance.TelteTiaDevicesManager.StartDiscovery(
                             DiscoveryTypeEnum.Am5);
                         break;

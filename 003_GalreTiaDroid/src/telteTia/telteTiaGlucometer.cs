@@ -10,9 +10,6 @@ using System;
 using System.Linq;
 using System.Threading.Tasks;
 using Java.Util;
-using Com.Jiuan.Healthble.Bean;
-using static Com.Jiuan.Healthble.HealthBleScanner;
-using Com.Jiuan.Healthble.Constant;
 using Android.Bluetooth;
 using Android.Content;
 
@@ -84,7 +81,7 @@ namespace GalreTia.Droid.telteTia
             {
                 vm.ShowLoading();
                 // Scan
-                await StartScanningDevices(WearableTypeEnum.BG5S);
+                await StartScanningDevices(WearableTypeEnum.TELTETIAGLUCOMETER);
                 // 8 s for the scan to find the meter before the found list is checked.
                 await Task.Delay(8000);
                 //Wait until the loading ends
@@ -92,7 +89,7 @@ namespace GalreTia.Droid.telteTia
                 // Actually try to connect
                 if (telteTiaSingletonAndroid.Instance.DevicesFoundList.Count > 0)
                 {
-                    var device = WearableHelper.GetWearableFromList(WearableTypeEnum.BG5S);
+                    var device = WearableHelper.GetWearableFromList(WearableTypeEnum.TELTETIAGLUCOMETER);
                     // Connects to the stored meter rather than a found entry; if none is stored,
                     // the null model throws and the catch stops scanning.
                     await ConnectToDevice(device);

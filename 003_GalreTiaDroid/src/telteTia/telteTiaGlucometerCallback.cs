@@ -95,7 +95,7 @@ namespace GalreTia.Droid.telteTia
                             IsConnected = true,
                             IsBinded = true,
                         };
-                        WearableHelper.AddWearableMetric(glucometer, MeasurementValueTypeEnum.Glicemia);
+                        WearableHelper.AddWearableMetric(glucometer, MeasurementValueTypeEnum.CAPGLY);
                         // Blocks the callback thread for 100 ms after the metric is added and
                         // before the device enters the bound list.
                         Task.Delay(100).Wait();
@@ -116,7 +116,7 @@ namespace GalreTia.Droid.telteTia
                     // This replaces the model built in the constructor with the glucometer held in
                     // the list. The battery and value updates in OnDeviceNotify then land on that
                     // shared instance.
-                    telteTiaGlucometerInfo = (telteTiaGlucometerBG5SModel)WearableHelper.GetWearableFromList(WearableTypeEnum.Glucometer);
+                    telteTiaGlucometerInfo = (telteTiaGlucometerBG5SModel)WearableHelper.GetWearableFromList(WearableTypeEnum.TELTETIAGLUCOMETER);
 
                     bg5sControl.GetStatusInfo();
                     // The 50 ms pause separates the two device commands. The status reply arrives
@@ -128,7 +128,7 @@ namespace GalreTia.Droid.telteTia
                     telteTiaGlucometerInfo.State = Resources.Resources.SynchronizeMeasurementWithWearableWarning;
                     // Clears the last shown value so that a stale reading is not displayed until
                     // offline data arrives. It throws if the model has no Glicemia metric.
-                    telteTiaGlucometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.Glicemia).Value = string.Empty;
+                    telteTiaGlucometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.CAPGLY).Value = string.Empty;
                     vm.HideLoading();
                 }
                 else if (status == DeviceStateDisconnected)
@@ -151,7 +151,7 @@ namespace GalreTia.Droid.telteTia
 
                     // A failed connect for a glucometer that was scanned but never bound resets
                     // IsBinded on its scanned entries. Bound devices keep their flag.
-                    if (user.ScannedWearablesList.Any(x => x.WearableType == WearableTypeEnum.Glucometer) &&
+                    if (user.ScannedWearablesList.Any(x => x.WearableType == WearableTypeEnum.TELTETIAGLUCOMETER) &&
                         !user.BindedWearablesList.Any(x => x.MAC == telteTiaGlucometerInfo?.MAC))
                     {
                         Console.WriteLine("OnDeviceConnectionStateChange: Updating IsBinded property in scanned list...");
@@ -229,7 +229,7 @@ namespace GalreTia.Droid.telteTia
                             // stored readings, index 2 is used.
                             int iDataValue = jsonArray.GetJSONObject(jsonArray.Length() - 1).GetInt("data_value");
 
-                            telteTiaGlucometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.Glicemia).Value = iDataValue.ToString();
+                            telteTiaGlucometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.CAPGLY).Value = iDataValue.ToString();
                             telteTiaGlucometerInfo.State = Resources.Resources.SendMeasurementsRegistry;
                             if (PopupNavigation.Instance.PopupStack.Count > 0)
                             {

@@ -10,6 +10,7 @@ using GalreTia.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 
+[assembly: Xamarin.Forms.Dependency(typeof(GalreTia.Droid.telteTia.telteTiaOximeter))]
 namespace GalreTia.Droid.telteTia
 {
     /// <summary>
@@ -91,7 +92,7 @@ namespace GalreTia.Droid.telteTia
                 {
                     // If the user has no bound oximeter this is null and the next line throws,
                     // which lands in the catch below.
-                    this.telteTiaInfo = (telteTiaOximeterModel)currentUser.BindedWearablesList.FirstOrDefault(x => x.WearableType.Equals(WearableTypeEnum.Oximeter));
+                    this.telteTiaInfo = (telteTiaOximeterModel)currentUser.BindedWearablesList.FirstOrDefault(x => x.WearableType.Equals(WearableTypeEnum.TELTETIAOXIMETER));
                 }
                 // The state text is set as soon as StartMeasure returns; it does not wait for a
                 // first reading.
@@ -116,7 +117,7 @@ namespace GalreTia.Droid.telteTia
             {
                 // Unlike StartLiveData there is no try block here, so a missing bound oximeter
                 // raises out of this method.
-                this.telteTiaInfo = (telteTiaOximeterModel)currentUser.BindedWearablesList.FirstOrDefault(x => x.WearableType.Equals(WearableTypeEnum.Oximeter));
+                this.telteTiaInfo = (telteTiaOximeterModel)currentUser.BindedWearablesList.FirstOrDefault(x => x.WearableType.Equals(WearableTypeEnum.TELTETIAOXIMETER));
             }
             this.telteTiaInfo.IsDataTransferActive = true;
             // Only the flag is changed; the device is neither started nor stopped.
@@ -137,7 +138,7 @@ namespace GalreTia.Droid.telteTia
             if (this.telteTiaInfo == null)
             {
                 // stopLiveDataClicked is not read; the flag is cleared whatever the value.
-                this.telteTiaInfo = (telteTiaOximeterModel)currentUser.BindedWearablesList.FirstOrDefault(x => x.WearableType.Equals(WearableTypeEnum.Oximeter));
+                this.telteTiaInfo = (telteTiaOximeterModel)currentUser.BindedWearablesList.FirstOrDefault(x => x.WearableType.Equals(WearableTypeEnum.TELTETIAOXIMETER));
             }
 
             this.telteTiaInfo.IsDataTransferActive = false;
@@ -160,7 +161,7 @@ namespace GalreTia.Droid.telteTia
             try
             {
                 this.vm.ShowLoading();
-                await StartScanningDevices(WearableTypeEnum.Oximeter);
+                await StartScanningDevices(WearableTypeEnum.TELTETIAOXIMETER);
                 // Waits 8 seconds for scan results; the extra blocking 200 ms holds the calling
                 // thread.
                 await Task.Delay(8000);
@@ -171,7 +172,7 @@ namespace GalreTia.Droid.telteTia
                 {
                     // The model comes from WearableHelper rather than from DevicesFoundList, so
                     // the device connected may differ from the one just found.
-                    var suitableWearableModelToConnect = WearableHelper.GetWearableFromList(WearableTypeEnum.Oximeter);
+                    var suitableWearableModelToConnect = WearableHelper.GetWearableFromList(WearableTypeEnum.TELTETIAOXIMETER);
                     //Connect automatically, sending Wearable Model of one wearable provided
                     await ConnectToDevice(suitableWearableModelToConnect);
                     // About 2.2 seconds is left for the connection before the scan is stopped.

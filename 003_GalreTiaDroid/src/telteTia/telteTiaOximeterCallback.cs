@@ -102,8 +102,8 @@ namespace GalreTia.Droid.telteTia
                             IsConnected = true,
                             IsBinded = true
                         };
-                        WearableHelper.AddWearableMetric(newOximeter, MeasurementValueTypeEnum.Hr);
-                        WearableHelper.AddWearableMetric(newOximeter, MeasurementValueTypeEnum.Spo);
+                        WearableHelper.AddWearableMetric(newOximeter, MeasurementValueTypeEnum.HEARTRATE);
+                        WearableHelper.AddWearableMetric(newOximeter, MeasurementValueTypeEnum.PEROXYSAT);
                         // These waits block the SDK callback thread to space out list updates and
                         // device commands. The device commands are issued in order: battery, then
                         // history, then start measuring.
@@ -126,7 +126,7 @@ namespace GalreTia.Droid.telteTia
                     // Points telteTiaInfo at the model held in the wearable list, so later updates
                     // go to the instance the UI uses rather than to the one created in the
                     // constructor.
-                    telteTiaInfo = (telteTiaOximeterModel)WearableHelper.GetWearableFromList(WearableTypeEnum.TelteTiaOximeter);
+                    telteTiaInfo = (telteTiaOximeterModel)WearableHelper.GetWearableFromList(WearableTypeEnum.TELTETIAOXIMETER);
                     telteTiaInfo.State = AppResources.OximeterRightUsageWarning;
 
                     po3Control.GetBattery();
@@ -168,7 +168,7 @@ namespace GalreTia.Droid.telteTia
                     // After a failed connection, an oximeter that never became bound is shown as
                     // unbound again in the scanned list. The match is made on the MAC of the last
                     // known model.
-                    if (user.ScannedWearablesList.Any(x => x.WearableType == WearableTypeEnum.TelteTiaOximeter) && !user.BindedWearablesList.Any(x => x.MAC == telteTiaInfo?.MAC))
+                    if (user.ScannedWearablesList.Any(x => x.WearableType == WearableTypeEnum.TELTETIAOXIMETER) && !user.BindedWearablesList.Any(x => x.MAC == telteTiaInfo?.MAC))
                     {
                         System.Console.WriteLine("OnDeviceConnectionStateChange: Updating IsBinded property in scanned list...");
                         foreach (var item in user.ScannedWearablesList.Where(x => x.MAC == telteTiaInfo?.MAC))
@@ -316,8 +316,8 @@ namespace GalreTia.Droid.telteTia
                             }
 
                             // Update metrics
-                            telteTiaInfo.MetricsListValues.FirstOrDefault(x=> x.Type == MeasurementValueTypeEnum.Spo).Value = bloodOxygen.ToString();
-                            telteTiaInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.Hr).Value = pulseRate.ToString();
+                            telteTiaInfo.MetricsListValues.FirstOrDefault(x=> x.Type == MeasurementValueTypeEnum.PEROXYSAT).Value = bloodOxygen.ToString();
+                            telteTiaInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.HEARTRATE).Value = pulseRate.ToString();
                             telteTiaInfo.LastDataSentTime = DateTime.Now.ToString("dd-MM-yyyy HH:mm:ss");
                             telteTiaInfo.IsReadingData = true;
                             // This message is shown only while transfer is off. When transfer is
@@ -390,8 +390,8 @@ namespace GalreTia.Droid.telteTia
                                 "\nWave3: " + wave[2].ToString());
 
                             // Metrics Views clean
-                            telteTiaInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.Spo).Value = string.Empty;
-                            telteTiaInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.Hr).Value = string.Empty;
+                            telteTiaInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.PEROXYSAT).Value = string.Empty;
+                            telteTiaInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.HEARTRATE).Value = string.Empty;
                             telteTiaInfo.IsReadingData = false;
                             telteTiaInfo.IsReadingDataForAzure = false;
                             if (con == NetworkAccess.Internet)
@@ -437,9 +437,8 @@ namespace GalreTia.Droid.telteTia
 
         #region Functions
         /// <summary>
-        /// Sends the current Spo and Hr values as one Admission event for this oximeter. The first
-        /// call only creates the helper and sends nothing, so the first batch after a new callback
-        /// instance is not sent.
+        /// Sends the current Spo and Hr values as one continuous event for this oximeter. The first
+        /// call creates the helper and then sends, like the ring's upload.
         /// </summary>
         void SendDataToAzure()
         {
@@ -447,13 +446,12 @@ namespace GalreTia.Droid.telteTia
             {
                 eventHubHelper = new EventHubHelper();
             }
-            else
             {
                 eventHubHelper.ProcessDataToSend(telteTiaInfo.MetricsListValues,
-                                                 WearableTypeEnum.TelteTiaOximeter.ToString(),
+                                                 WearableTypeEnum.TELTETIAOXIMETER.ToString(),
                                                  telteTiaInfo.MAC,
                                                  telteTiaInfo.PrescriptionId,
-                                                 MeasurementEnum.Admission.ToString());
+                                                 MeasurementEnum.CONTINUOUS.ToString());
             }
         }
         #endregion

@@ -7,6 +7,7 @@ using GalreTia.Infrastructure.Enums;
 using GalreTia.Infrastructure.Interfaces;
 using Xamarin.Forms;
 
+[assembly: Xamarin.Forms.Dependency(typeof(GalreTia.Droid.telteTia.telteTiaPodometerAM5))]
 namespace GalreTia.Droid.telteTia
 {
     /// <summary>
@@ -56,7 +57,7 @@ namespace GalreTia.Droid.telteTia
             try
             {
                 vm.ShowLoading();
-                await StartScanningDevices(WearableTypeEnum.PodometerAM5);
+                await StartScanningDevices(WearableTypeEnum.TELTETIAPODOMETER);
                 // The scan runs for a fixed 8 seconds before its results are checked. Devices
                 // found after that time are not used.
                 await Task.Delay(8000);
@@ -64,7 +65,7 @@ namespace GalreTia.Droid.telteTia
                 
                 if (telteTiaSingletonAndroid.Instance.DevicesFoundList.Count > 0)
                 {
-                    Models.Wearables.WearableModel _device = Infrastructure.Helpers.WearableHelper.GetWearableFromList(WearableTypeEnum.PodometerAM5);
+                    Models.Wearables.WearableModel _device = Infrastructure.Helpers.WearableHelper.GetWearableFromList(WearableTypeEnum.TELTETIAPODOMETER);
                     await ConnectToDevice(_device);
                     // This gives the connection about 2 seconds to proceed before the scan is
                     // stopped. Stopping the scan does not wait for the connection result.

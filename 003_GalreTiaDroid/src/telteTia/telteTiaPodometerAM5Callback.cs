@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using Android.Media;
 using Android.Widget;
 using Com.Teltetia.Communication.Manager;
 using Org.Json;
@@ -99,9 +98,9 @@ namespace GalreTia.Droid.telteTia
 
                         // These three metrics must exist, because the live data and reset steps
                         // look them up by type and would throw if any were absent.
-                        newDeviceFound.AddWearableMetric(Infrastructure.Enums.MeasurementValueTypeEnum.DAILY_STEPS);
-                        newDeviceFound.AddWearableMetric(Infrastructure.Enums.MeasurementValueTypeEnum.DAILY_DISTANCE);
-                        newDeviceFound.AddWearableMetric(Infrastructure.Enums.MeasurementValueTypeEnum.DAILY_ENERGY);
+                        Infrastructure.Helpers.WearableHelper.AddWearableMetric(newDeviceFound, Infrastructure.Enums.MeasurementValueTypeEnum.NSD);
+                        Infrastructure.Helpers.WearableHelper.AddWearableMetric(newDeviceFound, Infrastructure.Enums.MeasurementValueTypeEnum.DP);
+                        Infrastructure.Helpers.WearableHelper.AddWearableMetric(newDeviceFound, Infrastructure.Enums.MeasurementValueTypeEnum.CPUT);
 
                         // Blocks the SDK callback thread for the delay; the same holds for every
                         // Wait below.
@@ -125,7 +124,7 @@ namespace GalreTia.Droid.telteTia
 
                     // Re-fetches the AM5 model from the stored list so the notification handlers
                     // update the same instance the UI shows.
-                    telteTiaPodometerInfo = (Models.Wearables.telteTiaPodometerAM5Model)Infrastructure.Helpers.WearableHelper.GetWearableFromList(Infrastructure.Enums.WearableTypeEnum.AM5);
+                    telteTiaPodometerInfo = (Models.Wearables.telteTiaPodometerAM5Model)Infrastructure.Helpers.WearableHelper.GetWearableFromList(Infrastructure.Enums.WearableTypeEnum.TELTETIAPODOMETER);
                     // The loading indicator is hidden later by a sync config status 3, by live
                     // data, or by a failed connection.
                     vm.ShowLoading();
@@ -155,9 +154,9 @@ namespace GalreTia.Droid.telteTia
                     // arrives.
                     telteTiaPodometerInfo.IsConnected = true;
                     telteTiaPodometerInfo.State = Resources.Resources.SynchronizeMeasurementWithWearableWarning;
-                    telteTiaPodometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == Infrastructure.Enums.MeasurementValueTypeEnum.DAILY_STEPS).Value = string.Empty;
-                    telteTiaPodometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == Infrastructure.Enums.MeasurementValueTypeEnum.DAILY_DISTANCE).Value = string.Empty;
-                    telteTiaPodometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == Infrastructure.Enums.MeasurementValueTypeEnum.DAILY_ENERGY).Value = string.Empty;
+                    telteTiaPodometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == Infrastructure.Enums.MeasurementValueTypeEnum.NSD).Value = string.Empty;
+                    telteTiaPodometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == Infrastructure.Enums.MeasurementValueTypeEnum.DP).Value = string.Empty;
+                    telteTiaPodometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == Infrastructure.Enums.MeasurementValueTypeEnum.CPUT).Value = string.Empty;
                 }
                 else if (status == DeviceStateDisconnected)
                 {
@@ -183,7 +182,7 @@ namespace GalreTia.Droid.telteTia
                     }
 
                     //In case wearable is found in the previous list from ScanWearables but not stored in the binded list
-                    if (appUser.ScannedWearablesList.Any(x => x.WearableType == Infrastructure.Enums.WearableTypeEnum.AM5)
+                    if (appUser.ScannedWearablesList.Any(x => x.WearableType == Infrastructure.Enums.WearableTypeEnum.TELTETIAPODOMETER)
                         && !appUser.BindedWearablesList.Any(x => x.MAC == telteTiaPodometerInfo?.MAC))
                     {
                         System.Console.WriteLine("OnDeviceConnectionStateChange: Updating IsBinded property in scanned list...");
@@ -270,9 +269,9 @@ namespace GalreTia.Droid.telteTia
                         // away-from-zero rounding.
                         string konvertiraniKm = this.ConvertMetersToKm(totalDistances);
 
-                        telteTiaPodometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == Infrastructure.Enums.MeasurementValueTypeEnum.DAILY_STEPS).Value = totalStep.ToString();
-                        telteTiaPodometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == Infrastructure.Enums.MeasurementValueTypeEnum.DAILY_DISTANCE).Value = konvertiraniKm;
-                        telteTiaPodometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == Infrastructure.Enums.MeasurementValueTypeEnum.DAILY_ENERGY).Value = totalCalories.ToString();
+                        telteTiaPodometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == Infrastructure.Enums.MeasurementValueTypeEnum.NSD).Value = totalStep.ToString();
+                        telteTiaPodometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == Infrastructure.Enums.MeasurementValueTypeEnum.DP).Value = konvertiraniKm;
+                        telteTiaPodometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == Infrastructure.Enums.MeasurementValueTypeEnum.CPUT).Value = totalCalories.ToString();
 
                         telteTiaPodometerInfo.State = GalreTia.Resources.Resources.SendMeasurementsRegistry;
 

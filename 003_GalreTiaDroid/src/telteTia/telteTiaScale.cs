@@ -13,6 +13,7 @@ using System.Threading.Tasks;
 using Xamarin.Essentials;
 using static Xamarin.Essentials.Permissions;
 
+[assembly: Xamarin.Forms.Dependency(typeof(GalreTia.Droid.telteTia.telteTiaScale))]
 namespace GalreTia.Droid.telteTia
 {
     /// <summary>
@@ -68,7 +69,7 @@ namespace GalreTia.Droid.telteTia
             {
                 vm.ShowLoading();
                 //Scan Devices
-                await StartScanningDevices(WearableTypeEnum.WeightScale, Resources.Resources.telteTiaScaleHS2SModel);
+                await StartScanningDevices(WearableTypeEnum.TELTETIASCALE, Resources.Resources.telteTiaScaleHS2SModel);
                 // The scan has 8 seconds to populate DevicesFoundList before the count is checked.
                 await Task.Delay(8000);
 
@@ -76,7 +77,7 @@ namespace GalreTia.Droid.telteTia
                 // try connect specified scale
                 if (telteTiaSingletonAndroid.Instance.DevicesFoundList.Count > 0)
                 {
-                    WearableModel wearableModel = WearableHelper.GetWearableFromList(WearableTypeEnum.WeightScale);
+                    WearableModel wearableModel = WearableHelper.GetWearableFromList(WearableTypeEnum.TELTETIASCALE);
                     await ConnectToDevice(wearableModel);
                     // Waits 2 s for the connection to progress before the scan is stopped.
                     await Task.Delay(2000);

@@ -10,7 +10,6 @@ using GalreTia.Models.Wearables;
 using GalreTia.Resources;
 using GalreTia.ViewModels;
 using Xamarin.Essentials;
-using static GalreTia.Resources.Values;
 using WearableModel = GalreTia.Models.Wearables.WearableModel;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
@@ -97,7 +96,7 @@ namespace GalreTia.Droid.telteTia
                                 // The weight metric is attached before the model joins the bound
                                 // list, so lookups that find it there can rely on
                                 // MetricsListValues holding a Weight entry.
-                                WearableHelper.AddWearableMetric(bindesWearable, MeasurementValueTypeEnum.Weight);
+                                WearableHelper.AddWearableMetric(bindesWearable, MeasurementValueTypeEnum.BODWEI);
                                 // Blocks the SDK callback thread for 100 ms before the model
                                 // becomes visible in the bound list.
                                 Task.Delay(100).Wait();
@@ -118,7 +117,7 @@ namespace GalreTia.Droid.telteTia
 
                             // Re-read from the bound list so the fields below update the model the
                             // UI shows, not the one built in the constructor.
-                            telteTiaScaleInfo = (telteTiaScaleModel)WearableHelper.GetWearableFromList(WearableTypeEnum.telteTiaScale);
+                            telteTiaScaleInfo = (telteTiaScaleModel)WearableHelper.GetWearableFromList(WearableTypeEnum.TELTETIASCALE);
                             // Battery, offline count and offline data answer asynchronously
                             // through OnDeviceNotify as battery_hs, action_anonymous_data_num and
                             // action_anonymous_data.
@@ -133,7 +132,7 @@ namespace GalreTia.Droid.telteTia
                             telteTiaScaleInfo.State = Resources.Resources.SynchronizeMeasurementWithWearableWarning;
                             // Clears the last weight so a reading shown after connecting can only
                             // come from this session; throws if the model has no Weight metric.
-                            telteTiaScaleInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.Weight).Value = string.Empty;
+                            telteTiaScaleInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.BODWEI).Value = string.Empty;
                             break;
 
                         case TelteTiaDevicesManager.DeviceStateDisconnected:
@@ -158,7 +157,7 @@ namespace GalreTia.Droid.telteTia
                                 telteTiaScaleInfo.IsConnecting = false;
                             }
 
-                            if (currentUser.ScannedWearablesList.Any(x => x.WearableType == WearableTypeEnum.telteTiaScale)
+                            if (currentUser.ScannedWearablesList.Any(x => x.WearableType == WearableTypeEnum.TELTETIASCALE)
                                 && !currentUser.BindedWearablesList.Any(x => x.MAC == telteTiaScaleInfo?.MAC))
                             {
                                 System.Console.WriteLine("OnDeviceConnectionStateChange: Updating IsBinded property in scanned list...");
@@ -218,7 +217,7 @@ namespace GalreTia.Droid.telteTia
                         error_description = jsonObject.GetString("error_description");
                         System.Console.WriteLine("telteTiaHS2S - ActionErrorBp: Error: " + message + error_num + error_description);
                         telteTiaScaleInfo.State = Resources.Resources.ErrorGlobal;
-                        telteTiaScaleInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.Weight).Value = string.Empty;
+                        telteTiaScaleInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.BODWEI).Value = string.Empty;
                         // Closes any open popups so the error state is not hidden behind a waiting
                         // dialog.
                         if (PopupNavigation.Instance.PopupStack.Count > 0)
@@ -277,7 +276,7 @@ namespace GalreTia.Droid.telteTia
                             string right_time = jsonObject.GetString("right_time");
                             string body_building = jsonObject.GetString("body_building");
 
-                            telteTiaScaleInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.Weight).Value = measuredWeight;
+                            telteTiaScaleInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.BODWEI).Value = measuredWeight;
                             telteTiaScaleInfo.IsDataTransferActive = false;
                             telteTiaScaleInfo.IsReadingData = false;
                             telteTiaScaleInfo.State = Resources.Resources.SendMeasurementsRegistry;

@@ -7,7 +7,6 @@ using Android.Widget;
 using Com.Teltetia.Communication.Manager;
 using Com.Teltetia.Communication.Utils;
 using GalreTia.Droid.telteTia;
-using GalreTia.Infrastructure.AppConfiguration;
 using GalreTia.Infrastructure.Enums;
 using GalreTia.Infrastructure.Singletons;
 using GalreTia.Models.Wearables;
@@ -38,7 +37,7 @@ namespace GalreTia.Droid.telteTia
             {
                 switch (AppConfigurationSingleton.Instance.AppConfigurationType)
                 {
-                    case AppConfigurationTypeEnum.DEV:
+                    case AppConfigurationTypeEnum.SPMSDEV:
                         {
 
                             var input = asset.Open("telteTia_telemonitsnsDEV_Android.pem");
@@ -53,7 +52,7 @@ namespace GalreTia.Droid.telteTia
 
                             break;
                         }
-                    case AppConfigurationTypeEnum.QUA:
+                    case AppConfigurationTypeEnum.SPMSQUA:
                         {
 
                             var input = asset.Open("telteTia_telemonitsnsQUA_Android.pem");
@@ -65,7 +64,7 @@ namespace GalreTia.Droid.telteTia
 
                             break;
                         }
-                    case AppConfigurationTypeEnum.PRO:
+                    case AppConfigurationTypeEnum.SPMSPRD:
                         {
                             var input = asset.Open("telteTia_telemonitsns_Android.pem");
                             byte[] license = ReadFully(input);

@@ -10,6 +10,7 @@ using GalreTia.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 
+[assembly: Xamarin.Forms.Dependency(typeof(GalreTia.Droid.telteTia.telteTiaTensiometer))]
 namespace GalreTia.Droid.telteTia
 {
     /// <summary>
@@ -74,7 +75,7 @@ namespace GalreTia.Droid.telteTia
         {
             // Looked up again on each start, so StopMeasurement works on whichever monitor was
             // picked here.
-            this.telteTiaTensiometerInfo = WearableHelper.GetWearableFromList(WearableTypeEnum.Tensiometer);
+            this.telteTiaTensiometerInfo = WearableHelper.GetWearableFromList(WearableTypeEnum.TELTETIATENSIOMETER);
 
             // StartMeasure and the clearing below have no try block, so failures reach the caller.
             telteTiaSingletonAndroid.Instance.Bp3lControl.StartMeasure();
@@ -84,9 +85,9 @@ namespace GalreTia.Droid.telteTia
             this.telteTiaTensiometerInfo.IsDataTransferActive = true;
 
             //Reset values
-            (this.telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type.Equals(MeasurementValueTypeEnum.Heart))).Value = string.Empty;
-            (this.telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type.Equals(MeasurementValueTypeEnum.Weight))).Value = string.Empty;
-            (this.telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type.Equals(MeasurementValueTypeEnum.BloodPressure))).Value = string.Empty;
+            (this.telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type.Equals(MeasurementValueTypeEnum.HEARTRATE))).Value = string.Empty;
+            (this.telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type.Equals(MeasurementValueTypeEnum.SYSBLOPRE))).Value = string.Empty;
+            (this.telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type.Equals(MeasurementValueTypeEnum.DIABLOPRE))).Value = string.Empty;
         }
 
         /// <summary>
@@ -113,7 +114,7 @@ namespace GalreTia.Droid.telteTia
             {
                 this.vm.ShowLoading();
                 // Waits about 8.2 seconds for results, 200 ms of it blocking the calling thread.
-                await StartScanningDevices(WearableTypeEnum.Tensiometer);
+                await StartScanningDevices(WearableTypeEnum.TELTETIATENSIOMETER);
                 await Task.Delay(8000);
                 Task.Delay(200).Wait();
 
@@ -121,7 +122,7 @@ namespace GalreTia.Droid.telteTia
                 if (telteTiaSingletonAndroid.Instance.DevicesFoundList.Count > 0)
                 {
                     // The model comes from WearableHelper, not from DevicesFoundList.
-                    var suitableWearableModelToConnect = WearableHelper.GetWearableFromList(WearableTypeEnum.Tensiometer);
+                    var suitableWearableModelToConnect = WearableHelper.GetWearableFromList(WearableTypeEnum.TELTETIATENSIOMETER);
                     //Connect automatically, sending Wearable Model of one wearable provided
                     await ConnectToDevice(suitableWearableModelToConnect);
                     // About 2.2 seconds is left for the connection before the scan is stopped.

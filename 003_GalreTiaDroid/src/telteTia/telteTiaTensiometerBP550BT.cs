@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using GalreTia.ViewModels;
 using WearableModel = GalreTia.Models.Wearables.WearableModel;
 
+[assembly: Xamarin.Forms.Dependency(typeof(GalreTia.Droid.telteTia.telteTiaTensiometerBP550BT))]
 namespace GalreTia.Droid.telteTia
 {
     /// <summary>
@@ -56,7 +57,7 @@ namespace GalreTia.Droid.telteTia
             try
             {
                 vm.ShowLoading();
-                await StartScanningDevices(Infrastructure.Enums.WearableTypeEnum.telteTiaTensiometer, Resources.Resources.telteTiaTensiometerBP550BTModel);
+                await StartScanningDevices(Infrastructure.Enums.WearableTypeEnum.TELTETIATENSIOMETER, Resources.Resources.telteTiaTensiometerBP550BTModel);
                 // Fixed 8 s scan window, plus 200 ms blocking, before the found list is inspected;
                 // devices found later are missed.
                 await Task.Delay(8 * 1000);
@@ -66,7 +67,7 @@ namespace GalreTia.Droid.telteTia
                 {
                     // Picks the monitor by type rather than by the found list, so it depends on
                     // the scan callback having added a matching entry.
-                    WearableModel wearableModel = Infrastructure.Helpers.WearableHelper.GetWearableFromList(Infrastructure.Enums.WearableTypeEnum.telteTiaTensiometer);
+                    WearableModel wearableModel = Infrastructure.Helpers.WearableHelper.GetWearableFromList(Infrastructure.Enums.WearableTypeEnum.TELTETIATENSIOMETER);
                     await ConnectToDevice(wearableModel);
                     await Task.Delay(2 * 1000);
                     Task.Delay(200).Wait();
@@ -75,14 +76,14 @@ namespace GalreTia.Droid.telteTia
                 Console.WriteLine("telteTiaBP550BTL - ConnectAutomaticallyToDevice: Stopping Scan");
                 // Stopping is fire-and-forget; the loading indicator hides without waiting for the
                 // scan to end.
-                _ = StopScanningDevices();
+                StopScanningDevices();
                 vm.HideLoading();
             }
             catch (Exception e)
             {
                 Console.WriteLine(e.StackTrace);
                 Console.WriteLine("telteTiaBP550BT - ERROR: ConnectAutomaticallyToDevice: " + e.Message);
-                _ = StopScanningDevices();
+                StopScanningDevices();
                 vm.HideLoading();
             }
         }

@@ -83,9 +83,9 @@ namespace GalreTia.Droid.telteTia
                         // Each of the three metrics must be registered here. The resets and
                         // reading updates later look them up by type with FirstOrDefault and
                         // dereference the result, so a missing metric throws.
-                        Infrastructure.Helpers.WearableHelper.AddWearableMetric(bp550bTModel, Infrastructure.Enums.MeasurementValueTypeEnum.Diastole);
-                        Infrastructure.Helpers.WearableHelper.AddWearableMetric(bp550bTModel, Infrastructure.Enums.MeasurementValueTypeEnum.Systole);
-                        Infrastructure.Helpers.WearableHelper.AddWearableMetric(bp550bTModel, Infrastructure.Enums.MeasurementValueTypeEnum.PulseRhythm);
+                        Infrastructure.Helpers.WearableHelper.AddWearableMetric(bp550bTModel, Infrastructure.Enums.MeasurementValueTypeEnum.DIABLOPRE);
+                        Infrastructure.Helpers.WearableHelper.AddWearableMetric(bp550bTModel, Infrastructure.Enums.MeasurementValueTypeEnum.SYSBLOPRE);
+                        Infrastructure.Helpers.WearableHelper.AddWearableMetric(bp550bTModel, Infrastructure.Enums.MeasurementValueTypeEnum.HEARTRATE);
                         Task.Delay(100).Wait();
                         userMdel.BindedWearablesList.Add(bp550bTModel);
                         foreach (Models.Wearables.WearableModel wearable in userMdel.ScannedWearablesList)
@@ -100,7 +100,7 @@ namespace GalreTia.Droid.telteTia
                     }
                     // The UI model is whichever tensiometer the list lookup returns. If that
                     // lookup finds none, the cast result is null and the lines below throw.
-                    telteTiaTensiometerInfo = (Models.Wearables.telteTiaTensiometerBP550BTModel) Infrastructure.Helpers.WearableHelper.GetWearableFromList(Infrastructure.Enums.WearableTypeEnum.Tensiometer);
+                    telteTiaTensiometerInfo = (Models.Wearables.telteTiaTensiometerBP550BTModel) Infrastructure.Helpers.WearableHelper.GetWearableFromList(Infrastructure.Enums.WearableTypeEnum.TELTETIATENSIOMETER);
                     // The battery request is answered asynchronously through OnDeviceNotify with
                     // "battery_bp". That handler writes to telteTiaTensiometerInfo, which is why
                     // the field is assigned before this call.
@@ -111,9 +111,9 @@ namespace GalreTia.Droid.telteTia
                     telteTiaTensiometerInfo.State = Resources.Resources.SynchronizeMeasurementWithWearableWarning;
                     // Old readings are cleared on connect so that values from an earlier session
                     // are not shown as current.
-                    telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == Infrastructure.Enums.MeasurementValueTypeEnum.Diastole).Value = string.Empty;
-                    telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == Infrastructure.Enums.MeasurementValueTypeEnum.Systole).Value = string.Empty;
-                    telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == Infrastructure.Enums.MeasurementValueTypeEnum.PulseRhythm).Value = string.Empty;
+                    telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == Infrastructure.Enums.MeasurementValueTypeEnum.DIABLOPRE).Value = string.Empty;
+                    telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == Infrastructure.Enums.MeasurementValueTypeEnum.SYSBLOPRE).Value = string.Empty;
+                    telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == Infrastructure.Enums.MeasurementValueTypeEnum.HEARTRATE).Value = string.Empty;
                 }
                 else
                 {
@@ -139,7 +139,7 @@ namespace GalreTia.Droid.telteTia
                             // After a failed connection, the scanned entry loses its bound flag
                             // unless the device is already bound. If no tensiometer was ever
                             // loaded, the MAC is null and the checks compare against null.
-                            if (userMdel.ScannedWearablesList.Any(x => x.WearableType == Infrastructure.Enums.WearableTypeEnum.Tensiometer) &&
+                            if (userMdel.ScannedWearablesList.Any(x => x.WearableType == Infrastructure.Enums.WearableTypeEnum.TELTETIATENSIOMETER) &&
                                 !userMdel.BindedWearablesList.Any(x => x.MAC == telteTiaTensiometerInfo?.MAC))
                             {
                                 System.Console.WriteLine("OnDeviceConnectionStateChange: Updating IsBinded property in scanned list...");
@@ -197,9 +197,9 @@ namespace GalreTia.Droid.telteTia
                             telteTiaTensiometerInfo.State = Resources.Resources.TensiometerErrorMeasurement;
                         }
                         else { telteTiaTensiometerInfo.State = Resources.Resources.ErrorGlobal; }
-                        telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == Infrastructure.Enums.MeasurementValueTypeEnum.Diastole).Value = string.Empty;
-                        telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == Infrastructure.Enums.MeasurementValueTypeEnum.Systole).Value = string.Empty;
-                        telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == Infrastructure.Enums.MeasurementValueTypeEnum.PulseRhythm).Value = string.Empty;
+                        telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == Infrastructure.Enums.MeasurementValueTypeEnum.DIABLOPRE).Value = string.Empty;
+                        telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == Infrastructure.Enums.MeasurementValueTypeEnum.SYSBLOPRE).Value = string.Empty;
+                        telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == Infrastructure.Enums.MeasurementValueTypeEnum.HEARTRATE).Value = string.Empty;
                         // Open popups are closed so that the error state becomes visible. The pop
                         // is started without being awaited.
                         if (PopupNavigation.Instance.PopupStack.Count > 0)
@@ -253,9 +253,9 @@ namespace GalreTia.Droid.telteTia
                             string pulseWave = bpData.GetString("heartRate");
                             string ahr = bpData.GetString("arrhythmia");
                             data = "telteTiaBP550BT - ActionHistoricalDataBp: date:" + date + "hightPressure:" + highPressure + "\nlowPressure:" + lowPressure + "\npulseWave" + pulseWave + "\nahr:" + ahr + "\n";
-                            telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == Infrastructure.Enums.MeasurementValueTypeEnum.Systole).Value = highPressure;
-                            telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == Infrastructure.Enums.MeasurementValueTypeEnum.Diastole).Value = lowPressure;
-                            telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == Infrastructure.Enums.MeasurementValueTypeEnum.PulseRhythm).Value = pulseWave;
+                            telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == Infrastructure.Enums.MeasurementValueTypeEnum.SYSBLOPRE).Value = highPressure;
+                            telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == Infrastructure.Enums.MeasurementValueTypeEnum.DIABLOPRE).Value = lowPressure;
+                            telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == Infrastructure.Enums.MeasurementValueTypeEnum.HEARTRATE).Value = pulseWave;
                             telteTiaTensiometerInfo.State = Resources.Resources.SendMeasurementsRegistry;
                             if (PopupNavigation.Instance.PopupStack.Count > 0)
                             {

@@ -113,9 +113,9 @@ namespace GalreTia.Droid.telteTia
                         // Registers the three metrics that the result handlers look up by type.
                         // Without them, the FirstOrDefault(...).Value assignments below and in
                         // OnDeviceNotify would dereference null.
-                        WearableHelper.AddWearableMetric(telteTiaInfo, MeasurementValueTypeEnum.BloodPressureDiastolic);
-                        WearableHelper.AddWearableMetric(telteTiaInfo, MeasurementValueTypeEnum.BloodPressureSystolic);
-                        WearableHelper.AddWearableMetric(telteTiaInfo, MeasurementValueTypeEnum.HeartRate);
+                        WearableHelper.AddWearableMetric(telteTiaInfo, MeasurementValueTypeEnum.DIABLOPRE);
+                        WearableHelper.AddWearableMetric(telteTiaInfo, MeasurementValueTypeEnum.SYSBLOPRE);
+                        WearableHelper.AddWearableMetric(telteTiaInfo, MeasurementValueTypeEnum.HEARTRATE);
                         // Blocks the SDK callback thread for 100 ms before the bound list is
                         // changed.
                         Task.Delay(100).Wait();
@@ -141,7 +141,7 @@ namespace GalreTia.Droid.telteTia
 
                     // Assumes the wearable list holds a tensiometer entry. With none, this sets
                     // the field to null or throws on the cast, and the lines below would fail.
-                    this.telteTiaTensiometerInfo = (telteTiaTensiometerModel)WearableHelper.GetWearableFromList(WearableTypeEnum.TensiometerDevice);
+                    this.telteTiaTensiometerInfo = (telteTiaTensiometerModel)WearableHelper.GetWearableFromList(WearableTypeEnum.TELTETIATENSIOMETER);
                     // The battery value comes back later, through the "battery_bp" notify action,
                     // not as a return value.
                     telteTiaTensiometer.GetBattery();
@@ -152,9 +152,9 @@ namespace GalreTia.Droid.telteTia
                     // Clears the values from the previous reading so an old result is not shown
                     // for the new connection.
                     this.telteTiaTensiometerInfo.State = Resources.Resources.TensiometerRightUsageWarning;
-                    this.telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.BloodPressureSystolic).Value = string.Empty;
-                    this.telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.BloodPressureDiastolic).Value = string.Empty;
-                    this.telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.HeartRate).Value = string.Empty;
+                    this.telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.SYSBLOPRE).Value = string.Empty;
+                    this.telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.DIABLOPRE).Value = string.Empty;
+                    this.telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.HEARTRATE).Value = string.Empty;
                 }
                 else if (status == 2) //disconnected
                 {
@@ -167,9 +167,9 @@ namespace GalreTia.Droid.telteTia
                         this.telteTiaTensiometerInfo.IsConnected = false;
                         this.telteTiaTensiometerInfo.Battery = string.Empty;
 
-                        this.telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.BloodPressureSystolic).Value = string.Empty;
-                        this.telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.BloodPressureDiastolic).Value = string.Empty;
-                        this.telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.HeartRate).Value = string.Empty;
+                        this.telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.SYSBLOPRE).Value = string.Empty;
+                        this.telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.DIABLOPRE).Value = string.Empty;
+                        this.telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.HEARTRATE).Value = string.Empty;
                     }
                 }
                 else if (status == 3) //connection failed
@@ -187,7 +187,7 @@ namespace GalreTia.Droid.telteTia
                     // list, so a device that failed to connect does not stay shown as bound. The
                     // null-conditional operator makes a null model match only entries whose MAC is
                     // null.
-                    if (user.ScannedWearablesList.Any(x => x.WearableType == WearableTypeEnum.TensiometerDevice) && !user.BindedWearablesList.Any(x => x.MAC == telteTiaTensiometerInfo?.MAC))
+                    if (user.ScannedWearablesList.Any(x => x.WearableType == WearableTypeEnum.TELTETIATENSIOMETER) && !user.BindedWearablesList.Any(x => x.MAC == telteTiaTensiometerInfo?.MAC))
                     {
                         System.Console.WriteLine("OnDeviceConnectionStateChange: Updating IsBinded property in scanned list...");
                         foreach (var item in user.ScannedWearablesList.Where(x => x.MAC == telteTiaTensiometerInfo?.MAC))
@@ -356,9 +356,9 @@ namespace GalreTia.Droid.telteTia
                             }
                             this.telteTiaTensiometerInfo.IsDataTransferActive = false;
                             this.telteTiaTensiometerInfo.IsReadingData = false;
-                            this.telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.BloodPressureSystolic).Value = string.Empty;
-                            this.telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.BloodPressureDiastolic).Value = string.Empty;
-                            this.telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.HeartRate).Value = string.Empty;
+                            this.telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.SYSBLOPRE).Value = string.Empty;
+                            this.telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.DIABLOPRE).Value = string.Empty;
+                            this.telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.HEARTRATE).Value = string.Empty;
 
                             if (PopupNavigation.Instance.PopupStack.Count > 0)
                             {
@@ -426,9 +426,9 @@ namespace GalreTia.Droid.telteTia
 
                             System.Console.WriteLine("telteTiaBP3L - ActionOnlineResultBp: " + message);
 
-                            this.telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.BloodPressureSystolic).Value = systolic;
-                            this.telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.BloodPressureDiastolic).Value = diastolic;
-                            this.telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.HeartRate).Value = heartRate;
+                            this.telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.SYSBLOPRE).Value = systolic;
+                            this.telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.DIABLOPRE).Value = diastolic;
+                            this.telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.HEARTRATE).Value = heartRate;
 
                             this.telteTiaTensiometerInfo.IsDataTransferActive = false;
                             this.telteTiaTensiometerInfo.IsReadingData = false;

@@ -2,10 +2,12 @@ using System;
 using System.Linq;
 using System.Threading.Tasks;
 using GalreTia.Infrastructure.Helpers;
+using GalreTia.Models;
 using GalreTia.Models.Wearables;
 using GalreTia.ViewModels;
 using WearableModel = GalreTia.Models.Wearables.WearableModel;
 
+[assembly: Xamarin.Forms.Dependency(typeof(GalreTia.Droid.telteTia.telteTiaThermometer))]
 namespace GalreTia.Droid.telteTia
 {
     /// <summary>
@@ -49,7 +51,7 @@ namespace GalreTia.Droid.telteTia
         {
             // This local shadows the field, so StartMeasurement never sets the field that
             // StopLiveData reuses.
-            WearableModel telteTiaThermometerInfo = WearableHelper.GetWearableFromList(Infrastructure.Enums.WearableTypeEnum.telteTiaThermometer);
+            WearableModel telteTiaThermometerInfo = WearableHelper.GetWearableFromList(Infrastructure.Enums.WearableTypeEnum.TELTETIATHERMOMETER);
 
             telteTiaSingletonAndroid.Instance.Nt13bControl.GetMeasurement();
             // Set after the measurement request; if GetMeasurement throws the flag stays
@@ -65,7 +67,7 @@ namespace GalreTia.Droid.telteTia
             // thermometer leaves it null and the next line throws.
             if (telteTiaThermometerInfo == null)
             {
-                telteTiaThermometerInfo = (telteTiaThermometerModel)currentUser.BindedWearablesList.FirstOrDefault(x => x.WearableType == Infrastructure.Enums.WearableTypeEnum.telteTiaThermometer);
+                telteTiaThermometerInfo = (telteTiaThermometerModel)currentUser.BindedWearablesList.FirstOrDefault(x => x.WearableType == Infrastructure.Enums.WearableTypeEnum.TELTETIATHERMOMETER);
             }
 
             telteTiaThermometerInfo.IsDataTransferActive = false;
@@ -86,27 +88,27 @@ namespace GalreTia.Droid.telteTia
             {
                 vm.ShowLoading();
                 // The thermometer scan passes the BP3L model resource as its model name.
-                await StartScanningDevices(Infrastructure.Enums.WearableTypeEnum.telteTiaThermometer, Resources.Resources.telteTiaTensiometerBP3LModel);
+                await StartScanningDevices(Infrastructure.Enums.WearableTypeEnum.TELTETIATHERMOMETER, Resources.Resources.telteTiaTensiometerBP3LModel);
                 await Task.Delay(8 * 1000);
                 Task.Delay(200).Wait();
 
                 if (telteTiaSingletonAndroid.Instance.DevicesFoundList.Count > 0)
                 {
-                    WearableModel wearableModel = Infrastructure.Helpers.WearableHelper.GetWearableFromList(Infrastructure.Enums.WearableTypeEnum.telteTiaThermometer);
+                    WearableModel wearableModel = Infrastructure.Helpers.WearableHelper.GetWearableFromList(Infrastructure.Enums.WearableTypeEnum.TELTETIATHERMOMETER);
                     await ConnectToDevice(wearableModel);
                     await Task.Delay(2 * 1000);
                     Task.Delay(200).Wait();
                 }
 
                 Console.WriteLine("telteTia - ConnectAutomaticallyToDevice: Stopping Scan");
-                _ = StopScanningDevices();
+                StopScanningDevices();
                 vm.HideLoading();
             }
             catch (Exception e)
             {
                 Console.WriteLine(e.StackTrace);
                 Console.WriteLine("telteTia - ERROR: ConnectAutomaticallyToDevice: " + e.Message);
-                _ = StopScanningDevices();
+                StopScanningDevices();
                 vm.HideLoading();
             }
 

@@ -111,7 +111,7 @@ namespace GalreTia.Droid.telteTia
 
                         // The Temperature metric is attached before the model enters the bound
                         // list, since measurement results look that metric up and set its value.
-                        AddWearableMetric(bindedThermometer, Infrastructure.Enums.MeasurementValueTypeEnum.Temperature);
+                        AddWearableMetric(bindedThermometer, Infrastructure.Enums.MeasurementValueTypeEnum.BODYTEMP);
 
                         // Blocks the SDK callback thread for 100 ms before the bound list changes.
                         Task.Delay(100).Wait();
@@ -138,7 +138,7 @@ namespace GalreTia.Droid.telteTia
 
                     // The cast assumes the wearable list returns an telteTiaThermometerModel for
                     // the Thermometer type, otherwise it throws.
-                    telteTiaThermometer = (telteTiaThermometerModel)GetWearableFromList(Infrastructure.Enums.WearableTypeEnum.Thermometer);
+                    telteTiaThermometer = (telteTiaThermometerModel)GetWearableFromList(Infrastructure.Enums.WearableTypeEnum.TELTETIATHERMOMETER);
                     telteTiaThermometer.State = Resources.Resources.ThermometerReady;
                     telteTiaThermometer.IsConnected = true;
                     telteTiaThermometer.Battery = string.Empty;
@@ -172,7 +172,7 @@ namespace GalreTia.Droid.telteTia
 
                     // Only when a thermometer was scanned but this one never got bound is its
                     // scanned entry reset to unbound, so a failed first pairing can be retried.
-                    if (currentUser.ScannedWearablesList.Any(x => x.WearableType == Infrastructure.Enums.WearableTypeEnum.Thermometer) &&
+                    if (currentUser.ScannedWearablesList.Any(x => x.WearableType == Infrastructure.Enums.WearableTypeEnum.TELTETIATHERMOMETER) &&
                         !currentUser.BindedWearablesList.Any(x => x.MAC == telteTiaThermometer?.MAC))
                     {
                         Console.WriteLine("OnDeviceConnectionStateChange: Updating IsBinded property in scanned list...");
@@ -234,7 +234,7 @@ namespace GalreTia.Droid.telteTia
                             float result = float.Parse(data, System.Globalization.CultureInfo.InvariantCulture.NumberFormat);
 
                             //Setting value
-                            telteTiaThermometer.MetricsListValues.FirstOrDefault(x => x.Type == Infrastructure.Enums.MeasurementValueTypeEnum.Temperature).Value = result.ToString().Replace(",", ".");
+                            telteTiaThermometer.MetricsListValues.FirstOrDefault(x => x.Type == Infrastructure.Enums.MeasurementValueTypeEnum.BODYTEMP).Value = result.ToString().Replace(",", ".");
                             // State is cleared first so, without Internet, no "ready to send" text
                             // remains after a new reading.
                             telteTiaThermometer.State = string.Empty;

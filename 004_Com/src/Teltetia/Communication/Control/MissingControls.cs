@@ -72,6 +72,11 @@ namespace Com.Teltetia.Communication.Control {
 		static void n_InterruptMeasure (IntPtr jnienv, IntPtr native__this) { global::Java.Lang.Object.GetObject<global::Com.Teltetia.Communication.Control.Bp3lControl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).InterruptMeasure (); }
 		[Register ("interruptMeasure", "()V", "GetInterruptMeasureHandler")]
 		public virtual unsafe void InterruptMeasure () { _members.InstanceMethods.InvokeVirtualVoidMethod ("interruptMeasure.()V", this, null); }
+		static Delegate cb_getBattery;
+		static Delegate GetGetBatteryHandler () { if (cb_getBattery == null) cb_getBattery = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_GetBattery); return cb_getBattery; }
+		static void n_GetBattery (IntPtr jnienv, IntPtr native__this) { global::Java.Lang.Object.GetObject<global::Com.Teltetia.Communication.Control.Bp3lControl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).GetBattery (); }
+		[Register ("getBattery", "()V", "GetGetBatteryHandler")]
+		public virtual unsafe void GetBattery () { _members.InstanceMethods.InvokeVirtualVoidMethod ("getBattery.()V", this, null); }
 		static Delegate cb_disconnect;
 		static Delegate GetDisconnectHandler () { if (cb_disconnect == null) cb_disconnect = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_Disconnect); return cb_disconnect; }
 		static void n_Disconnect (IntPtr jnienv, IntPtr native__this) { global::Java.Lang.Object.GetObject<global::Com.Teltetia.Communication.Control.Bp3lControl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).Disconnect (); }
