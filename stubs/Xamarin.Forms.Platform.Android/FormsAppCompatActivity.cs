@@ -22,7 +22,7 @@ namespace Xamarin.Forms
 
 namespace Xamarin.Forms.Platform.Android
 {
-    public class FormsAppCompatActivity : global::Android.App.Activity
+    public class FormsAppCompatActivity : AndroidX.AppCompat.App.AppCompatActivity
     {
         Xamarin.Forms.Application application;
         bool stopped;

@@ -19,7 +19,8 @@ namespace Xamarin.Forms.Platform.Android
 {
     public class HeadlessScreen
     {
-        /// <summary>How long the main-thread queue must stay empty before the screen is printed and the next command read.</summary>
+        /// <summary>How long the main-thread queue must stay empty (and no async handler run) before the screen is printed and the
+        /// next command read; and how long a busy app is waited for before the screen is printed anyway.</summary>
         public int SettleMs = 300, BusyMs = 3000;
         /// <summary>The popup stack (top last) and how to pop it; the host wires these to Rg.Plugins.Popup.</summary>
         public Func<IReadOnlyList<Page>> Popups = () => Array.Empty<Page>();
@@ -47,7 +48,7 @@ namespace Xamarin.Forms.Platform.Android
         public void Run(TextReader input)
         {
             HeadlessLoop.Attach();
-            SyncPages();
+            HeadlessLoop.Run(SyncPages);
             var lines = new BlockingCollection<string>();
             new Thread(() => { string l; while ((l = input.ReadLine()) != null) lines.Add(l); lines.CompleteAdding(); }) { IsBackground = true }.Start();
             var lastWork = DateTime.UtcNow;
@@ -57,20 +58,20 @@ namespace Xamarin.Forms.Platform.Android
             while (!HeadlessLoop.QuitRequested && !Finished())
             {
                 // Settled: nothing queued for SettleMs and no async handler still running (or BusyMs passed since the last print).
-                if (HeadlessLoop.RunOne(20)) { SyncPages(); dirty = true; lastWork = DateTime.UtcNow; }
+                if (HeadlessLoop.RunOne(20)) { HeadlessLoop.Run(SyncPages); dirty = true; lastWork = DateTime.UtcNow; }
                 if (DateTime.UtcNow < holdUntil) continue;
                 if ((DateTime.UtcNow - lastWork).TotalMilliseconds < SettleMs || HeadlessLoop.Running > 0)
                     if ((DateTime.UtcNow - lastPrint).TotalMilliseconds < BusyMs) continue;
-                if (dirty) { Print(force); dirty = force = false; lastPrint = DateTime.UtcNow; }
+                if (dirty) { var f = force; HeadlessLoop.Run(() => Print(f)); dirty = force = false; lastPrint = DateTime.UtcNow; }
                 if (lines.TryTake(out var line, 20))
                 {
                     Out.WriteLine("> " + line);
                     lastPrint = DateTime.UtcNow;
                     if (line.Trim() == "quit") return;
                     var wait = Regex.Match(line, @"^\s*wait(?: ([\d.]+))?\s*$");
-                    if (wait.Success) { holdUntil = DateTime.UtcNow.AddSeconds(wait.Groups[1].Success ? double.Parse(wait.Groups[1].Value, System.Globalization.CultureInfo.InvariantCulture) : 1); dirty = force = true; continue; }
+                    if (wait.Success) { holdUntil = DateTime.UtcNow.AddSeconds(wait.Groups[1].Success ? double.Parse(wait.Groups[1].Value, CultureInfo.InvariantCulture) : 1); dirty = force = true; continue; }
                     HeadlessLoop.Run(() => Execute(line));
-                    SyncPages();
+                    HeadlessLoop.Run(SyncPages);
                     dirty = force = true;
                     lastWork = DateTime.UtcNow;
                 }
@@ -344,18 +345,19 @@ namespace Xamarin.Forms.Platform.Android
             else if (header != null && Clean(header.ToString()).Length > 0) Line(Clean(header.ToString()));
         }
 
-        // CollectionView (CarouselView: the item at Position): each item through its ItemTemplate (the content made once an item, BindingContext the item;
-        // a group's header is kept under the group, its items under themselves).
+        // CollectionView (CarouselView: the item at Position): the header, each item through its ItemTemplate (the content
+        // made once an item, BindingContext the item; a group's header is kept under the group), the footer; or the empty view.
+        // The views become the ItemsView's logical children, as the renderers make them.
         void WalkItems(ItemsView iv)
         {
             var sv = iv as StructuredItemsView;
-            WalkHeader(sv?.Header);
             var source = iv.ItemsSource?.Cast<object>().Where(o => o != null).ToList() ?? new List<object>();
             var cache = itemViews.GetValue(iv, _ => new Dictionary<object, (DataTemplate, View)>(ReferenceEqualityComparer.Instance));
             var used = new HashSet<object>(ReferenceEqualityComparer.Instance);
             var sel = iv as SelectableItemsView;
-            bool grouped = (iv as GroupableItemsView)?.IsGrouped == true;
-            if (source.Count == 0) WalkHeader(iv.EmptyView);
+            var gv = iv as GroupableItemsView;
+            WalkPart(iv, sv?.Header, sv?.HeaderTemplate, cache, used);
+            if (source.Count == 0) WalkPart(iv, iv.EmptyView, iv.EmptyViewTemplate, cache, used);
             if (iv is CarouselView carousel && source.Count > 0)
             {
                 int pos = Math.Max(0, Math.Min(carousel.Position, source.Count - 1));
@@ -365,10 +367,9 @@ namespace Xamarin.Forms.Platform.Android
             foreach (var entry in source)
             {
                 IEnumerable<object> members = new[] { entry };
-                if (grouped)
+                if (gv?.IsGrouped == true)
                 {
-                    var gh = ItemView(iv, ((GroupableItemsView)iv).GroupHeaderTemplate, entry, cache, used);
-                    if (gh != null) Walk(gh); else Line(Clean(entry.ToString()));
+                    WalkPart(iv, entry, gv.GroupHeaderTemplate, cache, used);
                     members = (entry as IEnumerable)?.Cast<object>().Where(o => o != null) ?? Enumerable.Empty<object>();
                 }
                 foreach (var item in members)
@@ -386,8 +387,15 @@ namespace Xamarin.Forms.Platform.Android
                     indent--;
                 }
             }
-            foreach (var k in cache.Keys.Where(k => !used.Contains(k)).ToList()) cache.Remove(k);
-            WalkHeader(sv?.Footer);
+            WalkPart(iv, sv?.Footer, sv?.FooterTemplate, cache, used);
+            foreach (var k in cache.Keys.Where(k => !used.Contains(k)).ToList()) { iv.RemoveLogicalChild(cache[k].View); cache.Remove(k); }
+        }
+
+        void WalkPart(ItemsView iv, object part, DataTemplate template, Dictionary<object, (DataTemplate Template, View View)> cache, HashSet<object> used)
+        {
+            if (part is View v) { if (v.Parent == null) iv.AddLogicalChild(v); Walk(v); }
+            else if (part != null && template != null) Walk(ItemView(iv, template, part, cache, used));
+            else WalkHeader(part);
         }
 
         static void Select(SelectableItemsView sel, object item)
@@ -397,17 +405,17 @@ namespace Xamarin.Forms.Platform.Android
             else sel.SelectedItems.Add(item);
         }
 
-        static View ItemView(Element owner, DataTemplate template, object item, Dictionary<object, (DataTemplate Template, View View)> cache, HashSet<object> used)
+        static View ItemView(ItemsView owner, DataTemplate template, object item, Dictionary<object, (DataTemplate Template, View View)> cache, HashSet<object> used)
         {
             if (template is DataTemplateSelector selector) template = selector.SelectTemplate(item, owner);
             if (template == null) return null;
             used.Add(item);
-            if (cache.TryGetValue(item, out var c) && c.Template == template) return c.View;
+            if (cache.TryGetValue(item, out var c)) { if (c.Template == template) return c.View; owner.RemoveLogicalChild(c.View); }
             var content = template.CreateContent();
             var view = content as View ?? (content as ViewCell)?.View;
             if (view == null) return null;
             view.BindingContext = item;
-            view.Parent = owner;
+            owner.AddLogicalChild(view);
             cache[item] = (template, view);
             return view;
         }
