@@ -75,7 +75,8 @@ namespace Xamarin.Essentials
 
     public static class DeviceInfo
     {
-        public static Version Version => Environment.OSVersion.Version;
+        // The Android version of the phone the Mono.Android stand-in reports (Build.VERSION.SdkInt: Android 13).
+        public static Version Version => new Version(13, 0);
     }
 
     public static class MainThread

@@ -255,6 +255,7 @@ namespace Xamarin.Forms.Platform.Android
                 case ItemsView items: WalkItems(items); return;
             }
             if (WalkTabView(e)) return;
+            if (Prop(e, "BadgeText") is string badge && badge.Length > 0) Line($"badge \"{Clean(badge)}\"");
             if (tap != null) { Add(e, "tap " + e.GetType().Name + ":", tap); indent++; }
             var children = ((IElementController)e).LogicalChildren;
             if (children.Count == 0 && Prop(e, "Content") is Element content) Walk(content);

@@ -70,10 +70,10 @@ namespace GalreTia.DTO.NotificationsDTO
             }
             set
             {
-                if (_sentDateFormatted == value)
+                if (_notificationTitleFormatted == value)
                     return;
 
-                _sentDateFormatted = value;
+                _notificationTitleFormatted = value;
             }
         }
 

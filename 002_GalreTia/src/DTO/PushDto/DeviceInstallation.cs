@@ -36,7 +36,7 @@ namespace GalreTia.DTO.PushDto
         /// <summary>
         /// Patient identity
         /// </summary>
-        [JsonProperty("patientIdentifier ")]
+        [JsonProperty("patientIdentifier")]
         public Guid PatientIdentifier { get; set; }
     }
 }

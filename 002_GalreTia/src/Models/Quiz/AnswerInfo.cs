@@ -1,4 +1,6 @@
 using GalreTia.ViewModels;
+using Newtonsoft.Json;
+using Syncfusion.XForms.Buttons;
 
 namespace GalreTia.Models.Quiz
 {
@@ -10,6 +12,12 @@ namespace GalreTia.Models.Quiz
         private bool _isChecked;
 
         public string Name { get; set; }
+
+        /// <summary>
+        /// The radio group of its question (QuizAnswerModel gives all options of a row one key).
+        /// </summary>
+        [JsonIgnore]
+        public SfRadioGroupKey GroupKey { get; set; }
 
         public bool IsChecked
         {

@@ -25,7 +25,17 @@ namespace GalreTia.Models.Quiz
         public Guid? DependsOnContentId { get; set; }
         public string DependsOnContentValue { get; set; }
         public DateTime LastSavedDate { get; set; }
-        public ObservableCollection<AnswerInfo> AnswersInfo { get; set; } = new ObservableCollection<AnswerInfo>();
+        private ObservableCollection<AnswerInfo> _answersInfo = new ObservableCollection<AnswerInfo>();
+        private readonly Syncfusion.XForms.Buttons.SfRadioGroupKey _groupKey = new Syncfusion.XForms.Buttons.SfRadioGroupKey();
+
+        /// <summary>
+        /// The options of this question; they get the row's radio group key, so one answer is checked.
+        /// </summary>
+        public ObservableCollection<AnswerInfo> AnswersInfo
+        {
+            get => _answersInfo;
+            set { _answersInfo = value; foreach (var a in value ?? new ObservableCollection<AnswerInfo>()) a.GroupKey = _groupKey; }
+        }
 
         public string Value
         {

@@ -511,7 +511,8 @@ namespace GalreTia.ViewModels.Autentication
 
                             // Runs the update check only after the patient lookup succeeds and
                             // before any credentials are sent.
-                            await CheckAppUpdateRequirement();
+                            if (await CheckAppUpdateRequirement())
+                                return;
 
                             LoginResponseDTO result = await ApiAuth.Instance.AuthenticateAsync(Sns, Phone, Date);
                             if (result == null)

@@ -10,6 +10,7 @@ using GalreTia.Models.Popups;
 using GalreTia.Resources;
 using GalreTia.Services.AuthService;
 using GalreTia.Services.OTP;
+using GalreTia.Services.PatientService;
 using GalreTia.Views.Authentication;
 using GalreTia.Views.OnBoarding;
 using GalreTia.Views.Popups;
@@ -119,6 +120,13 @@ namespace GalreTia.ViewModels.Autentication
                     await ShowInvalidCode();
                     return;
                 }
+                // The backend knows the test user under its fixed Guid: ApiPatient gives it its
+                // patient information (its IsTestUser branch). A null already showed its popup.
+                ShowLoading();
+                var patient = await ApiPatient.Instance.GetPatientInformation(currentUser.PatientAuthInfoModel.sns);
+                HideLoading();
+                if (patient == null)
+                    return;
             }
             else
             {

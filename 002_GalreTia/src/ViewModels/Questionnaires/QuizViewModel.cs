@@ -665,7 +665,7 @@ namespace GalreTia.ViewModels.Questionnaires
 
         /// <summary>
         /// Sets isExpired when more than timeLimiter (1h30) has passed. The clock starts at the
-        /// DEFAULT slot's start, or at the first slot's EndTime when the first slot has an end
+        /// DEFAULT slot's start, or at its EndTime when it has an end
         /// time. For example, a start of 08:00 and a current time of 09:45 gives 1:45, which is
         /// over 1:30, so the slot is expired. isExpired is only ever set to true here, never reset.
         /// </summary>
@@ -679,9 +679,9 @@ namespace GalreTia.ViewModels.Questionnaires
             TimeSpan startDateTime = _currentPrescription.HealthPrescriptionPeriodicity.Where(x => x.Status == PrescriptionPeriodicityStatusEnum.DEFAULT).Select(x => x.StartTime).FirstOrDefault();
             tolerance = timeNow.Subtract(startDateTime);
 
-            if(_currentPrescription.HealthPrescriptionPeriodicity.Select(x => x.HasEndTime).FirstOrDefault())
+            if(_currentPrescription.HealthPrescriptionPeriodicity.Where(x => x.Status == PrescriptionPeriodicityStatusEnum.DEFAULT).Select(x => x.HasEndTime).FirstOrDefault())
             {
-                TimeSpan? endDateTime = _currentPrescription.HealthPrescriptionPeriodicity.Select(x => x.EndTime).FirstOrDefault();
+                TimeSpan? endDateTime = _currentPrescription.HealthPrescriptionPeriodicity.Where(x => x.Status == PrescriptionPeriodicityStatusEnum.DEFAULT).Select(x => x.EndTime).FirstOrDefault();
                 tolerance = timeNow.Subtract(endDateTime.Value);
                 if(tolerance > timeLimiter) isExpired = true;
             } else

@@ -738,7 +738,7 @@ namespace GalreTia.ViewModels.Dashboard.Home
 
             // The date offset comes from ApiPatient. The result is formatted with its date format
             // before being sent as the start of the query window.
-            DateTime patientLastXDays = DateTime.Today.AddDays(ApiPatient.Instance.LASTTHIRTYDAYS);
+            DateTime patientLastXDays = DateTime.Today.AddDays(-ApiPatient.Instance.LASTTHIRTYDAYS);
 
             var lastThirtyDays = patientLastXDays.ToString(ApiPatient.Instance.FORMAT_DATE);
             currentUser.PatientNotificationsList = new ObservableCollection<NotificationPublicDTO>(

@@ -350,17 +350,17 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
                 || 
                 x.Type == "SYS")  
                 && 
-                x.MinValue == null 
+                (x.MinValue == null 
                 || 
-                x.MaxValue == null))
+                x.MaxValue == null)))
             {
-                foreach (var item in user.PatientMeasurement.Where(x => x.Type == "SYS" && x.MinValue == null || x.MaxValue == null))
+                foreach (var item in user.PatientMeasurement.Where(x => x.Type == "SYS" && (x.MinValue == null || x.MaxValue == null)))
                 {
                     item.MinValue = item.Value;
                     item.MaxValue = item.Value;
                 }
 
-                foreach (var item in user.PatientMeasurement.Where(x => x.Type == "DIA" && x.MinValue == null || x.MaxValue == null))
+                foreach (var item in user.PatientMeasurement.Where(x => x.Type == "DIA" && (x.MinValue == null || x.MaxValue == null)))
                 {
                     item.MinValue = item.Value;
                     item.MaxValue = item.Value;
@@ -371,10 +371,10 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
 
             bool stopSetup = false;
 
-            // Keeps this card's readings whose day of the year comes after the day seven days ago.
+            // Keeps this card's readings whose date comes after the day seven days ago.
             // Together with today that covers seven calendar days, so each weekday occurs at most
             // once in the window.
-            measurements = user.PatientMeasurement.Where(x => x.Name == Name && x.Date.DayOfYear > lastWeekDay.DayOfYear).ToList();
+            measurements = user.PatientMeasurement.Where(x => x.Name == Name && x.Date.Date > lastWeekDay).ToList();
 
             string fmeasurement = "";
 

@@ -78,7 +78,8 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
 
         /// <summary>
         /// Marks the given pending slot DONE at the current time (none when isCompleted, i.e. no
-        /// pending slot was left) and re-inserts the prescription so the home list shows it.
+        /// pending slot was left) and stores the users. The home list is left as it is: callers
+        /// run this while enumerating it.
         /// </summary>
         public async void UpdatePeriodicity(HealthPrescriptionPeriodicityModel periodicity, HomePrescriptionsModel prescription, bool isCompleted)
         {
@@ -99,13 +100,6 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
             }
 
             prescription.IsCompleted = !prescription.HealthPrescriptionPeriodicity.Any(x => x.Status != PrescriptionPeriodicityStatusEnum.DONE);
-
-            int index = user.HomePrescriptionsList.IndexOf(prescription);
-            if (index >= 0)
-            {
-                user.HomePrescriptionsList.RemoveAt(index);
-                user.HomePrescriptionsList.Insert(index, prescription);
-            }
             await AppHelper.StoreUserInfo();
         }
 

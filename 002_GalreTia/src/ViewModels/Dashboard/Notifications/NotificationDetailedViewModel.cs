@@ -200,7 +200,7 @@ namespace GalreTia.ViewModels.Dashboard.Notifications
                  currentUser.PatientInformation.PatientIdentifier.ToString()
             ))
             {
-                await PopupNavigation.Instance.PopAsync();
+                await PopupNavigation.Instance.PopAllAsync();
                 await Navigation.PopAsync();
             }
 

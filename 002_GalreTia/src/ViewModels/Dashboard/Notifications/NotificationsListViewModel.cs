@@ -48,10 +48,10 @@ namespace GalreTia.ViewModels.Dashboard.Notifications
             AppViewModel.Instance.ShowLoading();
             NotificationsList.ClearAll();
 
-            // The start date is today moved by LASTTHIRTYDAYS days and formatted with FORMAT_DATE
-            // for the request.
+            // The start date is LASTTHIRTYDAYS days before today, formatted with FORMAT_DATE for
+            // the request.
             DateTime lastThirtyDays = DateTime.Today;
-            lastThirtyDays = lastThirtyDays.AddDays(ApiPatient.Instance.LASTTHIRTYDAYS);
+            lastThirtyDays = lastThirtyDays.AddDays(-ApiPatient.Instance.LASTTHIRTYDAYS);
             string date = lastThirtyDays.ToString(ApiPatient.Instance.FORMAT_DATE);
 
             var list = await ApiPatient.Instance.GetNotifications(currentUser.PatientInformation.UserNumber.ToString(), date);

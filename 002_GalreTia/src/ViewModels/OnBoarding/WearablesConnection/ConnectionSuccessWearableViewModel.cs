@@ -148,6 +148,7 @@ namespace GalreTia.ViewModels.OnBoarding.WearablesConnection
                 {
                     if (wearableModel.IsSelected)
                     {
+                        this.wearable = wearableModel;
                         wearableModel.BindedStateChanged += UpdateIsBindedState;
                         wearableModel.IsConnecting = false;
                         wearableModel.IsBinded = true;

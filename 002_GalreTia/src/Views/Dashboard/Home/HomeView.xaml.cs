@@ -41,7 +41,7 @@ namespace GalreTia.Views.Dashboard.Home
         /// </summary>
         private void Button_Clicked(object sender, EventArgs e)
         {
-            Button button = (Button)sender;
+            var button = (BindableObject)sender;
             HomePrescriptionsModel prescription = (HomePrescriptionsModel)button.BindingContext;
             HomeViewModel.PrescriptionButton_Clicked(prescription);
         }
