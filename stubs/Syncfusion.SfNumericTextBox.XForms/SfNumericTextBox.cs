@@ -25,27 +25,34 @@ namespace Syncfusion.SfNumericTextBox.XForms
         public int MaximumNumberDecimalDigits { get => (int)GetValue(MaximumNumberDecimalDigitsProperty); set => SetValue(MaximumNumberDecimalDigitsProperty, value); }
         public TextAlignment TextAlignment { get => (TextAlignment)GetValue(TextAlignmentProperty); set => SetValue(TextAlignmentProperty, value); }
 
-        private bool typing;
+        // The Value just made from the typed text (not shown back), and whether Text is being set from Value.
+        private object typed;
+        private bool showing;
 
         public SfNumericTextBox()
         {
             TextChanged += (s, e) =>
             {
-                if (!double.TryParse(e.NewTextValue, NumberStyles.Number, Culture ?? CultureInfo.CurrentCulture, out double number)) return;
+                if (showing || !double.TryParse(e.NewTextValue, NumberStyles.Number, Culture ?? CultureInfo.CurrentCulture, out double number)) return;
                 int digits = System.Math.Clamp(MaximumNumberDecimalDigits, 0, 15);
-                typing = true;
-                Value = ParserMode == Parsers.Decimal ? (object)System.Math.Round((decimal)number, digits) : System.Math.Round(number, digits);
-                typing = false;
+                typed = ParserMode == Parsers.Decimal ? (object)System.Math.Round((decimal)number, digits) : System.Math.Round(number, digits);
+                Value = typed;
+                typed = null;
             };
         }
 
         private void ShowValue(object value)
         {
-            if (typing) return;
             var culture = Culture ?? CultureInfo.CurrentCulture;
-            if (value != null && double.TryParse(System.Convert.ToString(value, culture), NumberStyles.Number, culture, out double number))
+            double number = 0;
+            bool isNumber = value != null && double.TryParse(System.Convert.ToString(value, culture), NumberStyles.Number, culture, out number);
+            // The typed number coming back (e.g. through a two-way binding) is left as typed.
+            if (typed != null && isNumber && number == System.Convert.ToDouble(typed)) return;
+            showing = true;
+            if (isNumber)
                 Text = number.ToString(FormatString ?? "G", culture);
             else Text = value?.ToString();
+            showing = false;
         }
     }
 }

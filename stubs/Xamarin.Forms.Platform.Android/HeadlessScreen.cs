@@ -156,8 +156,14 @@ namespace Xamarin.Forms.Platform.Android
                 shown = now;
                 foreach (var p in Enumerable.Reverse(old)) if (!now.Contains(p)) HeadlessLoop.Run(p.SendDisappearing);
                 foreach (var p in now) if (!old.Contains(p)) HeadlessLoop.Run(p.SendAppearing);
+                foreach (var np in now.OfType<NavigationPage>()) if (!poppers.TryGetValue(np, out _)) { poppers.Add(np, null); np.PopRequested += (s, e) => e.Task = NextTurn(); }
             }
         }
+
+        // As Android's NavigationPageRenderer does, a pop finishes after its page transition (here: the loop's next turn), so
+        // the popped page stays on the stack until then and navigation it starts meanwhile queues behind the pop.
+        readonly ConditionalWeakTable<NavigationPage, object> poppers = new ConditionalWeakTable<NavigationPage, object>();
+        static Task<bool> NextTurn() { var t = new TaskCompletionSource<bool>(); HeadlessLoop.Post(() => t.SetResult(true)); return t.Task; }
 
         /// <summary>The screen as text; also renumbers the items that commands refer to.</summary>
         public string Render()

@@ -128,11 +128,13 @@ namespace GalreTia.Tests
             f.Login("9  8  7  1  2  3  4  5  6", "9 0 0 0 0 0 0 0 0", new DateTime(1980, 6, 15));
             Assert.IsType<AuthenticationCodeView>(f.Top);
             Assert.True(f.User.PatientAuthInfoModel.IsTestUser);
+            Assert.Equal(calls, f.ServerLines(" /").Count);
+            int rnu = f.ServerLines("/auth/rnu").Count;
             var vm = (AuthenticationCodeViewModel)f.Top.BindingContext;
             f.Ui(() => { vm.Code = "123456"; vm.ValidateCodeCommand.Execute(null); });
             f.Settle();
             Assert.IsType<RegisterPinView>(f.Top);
-            Assert.Equal(calls, f.ServerLines(" /").Count);
+            Assert.Equal(rnu, f.ServerLines("/auth/rnu").Count);
         }
 
         // ---- rules ----

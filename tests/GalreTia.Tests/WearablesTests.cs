@@ -58,6 +58,7 @@ namespace GalreTia.Tests
             f.Tap("Start");
             Assert.IsType<WearablesScanListPage>(f.Top);
             f.Tap("Oximeter");
+            Console.Error.WriteLine("STACK2 " + f.Screen + f.User.BindedWearablesList.Count + string.Join(",", f.Ui(() => Application.Current.MainPage.Navigation.NavigationStack.Select(p => p.GetType().Name).ToList())));
             Assert.Contains(f.Ui(() => f.Top.Navigation.NavigationStack.ToList()), p => p is ScanWearablesPage);
             Assert.IsType<MultipleWearablesFoundPage>(f.Top);
             f.Tap("001B44113AB7");
@@ -88,7 +89,7 @@ namespace GalreTia.Tests
             var models = f.Screen;
             Assert.Contains("BP3L", models);
             Assert.Contains("KN-550BT", models);
-            f.Tap("KN-550BT");
+            f.Tap("item", after: "BP3L blood pressure monitor"); // the KN-550BT
             Assert.Null(f.Popup);
             Assert.Contains(f.Ui(() => f.Top.Navigation.NavigationStack.ToList()), p => p is ScanWearablesPage);
 

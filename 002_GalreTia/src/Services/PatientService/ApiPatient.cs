@@ -140,7 +140,7 @@ namespace GalreTia.Services.PatientService
                         }
 
                         currentUser.PatientInformation.HealthPrescriptionsV2 = new List<HealthPrescriptionPublicV2DTO>();
-                        await PrescriptionsHelper.UpdatePrescriptions(patientData.HealthPrescriptionsV2,true);
+                        await PrescriptionsHelper.UpdatePrescriptions(healthPlan.Prescriptions.ToList(),true);
                         currentUser.PatientInformation.AuxiliaryInformation = newUser.PatientInformation.AuxiliaryInformation;
                         currentUser.PatientInformation.Name = newUser.PatientInformation.Name;
                         currentUser.PatientInformation.PhysicianHealthEntity = newUser.PatientInformation.PhysicianHealthEntity;

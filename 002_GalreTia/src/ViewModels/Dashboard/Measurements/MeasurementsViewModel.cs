@@ -105,7 +105,8 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
 
         /// <summary>
         /// Records each typed value in the local history: one value as SINGLE (by its code), a
-        /// group of values as MULTIPLE; both under the group's name.
+        /// group of values as MULTIPLE; both under the group's name. A reading spans no range, so its
+        /// min and max (what the charts draw) are its value, not the allowed limits.
         /// </summary>
         public void SaveManualPatientMeasurement(List<RecordMeasurements> measurements, string name)
         {
@@ -113,7 +114,7 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
             var helper = new PatientMeasurementHelper();
             foreach (var measurement in measurements)
             {
-                helper.SavePatientMeasurement(type, measurement.Code, name, measurement.MeasurementValue, measurement.Unit, measurement.MinValue?.ToString(), measurement.MaxValue?.ToString());
+                helper.SavePatientMeasurement(type, measurement.Code, name, measurement.MeasurementValue, measurement.Unit, measurement.MeasurementValue, measurement.MeasurementValue);
             }
             UpdateView = true;
         }

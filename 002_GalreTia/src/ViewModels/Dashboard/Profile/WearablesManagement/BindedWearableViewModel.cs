@@ -94,6 +94,7 @@ namespace GalreTia.ViewModels.Dashboard.Profile.WearablesManagement
         private async void ActionButtonClicked(object sender, EventArgs e)
         {
             var currentUser = AppViewModel.Instance.AppUsers.AppUsersInfo.FirstOrDefault(x => x.Guid == AppViewModel.Instance.AppUsers.CurrentUserGuid);
+            await PopupNavigation.Instance.PopAsync();
             AppViewModel.Instance.ShowLoading();
             // If disassociation throws, the error is logged and the device is still removed from
             // the paired list and saved below.
