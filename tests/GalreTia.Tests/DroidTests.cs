@@ -70,20 +70,26 @@ namespace GalreTia.Tests
         public void Scan_page_calls_003_and_ends_with_no_device_found()
         {
             StartAndSignIn();
+            var sdk = new Sdk();
+            telteTiaSingletonAndroid.Instance.TelteTiaDevicesManager = sdk;
             WearableHelper.ScanWearablesTimeOut = 300;
             f.Ui(() => f.Top.Navigation.PushAsync(new ScanWearablesPage(WearableTypeEnum.TELTETIASCALE)));
             f.Settle();
-            Assert.NotNull(f.PrintedLine("telteTia - Stopping scan for telteTia wearables"));
+            Assert.Equal(new[] { "start", "stop" }, sdk.Calls);
             Assert.IsType<ScanWearablesPage>(f.Top);
             Assert.False(((ViewModels.OnBoarding.WearablesConnection.ScanWearablesViewModel)f.Top.BindingContext).IsSearching);
             Assert.Empty(f.User.ScannedWearablesList);
         }
 
-        // The vendor SDK as 003 sees it: hands back a control for a connected device.
+        // The vendor SDK as 003 sees it (the Android stand-in has no Java SDK): records discovery, hands back a control
+        // for a connected device.
         sealed class Sdk : TelteTiaDevicesManager
         {
             public Sdk() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { }
-            public override Po3Control GetPo3Control(string mac) => new Po3(); 
+            public readonly System.Collections.Generic.List<string> Calls = new System.Collections.Generic.List<string>();
+            public override void StartDiscovery(DiscoveryTypeEnum type) => Calls.Add("start");
+            public override void StopDiscovery() => Calls.Add("stop");
+            public override Po3Control GetPo3Control(string mac) => new Po3();
             public override Bp3lControl GetBp3lControl(string mac) => new Bp3l();
             public override Hs2sControl GetHs2sControl(string mac) => new Hs2s();
             sealed class Po3 : Po3Control { public Po3() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { } }

@@ -58,7 +58,6 @@ namespace GalreTia.Tests
             f.Tap("Start");
             Assert.IsType<WearablesScanListPage>(f.Top);
             f.Tap("Oximeter");
-            Console.Error.WriteLine("STACK2 " + f.Screen + f.User.BindedWearablesList.Count + string.Join(",", f.Ui(() => Application.Current.MainPage.Navigation.NavigationStack.Select(p => p.GetType().Name).ToList())));
             Assert.Contains(f.Ui(() => f.Top.Navigation.NavigationStack.ToList()), p => p is ScanWearablesPage);
             Assert.IsType<MultipleWearablesFoundPage>(f.Top);
             f.Tap("001B44113AB7");
@@ -80,6 +79,7 @@ namespace GalreTia.Tests
         [Fact]
         public void Device_choice_asks_the_model_for_tensiometers_and_refuses_a_type_already_bound()
         {
+            f.Start(); // the activity made again in the same process builds a second App
             f.SignIn(1);
             f.User.PatientAuthInfoModel.IsTestUser = true; // the scan that follows is the test user's fake one
             f.Ui(() => f.Top.Navigation.PushAsync(new WearablesScanListPage(false)));
@@ -89,6 +89,7 @@ namespace GalreTia.Tests
             var models = f.Screen;
             Assert.Contains("BP3L", models);
             Assert.Contains("KN-550BT", models);
+            Assert.Equal(2, models.Split('\n').Count(l => l.EndsWith("] item")));
             f.Tap("item", after: "BP3L blood pressure monitor"); // the KN-550BT
             Assert.Null(f.Popup);
             Assert.Contains(f.Ui(() => f.Top.Navigation.NavigationStack.ToList()), p => p is ScanWearablesPage);
@@ -106,10 +107,15 @@ namespace GalreTia.Tests
         public void Attributed_wearables_are_the_prescription_devices_once_each_without_manual_and_none_skips_the_devices_pages()
         {
             f.SignIn(2);
-            Assert.Equal(new[] { "TELTETIATHERMOMETER", "TELTETIAGLUCOMETER", "ROCHEGLUCOMETER", "FORATENSIOMETER", "TELTETIASCALE", "TELTETIAPODOMETER" },
-                f.User.AttributedWearables.Select(w => w.Code));
+            var codes = new[] { "TELTETIATHERMOMETER", "TELTETIAGLUCOMETER", "ROCHEGLUCOMETER", "FORATENSIOMETER", "TELTETIASCALE", "TELTETIAPODOMETER" };
+            Assert.Equal(codes, f.User.AttributedWearables.Select(w => w.Code));
+            var prescriptions = f.User.PatientInformation.HealthPrescriptionsV2;
+            prescriptions.Add(prescriptions.First(p => p.Device?.Code == "TELTETIASCALE"));
+            f.Ui(() => AppHelper.RefreshAttributedWearables());
+            f.Settle();
+            Assert.Equal(codes, f.User.AttributedWearables.Select(w => w.Code));
 
-            f.User.PatientInformation.HealthPrescriptionsV2.RemoveAll(p => p.Device != null && p.Device.Code != "MANUALBIO");
+            prescriptions.RemoveAll(p => p.Device != null && p.Device.Code != "MANUALBIO");
             f.Ui(() => AppHelper.RefreshAttributedWearables());
             f.Settle();
             Assert.Empty(f.User.AttributedWearables);

@@ -214,6 +214,7 @@ namespace GalreTia.Infrastructure.Helpers
         public static void SetAvailableWearablesList()
         {
             // AddRange appends, so calling this more than once fills the list with duplicates.
+            Infrastructure.Singletons.AppConfigurationSingleton.Instance.AvailableWearables.Clear();
             Infrastructure.Singletons.AppConfigurationSingleton.Instance.AvailableWearables.AddRange(new List<WearableModel>
             {
                 new CirculModel(),
