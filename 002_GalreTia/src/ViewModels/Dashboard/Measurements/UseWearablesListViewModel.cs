@@ -26,13 +26,13 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
         }
 
         /// <summary>
-        /// The Roche glucometer keeps no live connection: once paired it is always usable, so it is
-        /// shown as connected.
+        /// The paired Roche glucometer's stored state goes back to PAIRED, so its next Connect
+        /// connects again (IRoche.SetGlucometerPaired).
         /// </summary>
         public void SetRocheGlucometerAsPaired()
         {
-            foreach (var wearable in BindedWearablesList.Where(x => x.WearableType == WearableTypeEnum.ROCHEGLUCOMETER))
-                wearable.IsConnected = true;
+            foreach (var wearable in BindedWearablesList.OfType<RocheGlucometerModel>())
+                wearable.SetGlucometerAsPaired();
         }
     }
 }
