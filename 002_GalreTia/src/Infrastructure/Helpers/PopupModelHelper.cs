@@ -24,6 +24,8 @@ namespace GalreTia.Infrastructure.Helpers
         /// </summary>
         public static PopupModel ErrorStoringInfoDB => Error(AppResources.ErrorLoadingApp, AppResources.TryAgainLater);
 
+        public static PopupModel InvalidCode => Error(AppResources.InvalidCode, AppResources.InsertCodeAgain);
+
         public static PopupModel GlobalError => Error(AppResources.Error, AppResources.ErrorGlobal);
 
         public static PopupModel MeasurementError => Error(AppResources.Error, AppResources.MeasurementError);

@@ -170,13 +170,7 @@ namespace GalreTia.ViewModels.Autentication
         {
             Code = string.Empty;
             iOSCode = string.Empty;
-            await PopupNavigation.Instance.PushAsync(new GenericErrorPopUp(new PopupModel
-            {
-                Title = Resources.Resources.InvalidCode,
-                Description = Resources.Resources.InsertCodeAgain,
-                Image = Images.Emoji_Error,
-                ActionButtonText = Resources.Resources.OK
-            }));
+            await PopupNavigation.Instance.PushAsync(new GenericErrorPopUp(PopupModelHelper.InvalidCode));
         }
     }
 }

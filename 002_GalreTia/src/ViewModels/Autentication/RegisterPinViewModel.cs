@@ -3,7 +3,7 @@ using System.Linq;
 using System.Reactive.Linq;
 using Akavache;
 using GalreTia.Models;
-using GalreTia.Models.Popups;
+using GalreTia.Infrastructure.Helpers;
 using GalreTia.Resources;
 using GalreTia.Views.Dashboard;
 using GalreTia.Views.OnBoarding;
@@ -39,13 +39,7 @@ namespace GalreTia.ViewModels.Autentication
             {
                 Code = string.Empty;
                 ConfirmCode = string.Empty;
-                await PopupNavigation.Instance.PushAsync(new GenericErrorPopUp(new PopupModel
-                {
-                    Title = Resources.Resources.InvalidCode,
-                    Description = Resources.Resources.InsertCodeAgain,
-                    Image = Images.Emoji_Error,
-                    ActionButtonText = Resources.Resources.OK
-                }));
+                await PopupNavigation.Instance.PushAsync(new GenericErrorPopUp(PopupModelHelper.InvalidCode));
                 return;
             }
 
