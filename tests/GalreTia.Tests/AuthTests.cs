@@ -137,6 +137,20 @@ namespace GalreTia.Tests
             Assert.Equal(rnu, f.ServerLines("/auth/rnu").Count);
         }
 
+        [Fact]
+        public void Terms_from_login_show_their_texts_and_accept_returns_with_the_terms_box_ticked()
+        {
+            f.Start();
+            f.Tap(R.TermsAndConditionsTitle);
+            Assert.IsType<TermsConditionsView>(f.Top);
+            Assert.Contains(R.TermsAndConditions_Object_Text, f.Screen);
+            Assert.Contains(R.TermsAndConditions_IntelectualProperty_Text, f.Screen);
+            f.Tap("button \"" + R.Accept);
+            Assert.IsType<AutenticationView>(f.Top);
+            Assert.True(((AuthViewModel)f.Top.BindingContext).IsTermsAndConditionsChecked);
+            Assert.Contains("checkbox [x]", f.Screen);
+        }
+
         // ---- rules ----
 
         [Fact]

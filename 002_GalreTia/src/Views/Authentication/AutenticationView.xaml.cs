@@ -20,7 +20,7 @@ namespace GalreTia.Views.Authentication
 
         private void TermsConditions_Clicked(object sender, EventArgs e)
         {
-            Navigation.PushAsync(new TermsConditionsView());
+            Navigation.PushAsync(new TermsConditionsView(vm));
         }
     }
 }
