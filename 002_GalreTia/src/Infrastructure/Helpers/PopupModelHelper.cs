@@ -58,12 +58,12 @@ namespace GalreTia.Infrastructure.Helpers
         /// </summary>
         public static PopupModel LogoutModel => Choice(AppResources.Attention, AppResources.IrreversibleAction, AppResources.Cancel, AppResources.Exit);
 
-        public static PopupModel PermissionLocationError => Choice(AppResources.Attention, AppResources.Location, AppResources.Continue, AppResources.Cancel);
+        public static PopupModel PermissionLocationError => Choice(AppResources.Attention, AppResources.PermissionLocationDeniedDescription, AppResources.Continue, AppResources.Cancel);
 
-        public static PopupModel PermissionLocationErrorAndroid11 => Choice(AppResources.Attention, AppResources.Location, AppResources.Continue, AppResources.Cancel);
+        public static PopupModel PermissionLocationErrorAndroid11 => Choice(AppResources.Attention, AppResources.PermissionGpsOffDescription, AppResources.Continue, AppResources.Cancel);
 
-        public static PopupModel PermissionNearbyDevicesError => Choice(AppResources.Attention, AppResources.NearbyDevices, AppResources.Continue, AppResources.Cancel);
+        public static PopupModel PermissionNearbyDevicesError => Choice(AppResources.Attention, AppResources.PermissionNearbyDevicesDeniedDescription, AppResources.Continue, AppResources.Cancel);
 
-        public static PopupModel PermissionRemove => Choice(AppResources.PermissionsAppTitle, AppResources.PermissionStatusAuthorized, AppResources.Continue, AppResources.Cancel);
+        public static PopupModel PermissionRemove => Choice(AppResources.PermissionsAppTitle, AppResources.PermissionRemoveDescription, AppResources.Continue, AppResources.Cancel);
     }
 }
