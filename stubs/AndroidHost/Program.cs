@@ -24,6 +24,8 @@ var screen = new HeadlessScreen
 bool? OnOff(string arg) => arg == "on" ? true : arg == "off" ? false : (bool?)null;
 screen.Commands["network"] = arg => { if (OnOff(arg) is bool on) CrossConnectivity.SetNetwork(on); else Console.WriteLine("network off|on"); };
 screen.Commands["bluetooth"] = arg => { if (OnOff(arg) is bool on) CrossBluetoothLE.SetBluetooth(on); else Console.WriteLine("bluetooth off|on"); };
+screen.Commands["home"] = _ => { activity.PerformPause(); activity.PerformStop(); };
+screen.Commands["open"] = _ => { activity.PerformStart(); activity.PerformResume(); };
 
 if (activity != null)
 {
