@@ -150,6 +150,7 @@ namespace Android.App
 	{
 		readonly Dictionary<string, NotificationChannel> channels = new Dictionary<string, NotificationChannel> ();
 		readonly Dictionary<int, Notification> shown = new Dictionary<int, Notification> ();
+		int last;
 		internal NotificationManager () { }
 		internal NotificationManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
@@ -158,11 +159,15 @@ namespace Android.App
 		public void Notify (int id, Notification notification)
 		{
 			lock (shown)
-				shown [id] = notification;
+				shown [last = id] = notification;
 			Console.WriteLine ($"[notification {id}] {notification?.Title}: {notification?.Text}");
 		}
 
 		public void Cancel (int id) { lock (shown) shown.Remove (id); }
+
+		/// <summary>The user taps the notification posted last (the host's push command): it leaves the shade and its
+		/// content intent, returned, is what Android starts.</summary>
+		public Intent TapLast () { lock (shown) return shown.Remove (last, out var n) ? n.ContentIntent?.Intent : null; }
 	}
 
 	[AttributeUsage (AttributeTargets.Class, AllowMultiple = false)]

@@ -1,6 +1,6 @@
 // Stand-in for the Android platform (Mono.Android): Firebase (FirebaseApp, Firebase Cloud Messaging).
 // There is no Firebase service here: the registration token is made up for this machine, and
-// messages reach FirebaseMessagingService only if something here delivers them.
+// messages reach FirebaseMessagingService only through the Android host's push command.
 using System;
 using System.Collections.Generic;
 using Android.Content;

@@ -1,7 +1,8 @@
 // Stands in for the app's backend on http://127.0.0.1:5080: the REST services (RNU login with the SMS
 // gateway's part, service-account sign-in, patient data, prescriptions, notifications, device
 // association, minimum app version, questionnaires), the LIVE token service, the push installation
-// backend, and (EventHubs.cs) Azure Event Hubs. State is in memory, seeded from data.json.
+// backend with the push message for a notification, and (EventHubs.cs) Azure Event Hubs. State is
+// in memory, seeded from data.json.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -244,6 +245,19 @@ app.MapGet("/hpalerts/AppsMobiles/patient/{patientId}/questionnaire/submission",
     lock (gate) return Json(p["QuestionnaireSubmissions"]!.DeepClone());
 });
 
+// B12: a questionnaire's form template, for the satisfaction survey whose notification names it (ExternalId).
+app.MapGet("/hpalerts/AppsMobiles/patient/{patientId}/questionnaire/template/{templateId}", (HttpRequest r, string patientId, string templateId) =>
+{
+    if (!Authorized(r)) return Results.Unauthorized();
+    var p = ById(patientId);
+    if (p == null) return NotFound(patientId);
+    lock (gate)
+    {
+        var template = p["Prescriptions"]!.AsArray().Select(x => x!["formTemplate"]).FirstOrDefault(t => t != null && string.Equals((string)t["TemplateId"], templateId, StringComparison.OrdinalIgnoreCase));
+        return template == null ? Error(404, $"O questionário {templateId} não existe.") : Json(template.DeepClone());
+    }
+});
+
 // B13: LIVE token for a video consultation; the session address opened with it is checked below.
 app.MapPost("/live/token", async (HttpRequest r) =>
 {
@@ -278,6 +292,18 @@ app.MapPut("/api/notifications/installations", async (HttpRequest r) =>
 app.MapDelete("/api/notifications/installations/{installationId}", (string installationId) =>
     Json(new { removed = installations.TryRemove(installationId, out _) }));
 app.MapGet("/api/notifications/installations", () => Json(new JsonArray(installations.Values.Select(v => v.DeepClone()).ToArray())));
+// The push the backend sends for a notification (an Id of a patient's Notifications), as Firebase carries it: the
+// Android host's push command asks for it and hands it to the app's messaging service.
+app.MapGet("/api/notifications/messages/{id}", (string id) =>
+{
+    lock (gate)
+    {
+        var n = patients.SelectMany(p => p["Notifications"]!.AsArray()).FirstOrDefault(x => string.Equals((string)x!["Id"], id, StringComparison.OrdinalIgnoreCase) && (string)x["Status"] != "DELETED");
+        if (n == null) return Error(404, "Notificação não encontrada.");
+        Console.WriteLine($"[push] {n["NotificationType"]} notification {id} sent");
+        return Json(new { notification = new { title = (string)n["PhysicianName"], body = (string)n["Body"] }, data = new { action = (string)n["NotificationType"], id = (string)n["Id"] } });
+    }
+});
 
 // Event Hubs: AMQP over WebSocket, and the list of events received.
 app.Map("/$servicebus/websocket", eventHubs.AcceptAsync);

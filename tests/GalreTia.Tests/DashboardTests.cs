@@ -157,6 +157,22 @@ namespace GalreTia.Tests
             Assert.Contains(f.User.PatientMeasurement, m => m.PatientMeasurementType == PatientMeasurementTypeEnum.QUIZ);
         }
 
+        [Fact]
+        public void Satisfaction_survey_opens_from_its_notification_and_its_answers_reach_the_server()
+        {
+            f.Dashboard(1);
+            f.Tap("notificationbell.png");
+            f.Tap(R.SatisfactionQuestionnaire);
+            var vm = (ViewModels.Questionnaires.QuizViewModel)Assert.IsType<Views.Questionnaires.QuizView>(f.Top).BindingContext;
+            Answer(vm, 0, "Bem");
+            Answer(vm, 1, "Nenhuma");
+            Answer(vm, 2, "Não");
+            Assert.True(vm.CanSubmit);
+            f.Ui(() => vm.quizSubmitCommand.Execute(null));
+            f.Settle();
+            Assert.Contains("64d1cbd6-723c-5714-a745-76e076b96e88 submitted by patient " + f.User.PatientInformation.PatientIdentifier, f.ServerLine("[questionnaire]"));
+        }
+
         void Answer(ViewModels.Questionnaires.QuizViewModel vm, int question, string option) => f.Ui(() =>
         {
             foreach (var a in vm.QuizAnswerModel[question].AnswersInfo) a.IsChecked = a.Name == option;
@@ -233,6 +249,31 @@ namespace GalreTia.Tests
             Assert.False(vm.QuizAnswerModel[1].IsVisible);
             Assert.Equal(string.Empty, vm.QuizAnswerModel[1].Value);
             Assert.True(vm.CanSubmit);
+        }
+
+        [Fact]
+        public void Quiz_sends_a_follow_up_hidden_before_submitting_without_its_answer()
+        {
+            f.Dashboard(2);
+            f.Tap("button \"" + R.Answer);
+            var vm = (ViewModels.Questionnaires.QuizViewModel)Assert.IsType<Views.Questionnaires.QuizView>(f.Top).BindingContext;
+            Answer(vm, 0, "Acordei várias vezes durante a noite");
+            Answer(vm, 1, vm.QuizAnswerModel[1].AnswersInfo[0].Name);
+            Answer(vm, 0, "Nenhuma dificuldade em dormir");
+            Answer(vm, 2, "Não");
+            f.Ui(() => vm.quizSubmitCommand.Execute(null));
+            f.Settle();
+            var sent = Submissions().Last()["QuestionnaireAnswerContent"].AsArray();
+            Assert.Null(sent.Single(a => (string)a["QuestionnaireQuestionId"] == vm.QuizAnswerModel[1].TemplateContentId.ToString())["Value"]);
+        }
+
+        /// <summary>The questionnaire answers the server stored for the signed-in patient, read with the backend's service account (data.json).</summary>
+        JsonArray Submissions()
+        {
+            var signIn = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Post, "hpidentity/auth/signin/mobile/patient") { Headers = { { "email", "app@galretia.local" }, { "password", "local-password" } } };
+            var token = (string)JsonNode.Parse(f.Http.Send(signIn).Content.ReadAsStringAsync().Result)["AccessToken"];
+            var get = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Get, $"hpalerts/AppsMobiles/patient/{f.User.PatientInformation.PatientIdentifier}/questionnaire/submission") { Headers = { { "authorization", "bearer " + token } } };
+            return JsonNode.Parse(f.Http.Send(get).Content.ReadAsStringAsync().Result).AsArray();
         }
 
         [Fact]

@@ -67,6 +67,24 @@ namespace GalreTia.Tests
         }
 
         [Fact]
+        public void Push_delivered_through_003_and_tapped_while_the_app_is_in_front_opens_its_notification()
+        {
+            StartAndSignIn();
+            const string id = "27bfece4-1013-59ac-955b-8cb327ab6622"; // patient 1's MESSAGE in data.json (no ExternalId)
+            var activity = (MainActivity)DependencyService.Get<IPushNotificationManager>();
+            f.Ui(() =>
+            {
+                var messaging = new GalreTia.Droid.PushNotifications.PushNotificationFirebaseMessagingService();
+                messaging.OnCreate();
+                messaging.OnMessageReceived(new Firebase.Messaging.RemoteMessage(new System.Collections.Generic.Dictionary<string, string> { ["action"] = "MESSAGE", ["id"] = id }, "Dra. Ana Costa", "Bom dia"));
+                activity.PerformNewIntent(((Android.App.NotificationManager)activity.GetSystemService(Android.Content.Context.NotificationService)).TapLast());
+            });
+            f.Settle();
+            var detail = Assert.IsType<Views.Dashboard.Notifications.NotificationDetailedPage>(f.Top);
+            Assert.Equal(id, ((ViewModels.Dashboard.Notifications.NotificationDetailedViewModel)detail.BindingContext).Notification.Id);
+        }
+
+        [Fact]
         public void Scan_page_calls_003_and_ends_with_no_device_found()
         {
             StartAndSignIn();

@@ -436,6 +436,29 @@ namespace GalreTia.Services.PatientService
         
         public async Task<FormTemplatePublicDTO> GetSatisfactionQuestionnaire(string templateId)
         {
+            var currentUser = AppViewModel.Instance.AppUsers.AppUsersInfo.FirstOrDefault(x => x.Guid == AppViewModel.Instance.AppUsers.CurrentUserGuid);
+
+            try
+            {
+                var token = await GetToken(currentUser.PatientInformation.UserNumber.ToString());
+
+                var request = CreateRequest("hpalerts/AppsMobiles/patient/{patientId}/questionnaire/template/{templateId}", Method.GET);
+                request.AddHeader("authorization", "bearer " + token.AccessToken);
+                request.AddParameter("patientId", currentUser.PatientInformation.PatientIdentifier.ToString(), ParameterType.UrlSegment);
+                request.AddParameter("templateId", templateId, ParameterType.UrlSegment);
+
+                var response = await client.ExecuteAsync<FormTemplatePublicDTO>(request);
+
+                if (response.StatusCode == HttpStatusCode.OK)
+                {
+                    return JsonConvert.DeserializeObject<FormTemplatePublicDTO>(response.Content);
+                }
+            }
+            catch (Exception e)
+            {
+                System.Console.WriteLine(e.ToString());
+            }
+
             return null;
         }
     }

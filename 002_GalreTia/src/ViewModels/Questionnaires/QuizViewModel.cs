@@ -300,12 +300,12 @@ namespace GalreTia.ViewModels.Questionnaires
 
         public void ChangedQuizAnwerValue()
         {
-            // Each row's Value is rederived from its first checked option. It becomes null when
-            // nothing is checked.
+            // Each visible row's Value is rederived from its first checked option. It becomes null
+            // when nothing is checked; a hidden row's stays empty.
             foreach (var item in QuizAnswerModel)
             {
                 var value = item.AnswersInfo.FirstOrDefault(t => t.IsChecked);
-                item.Value = value?.Name;
+                item.Value = item.IsVisible ? value?.Name : string.Empty;
             }
 
             List<int> indexChanged = new List<int>();

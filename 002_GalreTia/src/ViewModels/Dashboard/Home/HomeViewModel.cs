@@ -795,7 +795,7 @@ namespace GalreTia.ViewModels.Dashboard.Home
                 DependencyService.Get<IPushNotificationManager>().SetNotificationId(string.Empty);
                 // The lookup only uses notifications already loaded, so CheckNotifications must
                 // run first, as LoadAllInformationForUI does.
-                var notification = currentUser.PatientNotificationsList.FirstOrDefault(x => x.ExternalId.ToString() == notificationId.ToString());
+                var notification = currentUser.PatientNotificationsList.FirstOrDefault(x => x.Id.ToString() == notificationId.ToString());
 
                 if (notification != null)
                 {

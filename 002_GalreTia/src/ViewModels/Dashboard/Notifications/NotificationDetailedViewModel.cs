@@ -102,10 +102,9 @@ namespace GalreTia.ViewModels.Dashboard.Notifications
                 // list.
                 HasMoreMessages = !(Notification.NotificationId == currentUser.PatientNotificationsList.LastOrDefault().NotificationId);
 
+                IsVideoCall = isClinicalAppointment;
                 if (isClinicalAppointment)
                     HasVideoCallButton = DateTimeHelper.LiveVideoTimeCheckOK(notification);
-                else
-                    IsVideoCall = false;
             
             }
             catch (Exception ex)

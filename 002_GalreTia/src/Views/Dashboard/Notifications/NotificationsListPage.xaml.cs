@@ -51,7 +51,7 @@ namespace GalreTia.Views.Dashboard.Notifications
             if (notification.NotificationType == NotificationTypesEnum.SATISFACTION_SURVEY.ToString())
             {
                 vm.ShowLoading();
-                FormTemplatePublicDTO formQuestionnaire = await ApiPatient.Instance.GetSatisfactionQuestionnaire(notification.Id);
+                FormTemplatePublicDTO formQuestionnaire = await ApiPatient.Instance.GetSatisfactionQuestionnaire(notification.ExternalId);
                 // Opening the quiz needs both a questionnaire and a notification id; otherwise the
                 // global error popup is shown.
                 if (formQuestionnaire is not null && notification.Id is not null)
