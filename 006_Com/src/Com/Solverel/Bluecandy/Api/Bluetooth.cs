@@ -3,7 +3,7 @@
 namespace Com.Solverel.Bluecandy.Api {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.solverel.bluecandy.api']/interface[@name='BitField']"
 	[global::Android.Runtime.Register ("com/solverel/bluecandy/api/BitField", "", "Com.Solverel.Bluecandy.Api.IBitFieldInvoker")]
-	public interface IBitField : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable, global::System.IDisposable {
+	public partial interface IBitField : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable, global::System.IDisposable {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.solverel.bluecandy.api']/interface[@name='BitField']/method[@name='getBit-w2LRezQ' and count(parameter)=0]"
 		byte Bit {
@@ -16,7 +16,7 @@ namespace Com.Solverel.Bluecandy.Api {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.solverel.bluecandy.api']/interface[@name='BluetoothAdapter']"
 	[global::Android.Runtime.Register ("com/solverel/bluecandy/api/BluetoothAdapter", "", "Com.Solverel.Bluecandy.Api.IBluetoothAdapterInvoker")]
-	public interface IBluetoothAdapter : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable, global::System.IDisposable {
+	public partial interface IBluetoothAdapter : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable, global::System.IDisposable {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.solverel.bluecandy.api']/interface[@name='BluetoothAdapter']/method[@name='enable' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("enable", "()V", "GetEnableHandler:Com.Solverel.Bluecandy.Api.IBluetoothAdapterInvoker, TorteNex")]
 		void Enable ();

@@ -9,9 +9,6 @@ namespace Com.Solverel.Bluecandy.Api {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.solverel.bluecandy.api']/interface[@name='BitField']/field[@visibility='public' and @name='Companion']"
 		public static partial class Meta {
 		}
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.solverel.bluecandy.api']/interface[@name='BitField']/method[@name='getBit-w2LRezQ' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("getBit-w2LRezQ", "()B", "GetGetBitHandler:Com.Solverel.Bluecandy.Api.IBitFieldInvoker, TorteNex")]
-		byte Bit { get; }
 	}
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.solverel.bluecandy.api']/interface[@name='BitField']"

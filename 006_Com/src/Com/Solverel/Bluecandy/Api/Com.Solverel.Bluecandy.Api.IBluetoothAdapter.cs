@@ -9,41 +9,6 @@ namespace Com.Solverel.Bluecandy.Api {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.solverel.bluecandy.api']/interface[@name='BluetoothAdapter']/field[@visibility='public' and @name='Companion']"
 		public static partial class Meta {
 		}
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.solverel.bluecandy.api']/interface[@name='BluetoothAdapter']/method[@name='getBondedDevices' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("getBondedDevices", "()Ljava/util/Set;", "GetGetBondedDevicesHandler:Com.Solverel.Bluecandy.Api.IBluetoothAdapterInvoker, TorteNex")]
-		global::System.Collections.Generic.ICollection<global::Com.Solverel.Bluecandy.Api.IBluetoothDevice>? BondedDevices { get; }
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.solverel.bluecandy.api']/interface[@name='BluetoothAdapter']/method[@name='isAllowedToAdvertise' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("isAllowedToAdvertise", "()Z", "GetIsAllowedToAdvertiseHandler:Com.Solverel.Bluecandy.Api.IBluetoothAdapterInvoker, TorteNex")]
-		bool IsAllowedToAdvertise { get; }
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.solverel.bluecandy.api']/interface[@name='BluetoothAdapter']/method[@name='isAllowedToConnect' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("isAllowedToConnect", "()Z", "GetIsAllowedToConnectHandler:Com.Solverel.Bluecandy.Api.IBluetoothAdapterInvoker, TorteNex")]
-		bool IsAllowedToConnect { get; }
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.solverel.bluecandy.api']/interface[@name='BluetoothAdapter']/method[@name='isAllowedToScan' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("isAllowedToScan", "()Z", "GetIsAllowedToScanHandler:Com.Solverel.Bluecandy.Api.IBluetoothAdapterInvoker, TorteNex")]
-		bool IsAllowedToScan { get; }
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.solverel.bluecandy.api']/interface[@name='BluetoothAdapter']/method[@name='isEnabled' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("isEnabled", "()Z", "GetIsEnabledHandler:Com.Solverel.Bluecandy.Api.IBluetoothAdapterInvoker, TorteNex")]
-		bool IsEnabled { get; }
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.solverel.bluecandy.api']/interface[@name='BluetoothAdapter']/method[@name='getName' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("getName", "()Ljava/lang/String;", "GetGetNameHandler:Com.Solverel.Bluecandy.Api.IBluetoothAdapterInvoker, TorteNex")]
-		string? Name { get; }
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.solverel.bluecandy.api']/interface[@name='BluetoothAdapter']/method[@name='enable' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("enable", "()V", "GetEnableHandler:Com.Solverel.Bluecandy.Api.IBluetoothAdapterInvoker, TorteNex")]
-		void Enable ();
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.solverel.bluecandy.api']/interface[@name='BluetoothAdapter']/method[@name='getBluetoothDevice' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[global::Android.Runtime.Register ("getBluetoothDevice", "(Ljava/lang/String;)Lcom/solverel/bluecandy/api/BluetoothDevice;", "GetGetBluetoothDevice_Ljava_lang_String_Handler:Com.Solverel.Bluecandy.Api.IBluetoothAdapterInvoker, TorteNex")]
-		global::Com.Solverel.Bluecandy.Api.IBluetoothDevice? GetBluetoothDevice (string? address);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.solverel.bluecandy.api']/interface[@name='BluetoothAdapter']/method[@name='listenUsingRfcommWithServiceRecord' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.util.UUID']]"
-		[global::Android.Runtime.Register ("listenUsingRfcommWithServiceRecord", "(Ljava/lang/String;Ljava/util/UUID;)Lcom/solverel/bluecandy/api/socket/BluetoothServerSocket;", "GetListenUsingRfcommWithServiceRecord_Ljava_lang_String_Ljava_util_UUID_Handler:Com.Solverel.Bluecandy.Api.IBluetoothAdapterInvoker, TorteNex")]
-		global::Com.Solverel.Bluecandy.Api.Socket.IBluetoothServerSocket? ListenUsingRfcommWithServiceRecord (string? name, global::Java.Util.UUID? uuid);
 	}
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.solverel.bluecandy.api']/interface[@name='BluetoothAdapter']"
