@@ -213,7 +213,7 @@ namespace GalreTia.Infrastructure.Helpers
         // create the wearable list that the logged in user can connect with Plugin Bluetooth
         public static void SetAvailableWearablesList()
         {
-            // AddRange appends, so calling this more than once fills the list with duplicates.
+            // AddRange appends, so the list is cleared first; calling this again gives no duplicates.
             Infrastructure.Singletons.AppConfigurationSingleton.Instance.AvailableWearables.Clear();
             Infrastructure.Singletons.AppConfigurationSingleton.Instance.AvailableWearables.AddRange(new List<WearableModel>
             {

@@ -103,7 +103,7 @@ namespace GalreTia.Services.AuthService
                 // ResponseStatus before relying on processId.
                 loginDto.StatusCode = response.StatusCode;
                 loginDto.ResponseStatus = response.ResponseStatus;
-                loginDto.processId = response.Data?.processId;
+                loginDto.processId = response?.Data.processId;
 
                 return loginDto;
             }
@@ -161,12 +161,12 @@ namespace GalreTia.Services.AuthService
                 var responseDto = new ValidateOtpResponseDto();
 
                 responseDto.StatusCode = response.StatusCode;
-                responseDto.nif = response.Data?.nif;
+                responseDto.nif = response.Data.nif;
                 responseDto.ResponseStatus = response.ResponseStatus;
-                responseDto.sns = response.Data?.sns;
-                responseDto.birthDate = response.Data?.birthDate;
-                responseDto.accessToken = response.Data?.accessToken;
-                responseDto.fullName = response.Data?.fullName;
+                responseDto.sns = response.Data.sns;
+                responseDto.birthDate = response.Data.birthDate;
+                responseDto.accessToken = response.Data.accessToken;
+                responseDto.fullName = response.Data.fullName;
 
                 return responseDto;
             }

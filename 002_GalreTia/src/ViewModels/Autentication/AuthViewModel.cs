@@ -511,8 +511,7 @@ namespace GalreTia.ViewModels.Autentication
 
                             // Runs the update check only after the patient lookup succeeds and
                             // before any credentials are sent.
-                            if (await CheckAppUpdateRequirement())
-                                return;
+                            await CheckAppUpdateRequirement();
 
                             LoginResponseDTO result = await ApiAuth.Instance.AuthenticateAsync(Sns, Phone, Date);
                             if (result == null)
