@@ -8,6 +8,8 @@ namespace Syncfusion.XForms.Buttons
 {
     public class SfButton : Button
     {
+        public SfButton() => Syncfusion.Licensing.SyncfusionLicenseProvider.ValidateLicense();
+
         public static readonly BindableProperty ContentProperty = BindableProperty.Create(nameof(Content), typeof(View), typeof(SfButton), propertyChanged: (b, o, n) => { if (n is View v) { v.Parent = (Element)b; SetInheritedBindingContext(v, b.BindingContext); } });
         public static readonly BindableProperty ShowIconProperty = BindableProperty.Create(nameof(ShowIcon), typeof(bool), typeof(SfButton), false);
         public static new readonly BindableProperty CornerRadiusProperty = BindableProperty.Create(nameof(CornerRadius), typeof(Thickness), typeof(SfButton), default(Thickness));
@@ -52,6 +54,7 @@ namespace Syncfusion.XForms.Buttons
 
         public SfRadioButton()
         {
+            Syncfusion.Licensing.SyncfusionLicenseProvider.ValidateLicense();
             CheckedChanged += (s, e) => StateChanged?.Invoke(this, new StateChangedEventArgs { IsChecked = e.Value });
         }
     }

@@ -1,5 +1,6 @@
 // Stand-in for the Syncfusion.Core.XForms package (Syncfusion.Xamarin.Core): SfTextInputLayout is a ContentView that shows
 // its InputView; its look (container, colours, error text) is kept, not drawn.
+// Syncfusion.Licensing: no key is accepted; the first control made reports, once, that the licence is not valid.
 using Syncfusion.Core.XForms;
 using Xamarin.Forms;
 
@@ -15,6 +16,8 @@ namespace Syncfusion.XForms.TextInputLayout
     [ContentProperty(nameof(InputView))]
     public class SfTextInputLayout : ContentView
     {
+        public SfTextInputLayout() => Syncfusion.Licensing.SyncfusionLicenseProvider.ValidateLicense();
+
         public static readonly BindableProperty InputViewProperty = BindableProperty.Create(nameof(InputView), typeof(View), typeof(SfTextInputLayout), propertyChanged: (b, o, n) => ((SfTextInputLayout)b).Content = (View)n);
         public static readonly BindableProperty ContainerBackgroundColorProperty = BindableProperty.Create(nameof(ContainerBackgroundColor), typeof(Color), typeof(SfTextInputLayout), Color.Default);
         public static readonly BindableProperty ContainerTypeProperty = BindableProperty.Create(nameof(ContainerType), typeof(ContainerType), typeof(SfTextInputLayout), ContainerType.Filled);
@@ -47,9 +50,16 @@ namespace Syncfusion.Licensing
 {
     public static class SyncfusionLicenseProvider
     {
-        /// <summary>The key last registered; it is recorded only, nothing is checked and no key is made.</summary>
-        public static string RegisteredKey { get; private set; }
+        static int reported;
 
-        public static void RegisterLicense(string licenseKey) => RegisteredKey = licenseKey;
+        /// <summary>No key is accepted (none is made, and none can be checked here), so the licence is never valid.</summary>
+        public static void RegisterLicense(string licenseKey) { }
+
+        /// <summary>Each control calls this when it is made: the first call reports, once, that the licence is not valid; the control goes on.</summary>
+        public static void ValidateLicense()
+        {
+            if (System.Threading.Interlocked.Exchange(ref reported, 1) == 0)
+                System.Console.WriteLine("Syncfusion: the licence is not valid (no valid licence key is registered).");
+        }
     }
 }

@@ -21,6 +21,8 @@ namespace Syncfusion.XForms.BadgeView
 
     public class SfBadgeView : ContentView
     {
+        public SfBadgeView() => Syncfusion.Licensing.SyncfusionLicenseProvider.ValidateLicense();
+
         public static readonly BindableProperty BadgeTextProperty = BindableProperty.Create(nameof(BadgeText), typeof(string), typeof(SfBadgeView));
         public static readonly BindableProperty BadgeSettingsProperty = BindableProperty.Create(nameof(BadgeSettings), typeof(BadgeSetting), typeof(SfBadgeView));
 

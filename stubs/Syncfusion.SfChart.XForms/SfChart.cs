@@ -179,6 +179,7 @@ namespace Syncfusion.SfChart.XForms
 
         public SfChart()
         {
+            Syncfusion.Licensing.SyncfusionLicenseProvider.ValidateLicense();
             Series.CollectionChanged += OnPartsChanged;
             ChartBehaviors.CollectionChanged += OnPartsChanged;
         }

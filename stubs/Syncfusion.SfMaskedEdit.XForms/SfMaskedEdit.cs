@@ -19,6 +19,7 @@ namespace Syncfusion.XForms.MaskedEdit
 
         public SfMaskedEdit()
         {
+            Syncfusion.Licensing.SyncfusionLicenseProvider.ValidateLicense();
             TextChanged += (s, e) => Value = Unmasked(e.NewTextValue);
         }
 

@@ -31,6 +31,7 @@ namespace Syncfusion.SfNumericTextBox.XForms
 
         public SfNumericTextBox()
         {
+            Syncfusion.Licensing.SyncfusionLicenseProvider.ValidateLicense();
             TextChanged += (s, e) =>
             {
                 if (showing || !double.TryParse(e.NewTextValue, NumberStyles.Number, Culture ?? CultureInfo.CurrentCulture, out double number)) return;

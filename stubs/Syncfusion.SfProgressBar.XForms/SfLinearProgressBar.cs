@@ -8,6 +8,8 @@ namespace Syncfusion.XForms.ProgressBar
 
     public class SfLinearProgressBar : Xamarin.Forms.ProgressBar
     {
+        public SfLinearProgressBar() => Syncfusion.Licensing.SyncfusionLicenseProvider.ValidateLicense();
+
         public static new readonly BindableProperty ProgressProperty = BindableProperty.Create(nameof(Progress), typeof(double), typeof(SfLinearProgressBar), 0d,
             propertyChanged: (b, o, n) => ((Xamarin.Forms.ProgressBar)b).Progress = (double)n / 100);
         public static readonly BindableProperty IsIndeterminateProperty = BindableProperty.Create(nameof(IsIndeterminate), typeof(bool), typeof(SfLinearProgressBar), false);

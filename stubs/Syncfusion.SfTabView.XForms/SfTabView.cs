@@ -77,6 +77,7 @@ namespace Syncfusion.XForms.TabView
 
         public SfTabView()
         {
+            Syncfusion.Licensing.SyncfusionLicenseProvider.ValidateLicense();
             Items.CollectionChanged += OnItemsChanged;
         }
 
