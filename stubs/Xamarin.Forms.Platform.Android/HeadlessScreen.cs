@@ -266,6 +266,7 @@ namespace Xamarin.Forms.Platform.Android
             var children = ((IElementController)e).LogicalChildren;
             if (children.Count == 0 && Prop(e, "Content") is Element content) Walk(content);
             else foreach (var child in children.ToList()) Walk(child);
+            if (Prop(e, "HasError") is true && Prop(e, "ErrorText") is string error) Line($"error \"{Clean(error)}\"");
             if (tap != null) indent--;
         }
 
