@@ -45,7 +45,6 @@ namespace GalreTia.Tests
         volatile bool stopping;
         DateTime lastWork = DateTime.UtcNow;
         public readonly HttpClient Http = new HttpClient { BaseAddress = new Uri(Server) };
-        public readonly PushManager Push = new PushManager();
 
         public AppFixture()
         {
@@ -75,7 +74,6 @@ namespace GalreTia.Tests
             main = new Thread(() =>
             {
                 HeadlessPlatform.Init(typeof(App).Assembly);
-                DependencyService.RegisterSingleton<IPushNotificationManager>(Push);
                 ready.Set();
                 while (!stopping)
                     if (HeadlessLoop.RunOne(20)) { screen.SyncPages(); lastWork = DateTime.UtcNow; }
@@ -144,8 +142,10 @@ namespace GalreTia.Tests
                 PopupNavigation.Instance.PopAllAsync(false);
                 if (freshInstall) Akavache.BlobCache.Secure.InvalidateAll();
                 AppViewModel.Instance.AppUsers = new Models.AppUsersModel();
-                Push.Id = null;
-                GalreTia.PushNotifications.Bootstrap.Begin(() => new DeviceInstallations()); // as MainActivity does at each start
+                var activity = new Droid.MainActivity(); // its push parts, registered as its OnCreate registers them at each start
+                DependencyService.RegisterSingleton<IPushNotificationManager>(activity);
+                GalreTia.PushNotifications.Bootstrap.Begin(() => new Droid.PushNotifications.DeviceInstallationService());
+                Firebase.Messaging.FirebaseMessaging.Instance.GetToken().AddOnCompleteListener(activity, activity);
                 ViewModels.Autentication.AuthenticationCodeViewModel.AuthenticationDone = false; // a static: a new process starts without it
                 var a = new App();
                 Application.Current = a;
@@ -171,14 +171,16 @@ namespace GalreTia.Tests
             Settle();
         }
 
-        /// <summary>A fresh install through login (patient 1 or 2 of data.json), the SMS code and PIN 1234.</summary>
+        /// <summary>A fresh install through login (patient 1 or 2 of data.json, or 0: the app's own test user, sent no SMS,
+        /// whose code is 123456), the code and PIN 1234.</summary>
         public void SignIn(int patient = 1)
         {
             Start();
             if (patient == 1) Login("1  2  3  4  5  6  7  8  9", "9 1 2 3 4 5 6 7 8", new DateTime(1955, 3, 14));
-            else Login("2  3  4  5  6  7  8  9  0", "9 2 3 4 5 6 7 8 9", new DateTime(1962, 11, 2));
+            else if (patient == 2) Login("2  3  4  5  6  7  8  9  0", "9 2 3 4 5 6 7 8 9", new DateTime(1962, 11, 2));
+            else Login("9  8  7  1  2  3  4  5  6", "9 0 0 0 0 0 0 0 0", new DateTime(1980, 6, 15));
             var code = (ViewModels.Autentication.AuthenticationCodeViewModel)Top.BindingContext;
-            Ui(() => { code.Code = LastSmsCode; code.ValidateCodeCommand.Execute(null); });
+            Ui(() => { code.Code = patient == 0 ? "123456" : LastSmsCode; code.ValidateCodeCommand.Execute(null); });
             Settle();
             var pin = (ViewModels.Autentication.RegisterPinViewModel)Top.BindingContext;
             Ui(() => { pin.Code = pin.ConfirmCode = "1234"; pin.RegisterPinCommand.Execute(null); });
@@ -222,25 +224,6 @@ namespace GalreTia.Tests
             stopping = true;
             try { server.Kill(true); } catch (InvalidOperationException) { }
             try { Directory.Delete(DataHome, true); } catch (IOException) { }
-        }
-
-        /// <summary>Android's pending-notification id, which MainActivity (not referenced here) keeps.</summary>
-        public sealed class PushManager : IPushNotificationManager
-        {
-            public string Id;
-            public void CancelNotification(string id) { }
-            public void SetNotificationId(string id) => Id = id;
-            public string GetNotificationId() => Id;
-        }
-
-        /// <summary>This phone's push installation, as 003's DeviceInstallationService gives it (with a made-up token).</summary>
-        sealed class DeviceInstallations : IDeviceInstallationService
-        {
-            public string Token { get; set; } = "test-token";
-            public bool NotificationsSupported => true;
-            public string GetDeviceId() => "test-device";
-            public DTO.PushDto.DeviceInstallation GetDeviceInstallation(params string[] tags) =>
-                new DTO.PushDto.DeviceInstallation { InstallationId = GetDeviceId(), Platform = "fcmv1", PushChannel = Token, Tags = tags.ToList() };
         }
     }
 

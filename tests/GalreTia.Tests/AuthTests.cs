@@ -79,7 +79,7 @@ namespace GalreTia.Tests
             f.Settle();
             Assert.IsType<RegisterPinView>(f.Top);
             Assert.Equal("245678901", f.User.PatientAuthInfoModel.nif);
-            Assert.Contains(f.Get("api/notifications/installations"), i => (string)i["installationId"] == "test-device");
+            Assert.Contains(f.Get("api/notifications/installations"), i => (string)i["installationId"] == Android.Provider.Settings.Secure.GetString(null, Android.Provider.Settings.Secure.AndroidId));
         }
 
         [Fact]

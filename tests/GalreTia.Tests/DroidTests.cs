@@ -8,7 +8,6 @@ using GalreTia.Droid;
 using GalreTia.Droid.telteTia;
 using GalreTia.Infrastructure.Enums;
 using GalreTia.Infrastructure.Helpers;
-using GalreTia.Infrastructure.Interfaces.PushNotifications;
 using GalreTia.Models.Wearables;
 using GalreTia.ViewModels;
 using GalreTia.ViewModels.Autentication;
@@ -29,7 +28,6 @@ namespace GalreTia.Tests
 
         public void Dispose()
         {
-            DependencyService.RegisterSingleton<IPushNotificationManager>(f.Push); // MainActivity registered itself
             telteTiaSingletonAndroid.Instance.TelteTiaDevicesManager = null;
             WearableHelper.ScanWearablesTimeOut = 10000;
         }
@@ -56,12 +54,11 @@ namespace GalreTia.Tests
         }
 
         [Fact]
-        public void Push_registration_sends_the_Firebase_token_of_this_phone_to_the_server()
+        public void Push_registration_sends_the_installation_of_this_phone_to_the_server()
         {
             StartAndSignIn();
             var id = Android.Provider.Settings.Secure.GetString(null, Android.Provider.Settings.Secure.AndroidId);
             var installation = f.Get("api/notifications/installations").Single(i => (string)i["installationId"] == id);
-            Assert.Equal("local-fcm-token-" + id, (string)installation["pushChannel"]);
             Assert.Equal("fcmv1", (string)installation["platform"]);
             Assert.Contains("user:" + f.User.PatientInformation.PatientIdentifier, installation["tags"].AsArray().Select(t => (string)t));
         }

@@ -51,8 +51,7 @@ namespace GalreTia.Tests
         [Fact]
         public void Pairing_with_the_test_user_finds_connects_and_teaches_the_oximeter_then_later_opens_the_dashboard()
         {
-            f.SignIn(1);
-            f.User.PatientAuthInfoModel.IsTestUser = true; // as the app's own test user: one faked oximeter, no Bluetooth
+            f.SignIn(0); // the app's own test user: one faked oximeter, no Bluetooth
             f.Ui(() => f.Top.Navigation.PushAsync(new OnBoardingTurnOnGadgetsInfoView()));
             f.Settle();
             f.Tap("Start");
@@ -80,8 +79,7 @@ namespace GalreTia.Tests
         public void Device_choice_asks_the_model_for_tensiometers_and_refuses_a_type_already_bound()
         {
             f.Start(); // the activity made again in the same process builds a second App
-            f.SignIn(1);
-            f.User.PatientAuthInfoModel.IsTestUser = true; // the scan that follows is the test user's fake one
+            f.SignIn(0); // the app's own test user: the scan that follows is its fake one
             f.Ui(() => f.Top.Navigation.PushAsync(new WearablesScanListPage(false)));
             f.Settle();
             f.Tap("Blood pressure monitor");
