@@ -68,7 +68,7 @@ namespace GalreTia.Tests
         {
             StartAndSignIn();
             const string id = "27bfece4-1013-59ac-955b-8cb327ab6622"; // patient 1's MESSAGE in data.json (no ExternalId)
-            var activity = (MainActivity)DependencyService.Get<IPushNotificationManager>();
+            var activity = (MainActivity)DependencyService.Get<Infrastructure.Interfaces.PushNotifications.IPushNotificationManager>();
             f.Ui(() =>
             {
                 var messaging = new GalreTia.Droid.PushNotifications.PushNotificationFirebaseMessagingService();
