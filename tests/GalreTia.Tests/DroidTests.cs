@@ -161,5 +161,29 @@ namespace GalreTia.Tests
             Assert.Equal("69.8", Metric(scale, MeasurementValueTypeEnum.BODWEI));
             Assert.Equal(Resources.Resources.SendMeasurementsRegistry, scale.State);
         }
+
+        [Fact]
+        public void Roche_results_reach_the_synchronize_page_new_values_offer_register_and_an_error_a_popup()
+        {
+            f.SignIn(2);
+            var roche = new RocheGlucometerModel { Name = Resources.Resources.AccuCheckInstant, MAC = "C0:26:DA:00:00:01", IsConnected = true, IsBinded = true }; // as Roche.cs pairs it
+            WearableHelper.AddWearableMetric(roche, MeasurementValueTypeEnum.CAPGLY);
+            f.User.BindedWearablesList.Add(roche);
+            f.Ui(() => f.Top.Navigation.PushAsync(new Views.Dashboard.Measurements.SynchronizeMeasurementRegistryPage(null, WearableTypeEnum.ROCHEGLUCOMETER, false)));
+            f.Settle();
+            Assert.DoesNotContain(Resources.Resources.RegisterMeasurement, f.Screen);
+            roche.MetricsListValues[roche.MetricsListValues.Count - 1].Value = "104.3"; // as Roche.cs's ReadMeasurements hands it
+            roche.UpdateMeasures(RocheMeasuresEnum.NEWVALUES);
+            f.Settle();
+            Assert.Contains(Resources.Resources.RegisterMeasurement, f.Screen);
+            Assert.Contains("104.3", f.Screen);
+
+            roche.UpdateMeasures(RocheMeasuresEnum.ERROR);
+            f.Settle();
+            Assert.Contains(Resources.Resources.MeasuresPopupError, f.Screen);
+            f.Tap("OK");
+            Assert.DoesNotContain(Resources.Resources.RegisterMeasurement, f.Screen);
+            Assert.Contains(Resources.Resources.SynchronizeData, f.Screen);
+        }
     }
 }

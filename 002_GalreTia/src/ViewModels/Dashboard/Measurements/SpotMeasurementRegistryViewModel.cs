@@ -78,7 +78,7 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
             UpdateButtons();
 
             Wearable.StateChanged += (s, e) => OnStateChanged(Wearable.State);
-            Wearable.ConnectedStateChanged += (s, e) => IsConnected = Wearable.IsConnected;
+            Wearable.ConnectedStateChanged += (s, e) => { IsConnected = Wearable.IsConnected; Battery = IsConnected ? Wearable.BatteryDescription : $"{Resources.Resources.NotConnected}."; };
             Wearable.BatteryChanged += (s, e) => Battery = IsConnected ? Wearable.BatteryDescription : $"{Resources.Resources.NotConnected}.";
             Wearable.IsReadingDataChanged += (s, e) => IsReadingData = Wearable.IsReadingData;
             Wearable.DataTransferStateChanged += (s, e) =>

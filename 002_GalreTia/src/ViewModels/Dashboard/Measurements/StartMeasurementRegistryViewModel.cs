@@ -41,10 +41,7 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
 
         public async void StartMeasurementClicked()
         {
-            if (IsContinuousMeasurement)
-                await Wearable.StartLiveData();
-            else
-                await Wearable.StartLiveMonitorData();
+            await Wearable.StartLiveMonitorData();
         }
 
         public async void StopMeasurementClicked()

@@ -1,5 +1,10 @@
 using GalreTia.Infrastructure.Enums;
+using GalreTia.Infrastructure.Helpers;
+using GalreTia.Infrastructure.Interfaces;
 using GalreTia.Models.Dashboard.Home;
+using GalreTia.Models.Wearables;
+using GalreTia.Views.Popups;
+using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
 
 namespace GalreTia.ViewModels.Dashboard.Measurements
@@ -8,7 +13,7 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
     /// Measurement with a device that keeps its readings (scale, glucometers, pedometer, some
     /// tensiometers): once connected the user synchronizes, then registers or discards what came.
     /// </summary>
-    public class SynchronizeMeasurementRegistryViewModel : SpotMeasurementRegistryViewModel
+    public class SynchronizeMeasurementRegistryViewModel : SpotMeasurementRegistryViewModel, IGlucometerInterface
     {
         bool _showSynchronizeButton;
 
@@ -20,6 +25,7 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
             : base(wearableType, prescription, isFromPrescription)
         {
             SynchronizeCommand = new Command(SynchronizeClicked);
+            (Wearable as RocheGlucometerModel)?.GlucometerCallback(this);
         }
 
         protected override void UpdateButtons()
@@ -31,6 +37,25 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
         public async void SynchronizeClicked()
         {
             await Wearable.StartLiveData();
+        }
+
+        public void Ready(bool ready) { }
+
+        public void Error() { }
+
+        public async void UpdateMeasures(RocheMeasuresEnum measuresEnum)
+        {
+            if (measuresEnum == RocheMeasuresEnum.NEWVALUES)
+            {
+                ShowFinishedSpotMeasurementButtonOptions = true;
+                Wearable.State = Resources.Resources.SendMeasurementsRegistry;
+                return;
+            }
+            if (measuresEnum == RocheMeasuresEnum.ERROR)
+                ShowFinishedSpotMeasurementButtonOptions = false;
+            var popup = new GenericErrorPopUp(PopupModelHelper.MeasurementError);
+            popup.SetSubTitle(Resources.Resources.MeasuresPopupError);
+            await PopupNavigation.Instance.PushAsync(popup);
         }
     }
 }
