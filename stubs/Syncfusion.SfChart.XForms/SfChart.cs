@@ -1,9 +1,11 @@
 // Stand-in for the Syncfusion.SfChart.XForms package (Syncfusion.Xamarin.SfChart): SfChart is a View holding its axes,
-// series and behaviours (which take the chart's binding context); nothing is plotted or drawn.
+// series and behaviours (which take the chart's binding context); nothing is plotted or drawn. TapDataPoint is the
+// touch on a data point (the host's screen calls it), which selects it as the control does.
 using System;
 using System.Collections;
 using System.Collections.ObjectModel;
 using System.Collections.Specialized;
+using System.Linq;
 using Xamarin.Forms;
 
 namespace Syncfusion.SfChart.XForms
@@ -172,10 +174,23 @@ namespace Syncfusion.SfChart.XForms
         public ChartSeriesCollection Series { get; } = new ChartSeriesCollection();
         public ChartBehaviorCollection ChartBehaviors { get; } = new ChartBehaviorCollection();
 
-#pragma warning disable CS0067 // nothing is plotted here, so no data point is ever selected
         public event EventHandler<ChartSelectionChangingEventArgs> SelectionChanging;
         public event EventHandler<ChartSelectionEventArgs> SelectionChanged;
-#pragma warning restore CS0067
+
+        /// <summary>A tap on data point index of the first series that allows selection: SelectionChanging (which may cancel),
+        /// then the point selected, SelectionChanged and the selection behaviours told.</summary>
+        public void TapDataPoint(int index)
+        {
+            var series = Series.FirstOrDefault(s => s.EnableDataPointSelection);
+            if (series == null) return;
+            var changing = new ChartSelectionChangingEventArgs { SelectedSeries = series, SelectedDataPointIndex = index };
+            SelectionChanging?.Invoke(this, changing);
+            if (changing.Cancel) return;
+            var changed = new ChartSelectionEventArgs { SelectedSeries = series, SelectedDataPointIndex = index, PreviousSelectedSeries = series, PreviousSelectedIndex = series.SelectedDataPointIndex };
+            series.SelectedDataPointIndex = index;
+            SelectionChanged?.Invoke(this, changed);
+            foreach (var behavior in ChartBehaviors.OfType<ChartSelectionBehavior>()) behavior.OnSelectionChanged(changed);
+        }
 
         public SfChart()
         {

@@ -259,6 +259,7 @@ namespace Xamarin.Forms.Platform.Android
                 case Image img: if (tap != null) Add(img, $"tap image {img.Source}", tap); return;
                 case ListView lv: WalkListView(lv); return;
                 case ItemsView items: WalkItems(items); return;
+                case View chart when chart.GetType().GetMethod("TapDataPoint") is MethodInfo tapPoint: WalkChart(chart, tapPoint); return;
             }
             if (WalkTabView(e)) return;
             if (Prop(e, "BadgeText") is string badge && badge.Length > 0) Line($"badge \"{Clean(badge)}\"");
@@ -326,6 +327,20 @@ namespace Xamarin.Forms.Platform.Android
             }
             if (cur >= 0 && cur < tabs.Count) Walk(Prop(tabs[cur], "Content") as Element);
             return true;
+        }
+
+        // A chart from a package that takes taps on its points (TapDataPoint): its first series' points by their X values,
+        // numbered from 1; `N k` taps point k.
+        void WalkChart(View chart, MethodInfo tapPoint)
+        {
+            var series = (Prop(chart, "Series") as IEnumerable)?.Cast<object>().FirstOrDefault();
+            var path = Prop(series, "XBindingPath") as string;
+            var points = (Prop(series, "ItemsSource") as IEnumerable)?.Cast<object>().Select((p, i) => $"{i + 1} {Prop(p, path)}").ToList() ?? new List<string>();
+            Add(chart, "chart: " + string.Join(", ", points), null, t =>
+            {
+                if (int.TryParse(t.Trim(), out var k) && k >= 1 && k <= points.Count) tapPoint.Invoke(chart, new object[] { k - 1 });
+                else Out.WriteLine($"no point {t} (1 to {points.Count})");
+            });
         }
 
         void WalkListView(ListView lv)

@@ -196,7 +196,7 @@ namespace GalreTia.Tests
         /// <summary>The first element of type T on the page on top (tab contents included), as the screen walks it.</summary>
         public T Find<T>() where T : Element => Ui(() => Walk(Top).OfType<T>().First());
 
-        static IEnumerable<Element> Walk(Element e)
+        public static IEnumerable<Element> Walk(Element e)
         {
             yield return e;
             var kids = ((IElementController)e).LogicalChildren.ToList();

@@ -65,7 +65,7 @@ namespace GalreTia.Tests
             Assert.All(bodies, b => Assert.Equal("208", (string)b["prescriptionId"]));
             Assert.Equal(PrescriptionPeriodicityStatusEnum.DONE, slot.Status);
             Assert.Contains(R.InsertMeasurementSuccess, f.Screen);
-            Assert.Equal(3, f.User.PatientMeasurement.Count(m => m.PatientMeasurementType == PatientMeasurementTypeEnum.MULTIPLE));
+            Assert.Equal(2, f.User.PatientMeasurement.Count(m => m.PatientMeasurementType == PatientMeasurementTypeEnum.MULTIPLE));
         }
 
         [Fact]
@@ -305,5 +305,69 @@ namespace GalreTia.Tests
 
         static Models.Dashboard.Prescriptions.PatientMeasurement Pa(string type, string value, DateTime date) =>
             new Models.Dashboard.Prescriptions.PatientMeasurement { PatientMeasurementType = PatientMeasurementTypeEnum.MULTIPLE, Date = date, Type = type, Name = "Pressão arterial", Value = value };
+
+        // ---- issue 18 ----
+
+        [Fact]
+        public void Home_card_rows_show_each_slots_time_and_status()
+        {
+            f.Dashboard(1);
+            var slots = Home.PrescriptionsList.Single(p => p.PrescriptionId == 101).HealthPrescriptionPeriodicity;
+            var rows = f.Ui(() => AppFixture.Walk(f.Top).OfType<Label>().Where(l => slots.Contains(l.BindingContext)).Distinct().ToList());
+            Assert.Equal(slots.Select(s => (s.StartAndEndTime, s.TextDecoration, s.TextColor)), rows.Select(l => (l.Text, l.TextDecorations, l.TextColor)));
+            Assert.Contains("08:00 - 10:00", f.Screen);
+        }
+
+        [Fact]
+        public void Manual_weight_turns_its_card_completed_with_the_time()
+        {
+            f.Dashboard(1);
+            var weight = Home.PrescriptionsList.Single(p => p.PrescriptionId == 104);
+            f.Ui(() => { var slot = weight.HealthPrescriptionPeriodicity[0]; slot.StartTime = TimeSpan.Zero; slot.EndTime = new TimeSpan(23, 59, 0); slot.Status = PrescriptionPeriodicityStatusEnum.DEFAULT; });
+            f.Tap("button \"Measure\"", after: "Peso corporal");
+            var vm = (ManualMeasurementsViewModel)f.Top.BindingContext;
+            f.Ui(() => { vm.HealthMeasurement[0].MeasurementValue = "71.5"; vm.InsertMeasurementCommand.Execute(null); });
+            f.Settle();
+            f.Tap("button \"" + R.OK);
+            Assert.True(weight.IsCompleted);
+            Assert.Matches(R.AnswearatQuiz + @"\d\d:\d\d", weight.TextHoursCompleted);
+            Assert.Contains(weight.TextHoursCompleted, f.Screen);
+        }
+
+        [Fact]
+        public void Measurements_tab_rows_show_the_last_value()
+        {
+            f.Dashboard(2);
+            f.Ui(() =>
+            {
+                var h = new Infrastructure.Helpers.PatientMeasurementHelper();
+                h.SavePatientMeasurement(PatientMeasurementTypeEnum.SINGLE, "BODYTEMP", "Temperatura corporal", "36.6", "°C", "36.6", "36.6");
+                h.SavePatientMeasurement(PatientMeasurementTypeEnum.SINGLE, "BODYTEMP", "Temperatura corporal", "37.1", "°C", "37.1", "37.1");
+                MeasurementsViewModel.UpdateView = true;
+            });
+            f.Tap("tab \"" + R.MeasurementsCaps);
+            Assert.Matches(@"Temperatura corporal\s+37\.1 °C", f.Screen);
+        }
+
+        [Fact]
+        public void Blood_pressure_history_shows_manual_readings_as_SYS_DIA_pairs()
+        {
+            f.Dashboard(2);
+            f.Tap("tab \"" + R.MeasurementsCaps);
+            foreach (var values in new[] { new[] { "125", "82", "72" }, new[] { "132", "85", "80" } })
+            {
+                f.Tap("button \"" + R.ManualRegistryCaps);
+                f.Tap("Pressão arterial (registo manual)");
+                var vm = (ManualMeasurementsViewModel)f.Top.BindingContext;
+                f.Ui(() => { for (int i = 0; i < 3; i++) vm.HealthMeasurement[i].MeasurementValue = values[i]; vm.InsertMeasurementCommand.Execute(null); });
+                f.Settle();
+                f.Tap("button \"" + R.OK);
+                f.Back();
+            }
+            f.Tap("Pressão arterial");
+            var screen = f.Screen;
+            Assert.Contains("DIA 82 / SYS 132", screen);
+            Assert.Matches(@"SYS 125\s+DIA 82\s+-\s+\S+\s+SYS 132\s+DIA 85", screen);
+        }
     }
 }

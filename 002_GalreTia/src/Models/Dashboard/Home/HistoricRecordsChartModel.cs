@@ -6,11 +6,11 @@ namespace GalreTia.Models.Dashboard.Home
     public class HistoricRecordsChartModel
     {
         /// <summary>
-        /// QuizLastResponse is meant for quiz prescriptions and LastMeasurement for device
+        /// QuizLastResponse is meant for quiz prescriptions and MeasurementsList for device
         /// prescriptions, as HasQuizResponse tells apart.
         /// </summary>
         public string QuizLastResponse { get; set; }
-        public string LastMeasurement { get; set; }
+        public string[] MeasurementsList { get; set; }
         public bool HasQuizResponse { get; set; } = false;
         public PatientMeasurementTypeEnum PatientMeasurementType { get; set; }
         public string Type { get; set; } //prescription type

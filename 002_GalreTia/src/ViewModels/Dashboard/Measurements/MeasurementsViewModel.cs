@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Globalization;
 using System.Linq;
 using GalreTia.Infrastructure.Enums;
 using GalreTia.Infrastructure.Helpers;
@@ -64,7 +65,7 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
                         Type = last.Type,
                         Name = last.Name,
                         Unit = last.Unit,
-                        LastMeasurement = isQuiz ? null : $"{last.Value} {last.Unit}",
+                        MeasurementsList = isQuiz ? null : new[] { $"{last.Value} {last.Unit}" },
                         HasQuizResponse = isQuiz,
                         QuizLastResponse = isQuiz ? last.Date.ToString("dd-MM-yyyy HH:mm") : null,
                         Icon = icon.Icon,
@@ -78,8 +79,8 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
 
         /// <summary>
         /// Marks the given pending slot DONE at the current time (none when isCompleted, i.e. no
-        /// pending slot was left) and stores the users. The home list is left as it is: callers
-        /// run this while enumerating it.
+        /// pending slot was left), gives the card its completion time and stores the users. The
+        /// home list is left as it is: callers run this while enumerating it.
         /// </summary>
         public async void UpdatePeriodicity(HealthPrescriptionPeriodicityModel periodicity, HomePrescriptionsModel prescription, bool isCompleted)
         {
@@ -100,21 +101,30 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
             }
 
             prescription.IsCompleted = !prescription.HealthPrescriptionPeriodicity.Any(x => x.Status != PrescriptionPeriodicityStatusEnum.DONE);
+            prescription.TextHoursCompleted = Resources.Resources.AnswearatQuiz + DateTime.Now.ToString("HH:mm");
+            prescription.NotifyPropertyChanged(nameof(prescription.TextHoursCompleted));
             await AppHelper.StoreUserInfo();
         }
 
         /// <summary>
         /// Records each typed value in the local history: one value as SINGLE (by its code), a
-        /// group of values as MULTIPLE; both under the group's name. A reading spans no range, so its
-        /// min and max (what the charts draw) are its value, not the allowed limits.
+        /// group of values as MULTIPLE under the group's name, as the pair the history chart reads:
+        /// its first two values, the lower first (the chart labels the second with the pair's
+        /// highest value); a further value (the heart rate) as SINGLE by its code, under its own
+        /// description. A reading spans no range, so its min and max (what the charts draw) are its
+        /// value, not the allowed limits.
         /// </summary>
         public void SaveManualPatientMeasurement(List<RecordMeasurements> measurements, string name)
         {
             var type = measurements.Count > 1 ? PatientMeasurementTypeEnum.MULTIPLE : PatientMeasurementTypeEnum.SINGLE;
             var helper = new PatientMeasurementHelper();
-            foreach (var measurement in measurements)
+            foreach (var measurement in measurements.Take(2).OrderBy(m => double.Parse(m.MeasurementValue, CultureInfo.InvariantCulture)))
             {
                 helper.SavePatientMeasurement(type, measurement.Code, name, measurement.MeasurementValue, measurement.Unit, measurement.MeasurementValue, measurement.MeasurementValue);
+            }
+            foreach (var measurement in measurements.Skip(2))
+            {
+                helper.SavePatientMeasurement(PatientMeasurementTypeEnum.SINGLE, measurement.Code, measurement.Description, measurement.MeasurementValue, measurement.Unit, measurement.MeasurementValue, measurement.MeasurementValue);
             }
             UpdateView = true;
         }

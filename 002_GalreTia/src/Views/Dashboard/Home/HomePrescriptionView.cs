@@ -14,6 +14,7 @@ namespace GalreTia.Views.Dashboard.Home
         public HomePrescriptionView()
         {
             InitializeComponent();
+            BindableLayout.SetItemTemplate(SlotsLayout, HomeView.CreateStatusItemTemplate());
         }
 
         private void Button_Clicked(object sender, EventArgs e)

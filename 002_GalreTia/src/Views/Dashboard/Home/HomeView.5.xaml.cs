@@ -9,7 +9,7 @@ namespace GalreTia.Views.Dashboard.Home
         /// icon on the right. Every binding path resolves against each item's BindingContext, so
         /// the item type must expose these property names.
         /// </summary>
-        private static DataTemplate CreateStatusItemTemplate()
+        internal static DataTemplate CreateStatusItemTemplate()
         {
             return new DataTemplate(() =>
             {
