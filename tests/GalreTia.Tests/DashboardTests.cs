@@ -347,7 +347,7 @@ namespace GalreTia.Tests
         static Models.Dashboard.Prescriptions.PatientMeasurement Pa(string type, string value, DateTime date) =>
             new Models.Dashboard.Prescriptions.PatientMeasurement { PatientMeasurementType = PatientMeasurementTypeEnum.MULTIPLE, Date = date, Type = type, Name = "Pressão arterial", Value = value };
 
-        // ---- issue 18 ----
+        // ---- home cards, measurements tab and history ----
 
         [Fact]
         public void Home_card_rows_show_each_slots_time_and_status()

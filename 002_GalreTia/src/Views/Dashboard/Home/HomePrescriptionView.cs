@@ -14,6 +14,7 @@ namespace GalreTia.Views.Dashboard.Home
         public HomePrescriptionView()
         {
             InitializeComponent();
+            // The slot rows take the template made for HealthPrescriptionPeriodicityModel (the XAML's binds members it lacks).
             BindableLayout.SetItemTemplate(SlotsLayout, HomeView.CreateStatusItemTemplate());
         }
 
