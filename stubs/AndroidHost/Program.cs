@@ -1,6 +1,6 @@
 // Stands in for Android starting the app: creates the Application and GalreTia's MainActivity, runs the activity's
 // lifecycle, and is the phone's screen and settings (HeadlessScreen prints the page on top and reads commands from
-// standard input: N, N text, back, network off|on, bluetooth off|on, push ID, quit).
+// standard input: N, N text, back, network off|on, bluetooth off|on, home, open, push ID, quit).
 using System;
 using System.Linq;
 using Plugin.BLE;
@@ -30,11 +30,11 @@ screen.Commands["open"] = _ => { activity.PerformStart(); activity.PerformResume
 // Firebase's and Android's part in a push (`push ID`): the backend's message for notification ID reaches 003's messaging
 // service, which shows it; the user taps it and Android hands its intent to MainActivity: OnNewIntent while the app is
 // in front, or, given as the host's arguments, the intent the activity is created with (a cold start).
-var backend = new System.Net.Http.HttpClient { BaseAddress = new Uri("http://127.0.0.1:5080/") };
+var backend = new System.Net.Http.HttpClient();
 Firebase.Messaging.FirebaseMessagingService messaging = null;
 Android.Content.Intent PushAndTap(string id)
 {
-    var reply = backend.GetAsync("api/notifications/messages/" + id).Result;
+    var reply = backend.GetAsync(GalreTia.Services.DataStorageService.SettingsBaseUrl + "api/notifications/messages/" + id).Result; // the backend of the app's settings
     if (!reply.IsSuccessStatusCode) { Console.WriteLine($"push: the server has no notification '{id}'"); return null; }
     var m = System.Text.Json.Nodes.JsonNode.Parse(reply.Content.ReadAsStringAsync().Result);
     if (messaging == null)

@@ -82,7 +82,7 @@ namespace GalreTia.Tests
         }
 
         [Fact]
-        public void History_lists_the_measured_types_and_each_opens_its_chart()
+        public void History_lists_the_measured_types_with_their_last_value_and_each_opens_its_chart()
         {
             f.Dashboard(2);
             f.Ui(() =>
@@ -96,6 +96,7 @@ namespace GalreTia.Tests
                 MeasurementsViewModel.UpdateView = true; // as the measurement and questionnaire pages flag it
             });
             f.Tap("tab \"" + R.MeasurementsCaps);
+            Assert.Matches(@"Temperatura corporal\s+36\.6 °C", f.Screen);
             f.Tap("Temperatura corporal");
             Assert.IsType<HistoricRecordSingleChart>(f.Top);
             f.Back();
@@ -373,21 +374,6 @@ namespace GalreTia.Tests
             Assert.True(weight.IsCompleted);
             Assert.Matches(R.AnswearatQuiz + @"\d\d:\d\d", weight.TextHoursCompleted);
             Assert.Contains(weight.TextHoursCompleted, f.Screen);
-        }
-
-        [Fact]
-        public void Measurements_tab_rows_show_the_last_value()
-        {
-            f.Dashboard(2);
-            f.Ui(() =>
-            {
-                var h = new Infrastructure.Helpers.PatientMeasurementHelper();
-                h.SavePatientMeasurement(PatientMeasurementTypeEnum.SINGLE, "BODYTEMP", "Temperatura corporal", "36.6", "°C", "36.6", "36.6");
-                h.SavePatientMeasurement(PatientMeasurementTypeEnum.SINGLE, "BODYTEMP", "Temperatura corporal", "37.1", "°C", "37.1", "37.1");
-                MeasurementsViewModel.UpdateView = true;
-            });
-            f.Tap("tab \"" + R.MeasurementsCaps);
-            Assert.Matches(@"Temperatura corporal\s+37\.1 °C", f.Screen);
         }
 
         [Fact]
