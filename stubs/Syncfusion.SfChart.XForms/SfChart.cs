@@ -177,11 +177,12 @@ namespace Syncfusion.SfChart.XForms
         public event EventHandler<ChartSelectionChangingEventArgs> SelectionChanging;
         public event EventHandler<ChartSelectionEventArgs> SelectionChanged;
 
-        /// <summary>A tap on data point index of the first series that allows selection: SelectionChanging (which may cancel),
-        /// then the point selected, SelectionChanged and the selection behaviours told.</summary>
+        /// <summary>A tap on data point index of the first series that allows selection and draws that point (a day without
+        /// a value, or with one outside the visible range, draws nothing, so a tap there selects nothing): SelectionChanging (which may cancel), then the point
+        /// selected, SelectionChanged and the selection behaviours told.</summary>
         public void TapDataPoint(int index)
         {
-            var series = Series.FirstOrDefault(s => s.EnableDataPointSelection);
+            var series = Series.FirstOrDefault(s => s.EnableDataPointSelection && Drawn(s, index));
             if (series == null) return;
             var changing = new ChartSelectionChangingEventArgs { SelectedSeries = series, SelectedDataPointIndex = index };
             SelectionChanging?.Invoke(this, changing);
@@ -190,6 +191,16 @@ namespace Syncfusion.SfChart.XForms
             series.SelectedDataPointIndex = index;
             SelectionChanged?.Invoke(this, changed);
             foreach (var behavior in ChartBehaviors.OfType<ChartSelectionBehavior>()) behavior.OnSelectionChanged(changed);
+        }
+
+        // Whether the series draws point index: it has its values, and one lies in the secondary axis's visible range.
+        bool Drawn(ChartSeries series, int index)
+        {
+            var point = series.ItemsSource?.Cast<object>().ElementAtOrDefault(index);
+            var paths = series is RangeColumnSeries range ? new[] { range.High, range.Low } : new[] { (series as XyDataSeries)?.YBindingPath };
+            var values = paths.Select(p => p == null || point == null ? null : point.GetType().GetProperty(p)?.GetValue(point)).ToList();
+            var axis = SecondaryAxis as NumericalAxis;
+            return values.All(v => v != null) && values.Select(System.Convert.ToDouble).Any(v => axis == null || !(v < axis.Minimum || v > axis.Maximum));
         }
 
         public SfChart()
