@@ -74,12 +74,13 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
             if (!Wearable.IsDataTransferActive)
                 foreach (var metric in MetricsListValues)
                     metric.Value = string.Empty;
-            Battery = IsConnected ? Wearable.BatteryDescription : $"{Resources.Resources.NotConnected}.";
+            void RefreshBattery() => Battery = IsConnected ? Wearable.BatteryDescription : $"{Resources.Resources.NotConnected}.";
+            RefreshBattery();
             UpdateButtons();
 
             Wearable.StateChanged += (s, e) => OnStateChanged(Wearable.State);
-            Wearable.ConnectedStateChanged += (s, e) => { IsConnected = Wearable.IsConnected; Battery = IsConnected ? Wearable.BatteryDescription : $"{Resources.Resources.NotConnected}."; };
-            Wearable.BatteryChanged += (s, e) => Battery = IsConnected ? Wearable.BatteryDescription : $"{Resources.Resources.NotConnected}.";
+            Wearable.ConnectedStateChanged += (s, e) => { IsConnected = Wearable.IsConnected; RefreshBattery(); };
+            Wearable.BatteryChanged += (s, e) => RefreshBattery();
             Wearable.IsReadingDataChanged += (s, e) => IsReadingData = Wearable.IsReadingData;
             Wearable.DataTransferStateChanged += (s, e) =>
             {
