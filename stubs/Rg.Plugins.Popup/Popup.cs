@@ -67,6 +67,8 @@ namespace Rg.Plugins.Popup.Services
             public Task PushAsync(PopupPage page, bool animate = true)
             {
                 if (page == null) return Task.FromException(new ArgumentNullException(nameof(page)));
+                // Popup navigation runs on the main thread, as on the device.
+                if (Device.IsInvokeRequired) return Device.InvokeOnMainThreadAsync(() => PushAsync(page, animate));
                 lock (stack)
                 {
                     if (stack.Contains(page)) return Task.FromException(new InvalidOperationException("The page has been pushed already."));
@@ -93,6 +95,7 @@ namespace Rg.Plugins.Popup.Services
 
             public Task RemovePageAsync(PopupPage page, bool animate = true)
             {
+                if (Device.IsInvokeRequired) return Device.InvokeOnMainThreadAsync(() => RemovePageAsync(page, animate));
                 lock (stack)
                     if (page == null || !stack.Remove(page)) return Task.FromException(new InvalidOperationException("The page is not in the popup stack."));
                 page.SendDisappearing();

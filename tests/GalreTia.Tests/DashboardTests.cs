@@ -380,6 +380,8 @@ namespace GalreTia.Tests
         public void Blood_pressure_history_shows_manual_readings_as_SYS_DIA_pairs()
         {
             f.Dashboard(2);
+            var yesterday = DateTime.Now.AddDays(-1);
+            f.Ui(() => f.User.PatientMeasurement.AddRange(new[] { Pa("DIABLOPRE", "76", yesterday), Pa("SYSBLOPRE", "118", yesterday) }.Select(m => { m.MinValue = m.MaxValue = m.Value; return m; })));
             f.Tap("tab \"" + R.MeasurementsCaps);
             foreach (var values in new[] { new[] { "125", "82", "72" }, new[] { "132", "85", "80" } })
             {
@@ -391,10 +393,14 @@ namespace GalreTia.Tests
                 f.Tap("button \"" + R.OK);
                 f.Back();
             }
+            Assert.Matches(@"Pressão arterial\s+132 mmHg\s+85 mmHg", f.Screen);
             f.Tap("Pressão arterial");
             var screen = f.Screen;
             Assert.Contains("DIA 82 / SYS 132", screen);
             Assert.Matches(@"SYS 125\s+DIA 82\s+-\s+\S+\s+SYS 132\s+DIA 85", screen);
+            var chart = (HistoricRecordMultipleChartViewModel)f.Top.BindingContext;
+            f.Ui(() => chart.SelectedElement(((DaysOfWeekEnum)(((int)yesterday.DayOfWeek + 6) % 7)).ToString()));
+            Assert.Contains("DIA 76 / SYS 118", f.Screen);
         }
     }
 }

@@ -178,7 +178,7 @@ namespace GalreTia.Tests
         }
 
         [Fact]
-        public void Roche_results_reach_the_synchronize_page_new_values_offer_register_and_an_error_a_popup()
+        public void Roche_results_reach_the_synchronize_page_new_values_offer_register_an_error_a_popup_and_a_device_error_the_error_state()
         {
             f.SignIn(2);
             var roche = new RocheGlucometerModel { Name = Resources.Resources.AccuCheckInstant, MAC = "C0:26:DA:00:00:01", IsConnected = true, IsBinded = true }; // as Roche.cs pairs it
@@ -199,6 +199,11 @@ namespace GalreTia.Tests
             f.Tap("OK");
             Assert.DoesNotContain(Resources.Resources.RegisterMeasurement, f.Screen);
             Assert.Contains(Resources.Resources.SynchronizeData, f.Screen);
+
+            roche.Error(); // as Roche.cs's connection error callback calls it
+            f.Settle();
+            Assert.Contains(Resources.Resources.ErrorGlobal, f.Screen);
+            Assert.DoesNotContain(Resources.Resources.SynchronizeData, f.Screen);
         }
     }
 }

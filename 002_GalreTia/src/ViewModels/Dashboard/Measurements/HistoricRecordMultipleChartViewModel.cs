@@ -594,9 +594,11 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
 
                 InformationDateAndDayOfWeek = $"{dayName} , {date.ToString("dd/MM/yyyy")}";
 
-                var firstMeasurement = dayOfWeekMeasurements.OrderBy(x => x.Value).FirstOrDefault().Value;
+                var firstMeasurement = dayOfWeekMeasurements.OrderBy(x => double.Parse(x.Value)).FirstOrDefault().Value;
 
-                var secMeasurement = dayOfWeekMeasurements.OrderBy(x => x.Value).LastOrDefault().Value;
+                var secMeasurement = dayOfWeekMeasurements.OrderBy(x => double.Parse(x.Value)).LastOrDefault().Value;
+
+                InformationMinAndMaxOfTheDay = $"{measurement1 + " "} {firstMeasurement} {"/"} {measurement2 + " "} {secMeasurement}";
             }
         }
 

@@ -46,7 +46,8 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
 
         /// <summary>
         /// One row per measured type (SINGLE and RANGE by Type, MULTIPLE and QUIZ by Name) with
-        /// its latest record.
+        /// its latest reading: the last record of each type in the group, the last saved first
+        /// (a blood-pressure pair's systolic value, as the history shows the pair).
         /// </summary>
         public void LoadData()
         {
@@ -65,7 +66,7 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
                         Type = last.Type,
                         Name = last.Name,
                         Unit = last.Unit,
-                        MeasurementsList = isQuiz ? null : new[] { $"{last.Value} {last.Unit}" },
+                        MeasurementsList = isQuiz ? null : group.OrderBy(m => m.Date).Reverse().Take(group.Select(m => m.Type).Distinct().Count()).Select(m => $"{m.Value} {m.Unit}").ToArray(),
                         HasQuizResponse = isQuiz,
                         QuizLastResponse = isQuiz ? last.Date.ToString("dd-MM-yyyy HH:mm") : null,
                         Icon = icon.Icon,

@@ -39,9 +39,18 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
             await Wearable.StartLiveData();
         }
 
+        // The Roche model sets its IsConnected from ready, which the base class follows.
         public void Ready(bool ready) { }
 
-        public void Error() { }
+        /// <summary>
+        /// The device's error: not connected (the base class follows it, the battery line too)
+        /// and the error title.
+        /// </summary>
+        public void Error()
+        {
+            Wearable.IsConnected = false;
+            Title = Resources.Resources.ErrorGlobal;
+        }
 
         public async void UpdateMeasures(RocheMeasuresEnum measuresEnum)
         {
