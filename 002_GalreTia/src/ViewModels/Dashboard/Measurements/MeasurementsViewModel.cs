@@ -57,7 +57,8 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
             {
                 foreach (var group in measurements.GroupBy(m => m.PatientMeasurementType == PatientMeasurementTypeEnum.SINGLE || m.PatientMeasurementType == PatientMeasurementTypeEnum.RANGE ? m.Type : m.Name))
                 {
-                    var last = group.OrderBy(m => m.Date).Last();
+                    var latestFirst = group.OrderBy(m => m.Date).Reverse().ToList();
+                    var last = latestFirst[0];
                     bool isQuiz = last.PatientMeasurementType == PatientMeasurementTypeEnum.QUIZ;
                     var icon = IconHelper.GetIconProperties(isQuiz ? PrescriptionTypeEnum.QUEST.ToString() : PrescriptionTypeEnum.PARAMBIO.ToString(), null, last.Type);
                     list.Add(new HistoricRecordsChartModel
@@ -66,7 +67,7 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
                         Type = last.Type,
                         Name = last.Name,
                         Unit = last.Unit,
-                        MeasurementsList = isQuiz ? null : group.OrderBy(m => m.Date).Reverse().Take(group.Select(m => m.Type).Distinct().Count()).Select(m => $"{m.Value} {m.Unit}").ToArray(),
+                        MeasurementsList = isQuiz ? null : latestFirst.Take(group.Select(m => m.Type).Distinct().Count()).Select(m => $"{m.Value} {m.Unit}").ToArray(),
                         HasQuizResponse = isQuiz,
                         QuizLastResponse = isQuiz ? last.Date.ToString("dd-MM-yyyy HH:mm") : null,
                         Icon = icon.Icon,
