@@ -6,7 +6,7 @@ using GalreTia.Resources;
 using GalreTia.Views.OnBoarding.WearablesInstructions.AM5Podometer;
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;
-using System.Text.Json.Serialization;
+using Newtonsoft.Json;
 using Xamarin.Forms;
 using Application = Xamarin.Forms.Application;
 using IWearables = GalreTia.Infrastructure.Interfaces.IWearables;
