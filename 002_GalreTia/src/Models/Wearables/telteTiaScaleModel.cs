@@ -23,10 +23,10 @@ namespace GalreTia.Models.Wearables
         /// This is the Newtonsoft converter. System.Text.Json ignores this attribute, so the enum
         /// is written as a name only through Newtonsoft.
         /// </summary>
-        [JsonConverter(typeof(StringEnumConverter))]
+        [Newtonsoft.Json.JsonConverter(typeof(StringEnumConverter))]
         public override WearableTypeEnum WearableType => WearableTypeEnum.TELTETIASCALE;
 
-        [JsonConverter(typeof(StringEnumConverter))]
+        [Newtonsoft.Json.JsonConverter(typeof(StringEnumConverter))]
         public override MeasurementEnum MeasurementType => MeasurementEnum.SPOT;
         public override string WearableTypeDescription => Resources.Resources.Scale;
         public string HistoricMeasurements { get; set; }
