@@ -507,7 +507,10 @@ namespace GalreTia.ViewModels.Autentication
                             // flow here with no popup from this method.
                             PatientPublicInformationDTO hasAccess =await ApiPatient.Instance.GetPatientInformation(Sns);
                             if (hasAccess == null)
+                            {
+                                HideLoading();
                                 return;
+                            }
 
                             // Runs the update check only after the patient lookup succeeds and
                             // before any credentials are sent.
