@@ -132,7 +132,10 @@ namespace GalreTia.ViewModels.Autentication
                         // A null response leaves the local prescriptions and the stored user info
                         // unchanged, and the user stays on this screen.
                         if (response is null)
+                        {
+                            HideLoading();
                             return;
+                        }
 
                         //Checks if there are any changes to medication
                         if (response.HealthPrescriptionsV2.Count() > currentUser.PatientInformation.HealthPrescriptionsV2.Count())
@@ -349,7 +352,10 @@ namespace GalreTia.ViewModels.Autentication
                         PatientPublicInformationDTO response = await ApiPatient.Instance.GetPatientInformation(currentUser.PatientInformation.UserNumber.ToString());
 
                         if (response is null)
+                        {
+                            HideLoading();
                             return;
+                        }
 
                         //Checks if there are any changes to medication
                         if (response.HealthPrescriptionsV2.Count() > currentUser.PatientInformation.HealthPrescriptionsV2.Count())
