@@ -57,16 +57,16 @@ namespace GalreTia.ViewModels.Dashboard.Exercises
                 if (traningTimming == TraningTimming.Before)
                 {
                     // Only the first measurement group is used; an empty
-                    // MeasurementsBeforeExercise list throws here.
-                    Measurements = new ObservableCollection<HealthMeasurement>(physicalRehabilitationPlan.MeasurementsBeforeExercise[0].HealthMeasurement);
+                    // MeasurementsBeforeExercise list gives no measurements.
+                    Measurements = new ObservableCollection<HealthMeasurement>(physicalRehabilitationPlan.MeasurementsBeforeExercise.FirstOrDefault()?.HealthMeasurement ?? Enumerable.Empty<HealthMeasurement>());
                     Questionaires = new ObservableCollection<FormExerciseDto>(physicalRehabilitationPlan.FormsBeforeExercise);
                 }
 
                 else
                 {
-                    // Only the first group of MeasurementsAfterExercise is used, and it must not
-                    // be empty.
-                    Measurements = new ObservableCollection<HealthMeasurement>(physicalRehabilitationPlan.MeasurementsAfterExercise[0].HealthMeasurement);
+                    // Only the first group of MeasurementsAfterExercise is used; an empty list
+                    // gives no measurements.
+                    Measurements = new ObservableCollection<HealthMeasurement>(physicalRehabilitationPlan.MeasurementsAfterExercise.FirstOrDefault()?.HealthMeasurement ?? Enumerable.Empty<HealthMeasurement>());
                     Questionaires = new ObservableCollection<FormExerciseDto>(physicalRehabilitationPlan.FormsAfterExercise);
                 }
             }
@@ -95,7 +95,7 @@ namespace GalreTia.ViewModels.Dashboard.Exercises
         private async Task OnMeasurementExecuted(HealthMeasurement obj)
         {
             var currentUser = AppViewModel.Instance.AppUsers.AppUsersInfo.FirstOrDefault(x => x.Guid == AppViewModel.Instance.AppUsers.CurrentUserGuid);
-            var prescription = currentUser.AllPrescriptionList.First();
+            var prescription = currentUser.AllPrescriptionList.FirstOrDefault();
             var aa = currentUser.AllPrescriptionList.Where(t => t.GroupMeasurement != null).FirstOrDefault();
             if (aa == null) return;
             var q = aa.ToHealthPrescriptions();
@@ -113,6 +113,8 @@ namespace GalreTia.ViewModels.Dashboard.Exercises
             ShowLoading();
             var userData = await Services.PatientService.ApiPatient.Instance.GetPatientInformation((currentUser.PatientInformation.UserNumber).ToString());
             HideLoading();
+            // A failed request gives no patient data and nothing is opened.
+            if (userData == null) return;
             // Filters on the prescription type code, so prescriptions of other types are ignored.
             var questUser = userData.HealthPrescriptionsV2.Where(p => p.PrescriptionType.Code == "QUEST");
 
