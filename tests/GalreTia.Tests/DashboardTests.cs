@@ -106,6 +106,10 @@ namespace GalreTia.Tests
             f.Tap("Frequência cardíaca");
             Assert.IsType<HistoricRecordRangeChart>(f.Top);
             f.Back();
+            f.Ui(() => f.User.PatientMeasurement.Where(m => m.Type == "HEARTRATE").ToList().ForEach(m => m.Date = DateTime.Now.AddDays(-10)));
+            f.Tap("Frequência cardíaca");
+            Assert.IsType<HistoricRecordRangeChart>(f.Top);
+            f.Back();
             f.Tap("Qualidade do sono");
             Assert.IsType<HistoricRecordsQuiz>(f.Top);
         }

@@ -89,28 +89,31 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
                 HistoricRecordsList.Add(new ChartsModel(item.ToString(), min, max));
             }
 
-            string unit = Measurements.FirstOrDefault().Unit;
+            string unit = Measurements.FirstOrDefault()?.Unit;
 
-            string minValueOfWeek = Measurements.OrderBy(x => double.Parse(x.MinValue)).FirstOrDefault().MinValue;
-            string maxValueOfWeek = Measurements.OrderBy(x => double.Parse(x.MaxValue)).LastOrDefault().MaxValue;
+            if (Measurements.Any())
+            {
+                string minValueOfWeek = Measurements.OrderBy(x => double.Parse(x.MinValue)).FirstOrDefault().MinValue;
+                string maxValueOfWeek = Measurements.OrderBy(x => double.Parse(x.MaxValue)).LastOrDefault().MaxValue;
 
-            DateTime lastDate = Measurements.OrderBy(x => x.Date).LastOrDefault().Date;
+                DateTime lastDate = Measurements.OrderBy(x => x.Date).LastOrDefault().Date;
 
-            // Uses the weekday of the latest reading, so an older reading on the same weekday
-            // within the window also counts.
-            DayMinMeasurement = Measurements.Where(x => x.Date.DayOfWeek == lastDate.DayOfWeek).OrderBy(x => double.Parse(x.MinValue)).FirstOrDefault().MinValue.ToString();
-            DayMaxMeasurement = Measurements.Where(x => x.Date.DayOfWeek == lastDate.DayOfWeek).OrderBy(x => double.Parse(x.MaxValue)).LastOrDefault().MaxValue.ToString();
+                // Uses the weekday of the latest reading, so an older reading on the same weekday
+                // within the window also counts.
+                DayMinMeasurement = Measurements.Where(x => x.Date.DayOfWeek == lastDate.DayOfWeek).OrderBy(x => double.Parse(x.MinValue)).FirstOrDefault().MinValue.ToString();
+                DayMaxMeasurement = Measurements.Where(x => x.Date.DayOfWeek == lastDate.DayOfWeek).OrderBy(x => double.Parse(x.MaxValue)).LastOrDefault().MaxValue.ToString();
 
-            MeasurementName = Measurements.FirstOrDefault().Name;
-            LastMeasurementDate = string.Format("{0} às {1}", lastDate.ToString("dd/MM/yyyy"), lastDate.ToString("HH:mm"));
-            LastWeekMinAndMaxMeasurement = string.Format("{0} {1} {2}", minValueOfWeek + " " + unit, "-", maxValueOfWeek + " " + unit);
-            // Takes the single Value of the last reading in stored order, not its min or max.
-            LastMeasurement = Measurements.LastOrDefault().Value + " " + unit;
+                MeasurementName = Measurements.FirstOrDefault().Name;
+                LastMeasurementDate = string.Format("{0} às {1}", lastDate.ToString("dd/MM/yyyy"), lastDate.ToString("HH:mm"));
+                LastWeekMinAndMaxMeasurement = string.Format("{0} {1} {2}", minValueOfWeek + " " + unit, "-", maxValueOfWeek + " " + unit);
+                // Takes the single Value of the last reading in stored order, not its min or max.
+                LastMeasurement = Measurements.LastOrDefault().Value + " " + unit;
 
-            // Pads the axis by one unit on each side and rounds to a whole number, e.g. week range
-            // 60 to 120 gives axis 59 to 121.
-            MaximumChartAxis = (double.Parse(maxValueOfWeek) + 1).ToString("0");
-            MinimumChartAxis = (double.Parse(minValueOfWeek) - 1).ToString("0");
+                // Pads the axis by one unit on each side and rounds to a whole number, e.g. week range
+                // 60 to 120 gives axis 59 to 121.
+                MaximumChartAxis = (double.Parse(maxValueOfWeek) + 1).ToString("0");
+                MinimumChartAxis = (double.Parse(minValueOfWeek) - 1).ToString("0");
+            }
 
             UnitMeasurement = unit;
 
