@@ -330,18 +330,20 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
                     InformationList.Add(new ChartsInformationModel(p.Date.ToString("HH:mm"), p.Value + p.Unit));
                 }
                 // Within the seven-day window a weekday has one date, so the first matching
-                // reading gives that day's date.
-                var date = this.Measurements.FirstOrDefault(x => x.Date.DayOfWeek.ToString() == _currentDayOfWeek).Date;
+                // reading gives that day's date; with no reading it is counted back from today.
+                var selectedDayOfWeek = (DayOfWeek)Enum.Parse(typeof(DayOfWeek), _currentDayOfWeek);
+                var date = this.Measurements.FirstOrDefault(x => x.Date.DayOfWeek.ToString() == _currentDayOfWeek)?.Date
+                    ?? DateTime.Now.Date.AddDays(-(((int)DateTime.Now.DayOfWeek - (int)selectedDayOfWeek + 7) % 7));
                 string day = _CultureInfo.DateTimeFormat.GetDayName(date.DayOfWeek);
                 TextInfo cultInfo = _CultureInfo.TextInfo;
                 day = cultInfo.ToTitleCase(day);
                 InformationDateAndDayOfWeek = $"{day}" + " , " + $"{date.ToString("dd/MM/yyyy")}";
 
-                var minInfo = filterMeasures.OrderBy(x => double.Parse(x.Value.Replace(',', '.'), CultureInfo.InvariantCulture)).FirstOrDefault().Value;
-                var maxInfo = filterMeasures.OrderBy(x => double.Parse(x.Value.Replace(',', '.'), CultureInfo.InvariantCulture)).LastOrDefault().Value;
+                var minInfo = filterMeasures.OrderBy(x => double.Parse(x.Value.Replace(',', '.'), CultureInfo.InvariantCulture)).FirstOrDefault()?.Value;
+                var maxInfo = filterMeasures.OrderBy(x => double.Parse(x.Value.Replace(',', '.'), CultureInfo.InvariantCulture)).LastOrDefault()?.Value;
                 // The unit comes from the week's summary, not from the readings of the selected
                 // day.
-                InformationMinAndMaxOfTheDay = $"{minInfo + " " + UnitMeasurement} {"-"} {maxInfo + " " + UnitMeasurement}";
+                InformationMinAndMaxOfTheDay = minInfo == null ? string.Empty : $"{minInfo + " " + UnitMeasurement} {"-"} {maxInfo + " " + UnitMeasurement}";
             }
         }
     }
