@@ -79,6 +79,8 @@ namespace GalreTia.Tests
             Assert.Equal("0", vm.HealthMeasurement[2].MeasurementValue);
             Assert.False(vm.IsMeasurementsEnabled);
             Assert.Contains($"{R.InsertedValuesRange} 50 {R.And} 110.", f.Screen);
+            f.Ui(() => vm.HealthMeasurement[0].MeasurementValue = "125");
+            Assert.False(vm.IsMeasurementsEnabled);
         }
 
         [Fact]

@@ -85,9 +85,15 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
 
                     measurementValue = value;
 
-                    // Throws FormatException on non-numeric text such as "1.2.3"; nothing in this
-                    // setter catches it.
-                    var newDoubleValue = double.Parse(measurementValue, CultureInfo.InvariantCulture);
+                    // Non-numeric or partial text such as "1.2.3" or "-" is kept but disables
+                    // sending.
+                    if (!double.TryParse(measurementValue, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out var newDoubleValue))
+                    {
+                        VM.UpdateSendMeasurementsStatus(true);
+
+                        NotifyPropertyChanged("MeasurementValue");
+                        return;
+                    }
 
 
                     // The blank-string test can never be true here because blank input already
@@ -105,7 +111,7 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
                         PopupNavigation.Instance.PushAsync(errorPopupNoNetwork);
 
                         // An out-of-range value is replaced with "0" and the button is disabled;
-                        // "0" is not blank, so only a later valid entry re-enables sending.
+                        // sending stays disabled until every row holds an in-range value.
                         measurementValue = "0";
                                                 
                         VM.UpdateSendMeasurementsStatus(true);
@@ -309,7 +315,7 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
                 // Event Hub calls; three rows add about four seconds in total.
                 await Task.Delay(DELAY);
 
-                var success = false;
+                var success = HealthMeasurement.Count > 0;
 
                 List<string> JSONResultList = new List<string>();
                 HealthMeasurement.ForEach((RecordMeasurements measurement) =>
@@ -342,9 +348,9 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
 
                 foreach (String JSONresult in JSONResultList)
                 {
-                    // success is overwritten on every pass, so only the last message's result
-                    // decides which popup is shown.
-                    success = await eventHub.SendDataToEventHub(JSONresult, MeasurementEnum.SPOT.ToString());
+                    // success stays true only if every message is sent, and it decides which
+                    // popup is shown.
+                    success = await eventHub.SendDataToEventHub(JSONresult, MeasurementEnum.SPOT.ToString()) && success;
                     
                     await Task.Delay(DELAY);
                 }
@@ -388,7 +394,7 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
                 	PopPup(Resources.Resources.Success, Resources.Resources.InsertMeasurementSuccess, Resources.Resources.OK, new GenericErrorPopUp(), Resources.Images.Emoji_Success, SucPopupButtonAction);
 
                     // The local save runs after the success popup is pushed, and only when the
-                    // last send succeeded.
+                    // every send succeeded.
                     SaveManualPatientMeasurement(HealthMeasurement.ToList(), currentPrescription.GroupMeasurement.Description);
                 }
                 else
@@ -434,14 +440,14 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
 
         /// <summary>
         /// Any out-of-range row disables sending immediately; otherwise sending is allowed only
-        /// when no row is blank.
+        /// when every row holds an in-range number.
         /// </summary>
         public void UpdateSendMeasurementsStatus(bool errorValueMinMax)
         {
             if (errorValueMinMax)
                 IsMeasurementsEnabled = false;
             else
-                IsMeasurementsEnabled = HealthMeasurement.Count(measurement => string.IsNullOrWhiteSpace(measurement.MeasurementValue)) == 0;
+                IsMeasurementsEnabled = HealthMeasurement.All(measurement => double.TryParse(measurement.MeasurementValue, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out var v) && v >= measurement.MinValue && v <= measurement.MaxValue);
         }
     }
 }
