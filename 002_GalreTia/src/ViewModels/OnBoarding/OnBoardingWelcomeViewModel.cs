@@ -73,9 +73,9 @@ namespace GalreTia.ViewModels.OnBoarding
             var userProfileInfo = AppViewModel.Instance.AppUsers.AppUsersInfo.FirstOrDefault(x =>
                 x.Guid == AppViewModel.Instance.AppUsers.CurrentUserGuid);
 
-            // Unlike the constructor, this dereferences without null checks, so a missing user or
-            // patient information throws here.
-            if (String.IsNullOrEmpty(userProfileInfo.PatientInformation.Name))
+            // As in the constructor, a missing user or patient information is treated as an
+            // empty name.
+            if (String.IsNullOrEmpty(userProfileInfo?.PatientInformation?.Name))
             {
                 // An empty name clears navigation and the secure cache instead of continuing
                 // onboarding.
