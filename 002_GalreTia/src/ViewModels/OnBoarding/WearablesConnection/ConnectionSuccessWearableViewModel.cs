@@ -348,20 +348,19 @@ namespace GalreTia.ViewModels.OnBoarding.WearablesConnection
         }
 
         /// <summary>
-        /// Sender must be a WearableModel; the status is written to the field wearable, not to the
-        /// sender.
+        /// Sender must be a WearableModel; the status is written to the sender.
         /// </summary>
         private void UpdateIsBindedState(object sender, EventArgs e)
         {
             var newVariable = (WearableModel)sender;
-            UpdateBindedState(newVariable.IsBinded);
+            UpdateBindedState(newVariable, newVariable.IsBinded);
         }
 
         /// <summary>
         /// Success shows the Later and tutorial buttons; failure only keeps Back available, so the
         /// user can undo and retry.
         /// </summary>
-        private void UpdateBindedState(bool result)
+        private void UpdateBindedState(WearableModel wearable, bool result)
         {
             if (result)
             {
@@ -425,7 +424,7 @@ namespace GalreTia.ViewModels.OnBoarding.WearablesConnection
         /// </summary>
         public void PairResult(bool result)
         {
-            UpdateBindedState(result);
+            UpdateBindedState(wearable, result);
             HideLoading();
         }
 
