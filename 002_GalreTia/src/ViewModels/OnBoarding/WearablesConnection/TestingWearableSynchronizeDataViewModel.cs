@@ -427,8 +427,7 @@ namespace GalreTia.ViewModels.OnBoarding.WearablesConnection
             // Assumes the current user exists; FirstOrDefault returns null otherwise.
             AppUserModel currentUser = AppViewModel.Instance.AppUsers.AppUsersInfo.FirstOrDefault(x => x.Guid == AppViewModel.Instance.AppUsers.CurrentUserGuid);
             // Test users skip Bluetooth entirely and get a simulated connection with 100 battery.
-            // Both metric lookups assume the wearable defines SpO2 and heart-rate entries;
-            // otherwise they dereference null.
+            // SpO2 and heart-rate entries are cleared only when the wearable defines them.
             if (currentUser.PatientAuthInfoModel.IsTestUser)
             {
                 Wearable.IsConnected = true;
@@ -437,10 +436,12 @@ namespace GalreTia.ViewModels.OnBoarding.WearablesConnection
                 Wearable.Battery = "100";
 
                 WearableMetricsValuesModel wearableOximeterMetricSpo2Value = Wearable.MetricsListValues.FirstOrDefault(x => x.Type.Equals(MeasurementValueTypeEnum.PEROXYSAT));
-                wearableOximeterMetricSpo2Value.Value = string.Empty;
+                if (wearableOximeterMetricSpo2Value != null)
+                    wearableOximeterMetricSpo2Value.Value = string.Empty;
 
                 WearableMetricsValuesModel wearableOximeterMetricHeartRateValue = Wearable.MetricsListValues.FirstOrDefault(x => x.Type.Equals(MeasurementValueTypeEnum.HEARTRATE));
-                wearableOximeterMetricHeartRateValue.Value = string.Empty;
+                if (wearableOximeterMetricHeartRateValue != null)
+                    wearableOximeterMetricHeartRateValue.Value = string.Empty;
                 return;
             }
 
