@@ -98,8 +98,8 @@ namespace GalreTia.Views.Dashboard
             }
             else
             {
-                // Keeps a second prompt from stacking while one is shown; only the cancel handler
-                // clears this flag.
+                // Keeps a second prompt from stacking while one is shown; the flag clears when the
+                // prompt disappears.
                 if (!popUp)
                 {
                     popUp = true;
@@ -108,6 +108,7 @@ namespace GalreTia.Views.Dashboard
                          PopupModelHelper.CloseAppRequest);
                     popUpLogOut.CancelButton.Clicked += BackButtonClicked;
                     popUpLogOut.ActionButton.Clicked += CloseApp;
+                    popUpLogOut.Disappearing += (s, args) => popUp = false;
 
                     await Rg.Plugins.Popup.Services.PopupNavigation.Instance.PushAsync(popUpLogOut, true);
                     pressed = false;
