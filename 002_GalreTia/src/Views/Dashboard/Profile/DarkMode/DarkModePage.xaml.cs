@@ -20,8 +20,8 @@ namespace GalreTia.Views.Dashboard.Profile.DarkMode
             // runs here and stores the choice.
             InitializeComponent();
 
-            // The user's saved choice wins. The device theme is used only when nothing is saved.
-            var currentTheme = user.UserTheme ?? ViewModels.AppViewModel.Instance.DeviceSystemTheme;
+            // The user's saved choice wins. When nothing is saved, the system option is selected.
+            var currentTheme = user.UserTheme;
 
             // "Default" or no value selects the system option. An unrecognised value leaves every
             // button unchecked.
