@@ -17,7 +17,7 @@ namespace GalreTia.Views.Dashboard.Profile.WearablesManagement
         {
             InitializeComponent();
 
-            vm = new AddWearableViewModel(wearableTypeEnum, null);
+            vm = new AddWearableViewModel(wearableTypeEnum, specificType);
             BindingContext = vm;
             vm.Navigation = Navigation;
         }
