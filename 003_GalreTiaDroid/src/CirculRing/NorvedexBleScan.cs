@@ -81,9 +81,11 @@ namespace GalreTia.Droid.CirculRing
                 //Check for the android permissions
                 try
                 {
-                    // Without coarse location permission the scan is skipped and only a log line
-                    // is written.
-                    if (!IsPermissionGranted(Android.Manifest.Permission.AccessCoarseLocation))
+                    // Without location permission (fine on Android 10 and later, coarse before) the
+                    // scan is skipped and only a log line is written.
+                    if (!IsPermissionGranted(Android.OS.Build.VERSION.SdkInt >= Android.OS.BuildVersionCodes.Q
+                        ? Android.Manifest.Permission.AccessFineLocation
+                        : Android.Manifest.Permission.AccessCoarseLocation))
                     {
                         Console.WriteLine("NorvedexBleScan: CheckBluetooth: Permission for location is disabled.");
                     }
@@ -118,11 +120,12 @@ namespace GalreTia.Droid.CirculRing
             stopBluetoothScan = new BluetoothScanCallback();
             startBluetoothScan = new BluetoothScanCallback();
 
-            // Only the adapter is checked; the scanner is null when Bluetooth is off.
+            // Only the adapter is checked; the scanner is read again here because it is null while Bluetooth is off.
             if (mBluetoothAdapter == null)
             {
                 return;
             }
+            bluetoothLeScanner = mBluetoothAdapter.BluetoothLeScanner;
             try
             {
                 bluetoothLeScanner.StartScan(startBluetoothScan);
