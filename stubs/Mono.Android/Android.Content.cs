@@ -20,6 +20,9 @@ namespace Android.Content
 
 		public virtual Res.AssetManager Assets => Res.AssetManager.Instance;
 		public virtual ContentResolver ContentResolver => ContentResolver.Instance;
+		/// <summary>The user's local application data folder plays the app's private files folder.</summary>
+		public virtual Java.IO.File FilesDir
+			=> new Java.IO.File (System.Environment.GetFolderPath (System.Environment.SpecialFolder.LocalApplicationData, System.Environment.SpecialFolderOption.Create));
 
 		/// <summary>The notification service is a plain in-process stand-in; no other system service exists here.</summary>
 		public virtual Java.Lang.Object GetSystemService (string name) => name == NotificationService ? notificationManager : null;

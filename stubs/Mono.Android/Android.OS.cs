@@ -35,13 +35,6 @@ namespace Android.OS
 		Tiramisu = 33,
 	}
 
-	public static partial class Environment
-	{
-		/// <summary>The user's local application data folder plays the shared storage.</summary>
-		public static Java.IO.File ExternalStorageDirectory
-			=> new Java.IO.File (System.Environment.GetFolderPath (System.Environment.SpecialFolder.LocalApplicationData, System.Environment.SpecialFolderOption.Create));
-	}
-
 	[Register ("android/os/Looper", DoNotGenerateAcw = true)]
 	public sealed partial class Looper : Java.Lang.Object
 	{

@@ -8,7 +8,7 @@ namespace Java.IO
 	[Register ("java/io/Serializable", "", "Java.IO.ISerializableInvoker")]
 	public partial interface ISerializable : IJavaObject, IJavaPeerable { }
 
-	/// <summary>A path (only named here: the Android head prints it).</summary>
+	/// <summary>A path (the Android head prints it and copies an asset to it).</summary>
 	[Register ("java/io/File", DoNotGenerateAcw = true)]
 	public partial class File : Java.Lang.Object, ISerializable
 	{
@@ -16,6 +16,7 @@ namespace Java.IO
 		public File (string pathname) { path = pathname; }
 		protected File (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public override string ToString () => path;
+		public virtual string AbsolutePath => System.IO.Path.GetFullPath (path);
 	}
 
 	[Register ("java/io/OutputStream", DoNotGenerateAcw = true)]

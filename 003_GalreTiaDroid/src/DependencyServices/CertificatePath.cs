@@ -12,13 +12,13 @@ namespace GalreTia.Droid.DependencyServices
     public class CertificatePath : ICertificatePath
     {
         /// <summary>
-        /// Copies the asset to the external storage root only once. Later calls return the existing
+        /// Copies the asset to the app's private files directory only once. Later calls return the existing
         /// file unchanged. Example: ("ca", "pem") gives "&lt;storage&gt;/ca.pem".
         /// </summary>
         public string GetCertificatePath(string fileName, string fileType)
         {
             string fileNameExtension = fileName + "." + fileType;
-            var filepath = Path.Combine(Android.OS.Environment.ExternalStorageDirectory.ToString(), fileNameExtension);
+            var filepath = Path.Combine(Application.Context.FilesDir.AbsolutePath, fileNameExtension);
             if (!File.Exists(filepath))
             {
                 using (BinaryReader br = new BinaryReader(Application.Context.Assets.Open(fileNameExtension)))
