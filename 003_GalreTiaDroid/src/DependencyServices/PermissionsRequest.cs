@@ -22,7 +22,7 @@ namespace GalreTia.Droid.DependencyServices
 
         public async Task<bool> GetNearbyDevicesStatus()
         {
-            // Below API 31 this always returns false, since BLUETOOTH_SCAN and BLUETOOTH_CONNECT
+            // Below API 31 this always returns true, since BLUETOOTH_SCAN and BLUETOOTH_CONNECT
             // are runtime permissions only from 31.
             if ((int)Build.VERSION.SdkInt >= 31)
             {
@@ -38,7 +38,7 @@ namespace GalreTia.Droid.DependencyServices
             }
 
 
-            return false;
+            return true;
         }
 
         public async Task<bool> RequestNearbyDevicesPermission()
