@@ -117,7 +117,7 @@ namespace GalreTia.Droid.PushNotifications
 
             // Request code 0 with UpdateCurrent means all notifications share one PendingIntent,
             // whose extras are replaced by the latest action and id.
-            var pendingIntent = PendingIntent.GetActivity(this, 0, intent, PendingIntentFlags.UpdateCurrent);
+            var pendingIntent = PendingIntent.GetActivity(this, 0, intent, PendingIntentFlags.UpdateCurrent | PendingIntentFlags.Immutable);
             var notificationChannelName = AppConstants.NotificationChannelName;
             var notificationChannelDescription = string.Empty;
 
