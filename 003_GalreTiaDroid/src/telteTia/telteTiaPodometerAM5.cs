@@ -72,6 +72,10 @@ namespace GalreTia.Droid.telteTia
                     await Task.Delay(2000);
                     Task.Delay(200).Wait();                    
                 }
+                else
+                {
+                    vm.HideLoading();
+                }
                 System.Console.WriteLine("telteTiaAM5 - ConnectAutomaticallyToDevice: Stopping Scan");
                 StopScanningDevices();
             }
