@@ -451,12 +451,14 @@ namespace GalreTia.ViewModels.OnBoarding.WearablesConnection
                 Title = Resources.Resources.ReadyToStartRegistry;
                 Wearable.State = Resources.Resources.TestUserWearableConnection;
                 Wearable.Battery = "100";
-                // Expects both oxygen saturation and heart rate entries in the metrics list;
-                // FirstOrDefault returning null would throw here.
-                Wearable.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.PEROXYSAT).Value =
-                    string.Empty;
-                Wearable.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.HEARTRATE).Value =
-                    string.Empty;
+                // Oxygen saturation and heart rate entries are cleared only when the wearable
+                // defines them.
+                var spo2Value = Wearable.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.PEROXYSAT);
+                if (spo2Value != null)
+                    spo2Value.Value = string.Empty;
+                var heartRateValue = Wearable.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.HEARTRATE);
+                if (heartRateValue != null)
+                    heartRateValue.Value = string.Empty;
 
                 return;
             }
