@@ -7,7 +7,7 @@ using GalreTia.Services;
 using GalreTia.Views.OnBoarding.WearablesInstructions.KN550BTTensiometer;
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;
-using System.Text.Json.Serialization;
+using Newtonsoft.Json;
 using Xamarin.Forms;
 using Application = Xamarin.Forms.Application;
 using IWearables = GalreTia.Infrastructure.Interfaces.IWearables;
@@ -21,8 +21,7 @@ namespace GalreTia.Models.Wearables
     public class telteTiaTensiometerBP550BTModel : WearableModel
     {
         /// <summary>
-        /// Uses Newtonsoft's StringEnumConverter, so the enum is serialized by name. The
-        /// System.Text.Json namespace imported here does not apply to this attribute.
+        /// Uses Newtonsoft's StringEnumConverter, so the enum is serialized by name.
         /// </summary>
         [JsonConverter(typeof(StringEnumConverter))]
         public override WearableTypeEnum WearableType => WearableTypeEnum.TELTETIATENSIOMETER;

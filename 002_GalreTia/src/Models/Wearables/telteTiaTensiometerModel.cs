@@ -5,7 +5,7 @@ using GalreTia.Infrastructure.Interfaces;
 using GalreTia.Resources;
 using GalreTia.Views.OnBoarding.WearablesInstructions.BP3LTensiometer;
 using System.Collections.ObjectModel;
-using System.Text.Json.Serialization;
+using Newtonsoft.Json;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 using Application = Xamarin.Forms.Application;

@@ -7,7 +7,7 @@ using GalreTia.Services;
 using GalreTia.Views.OnBoarding.WearablesInstructions.NT13BThermometer;
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;
-using System.Text.Json.Serialization;
+using Newtonsoft.Json;
 using Xamarin.Forms;
 using Application = Xamarin.Forms.Application;
 using IWearables = GalreTia.Infrastructure.Interfaces.IWearables;
