@@ -64,7 +64,7 @@ app.Use(async (context, next) =>
         Console.WriteLine($"{DateTime.Now:HH:mm:ss} {context.Request.Method} {context.Request.Path}{context.Request.QueryString} -> {context.Response.StatusCode}");
 });
 
-// B1: RNU login. Checks the credentials against the patient, makes a process and sends the SMS code.
+// RNU login. Checks the credentials against the patient, makes a process and sends the SMS code.
 app.MapPost("/telemonit/v3/auth/rnu", async (HttpRequest r) =>
 {
     var body = await Body<RnuBody>(r);
@@ -82,7 +82,7 @@ app.MapPost("/telemonit/v3/auth/rnu", async (HttpRequest r) =>
     return Json(new { processId }, 201);
 });
 
-// B2: SMS code check. Answers with the patient.
+// SMS code check. Answers with the patient.
 app.MapPut("/telemonit/v3/auth/rnu", async (HttpRequest r) =>
 {
     var body = await Body<RnuBody>(r);
@@ -102,7 +102,7 @@ app.MapPut("/telemonit/v3/auth/rnu", async (HttpRequest r) =>
     return Json(new { fullName = (string)i["Name"], sns = proc.Sns, nif = (string)ByNumber(proc.Sns)["Nif"], birthDate = (string)i["BirthDate"], accessToken });
 });
 
-// B3: service-account sign-in; the token it gives must be carried by every later call.
+// Service-account sign-in; the token it gives must be carried by every later call.
 app.MapPost("/hpidentity/auth/signin/mobile/patient", (HttpRequest r) =>
 {
     var account = data["serviceAccount"]!;
@@ -113,7 +113,7 @@ app.MapPost("/hpidentity/auth/signin/mobile/patient", (HttpRequest r) =>
     return Json(new { AccessToken = token, TokenType = "bearer", ExpiresIn = 3600 });
 });
 
-// B4: patient information, with the domains and the current prescriptions.
+// Patient information, with the domains and the current prescriptions.
 app.MapGet("/hpSAGA/AppsMobiles/patient/information", (HttpRequest r) =>
 {
     if (!Authorized(r)) return Results.Unauthorized();
@@ -129,7 +129,7 @@ app.MapGet("/hpSAGA/AppsMobiles/patient/information", (HttpRequest r) =>
     }
 });
 
-// B5: the patient's prescriptions with periodicities, devices, form templates and group measurements.
+// The patient's prescriptions with periodicities, devices, form templates and group measurements.
 app.MapGet("/hpalerts/AppsMobiles/patient/{userId}/prescriptions", (HttpRequest r, string userId) =>
 {
     if (!Authorized(r)) return Results.Unauthorized();
@@ -138,7 +138,7 @@ app.MapGet("/hpalerts/AppsMobiles/patient/{userId}/prescriptions", (HttpRequest 
     lock (gate) return Json(new JsonObject { ["Prescriptions"] = p["Prescriptions"]!.DeepClone(), ["PhysicalRehabilitationPlans"] = new JsonArray() });
 });
 
-// B6: notifications not deleted, newest first.
+// Notifications not deleted, newest first.
 app.MapGet("/hpSAGA/NotificationsAppsMobiles/patient", (HttpRequest r) =>
 {
     if (!Authorized(r)) return Results.Unauthorized();
@@ -150,7 +150,7 @@ app.MapGet("/hpSAGA/NotificationsAppsMobiles/patient", (HttpRequest r) =>
             .OrderByDescending(n => (string)n!["SendDateTime"]).Select(n => n!.DeepClone()).ToArray()));
 });
 
-// B7: mark a notification read.
+// Mark a notification read.
 app.MapPut("/hpSAGA/NotificationsAppsMobiles/usernotification/{id}/wasread", (HttpRequest r, string id) =>
 {
     if (!Authorized(r)) return Results.Unauthorized();
@@ -166,7 +166,7 @@ app.MapPut("/hpSAGA/NotificationsAppsMobiles/usernotification/{id}/wasread", (Ht
     }
 });
 
-// B8: delete a notification (its status becomes DELETED and lists leave it out).
+// Delete a notification (its status becomes DELETED and lists leave it out).
 app.MapDelete("/hpcommunication/NotificationsAppsMobiles/patient/{patientId}/notificationUser/{notificationId}", (HttpRequest r, string patientId, string notificationId) =>
 {
     if (!Authorized(r)) return Results.Unauthorized();
@@ -181,7 +181,7 @@ app.MapDelete("/hpcommunication/NotificationsAppsMobiles/patient/{patientId}/not
     }
 });
 
-// B9: associate a device with the patient (shown in PatientDevices afterwards).
+// Associate a device with the patient (shown in PatientDevices afterwards).
 app.MapPost("/hpalerts/AppsMobiles/patient/{id}/device/association", async (HttpRequest r, string id) =>
 {
     if (!Authorized(r)) return Results.Unauthorized();
@@ -201,7 +201,7 @@ app.MapPost("/hpalerts/AppsMobiles/patient/{id}/device/association", async (Http
     return Results.Ok();
 });
 
-// B10: minimum app version for a platform and environment, as a JSON string.
+// Minimum app version for a platform and environment, as a JSON string.
 app.MapGet("/hpalerts/AppsMobiles/operatingSystem/{operatingSystem}/Environment/{environment}", (HttpRequest r, string operatingSystem, string environment) =>
 {
     if (!Authorized(r)) return Results.Unauthorized();
@@ -209,7 +209,7 @@ app.MapGet("/hpalerts/AppsMobiles/operatingSystem/{operatingSystem}/Environment/
     return version == null ? Error(404, $"Sem versão mínima para {operatingSystem}/{environment}.") : Json((string)version);
 });
 
-// B11: questionnaire answers, checked against the template and its domains, then stored.
+// Questionnaire answers, checked against the template and its domains, then stored.
 app.MapPost("/hpalerts/AppsMobiles/patient/{patientId}/questionnaire/submission", async (HttpRequest r, string patientId) =>
 {
     if (!Authorized(r)) return Results.Unauthorized();
@@ -245,7 +245,7 @@ app.MapGet("/hpalerts/AppsMobiles/patient/{patientId}/questionnaire/submission",
     lock (gate) return Json(p["QuestionnaireSubmissions"]!.DeepClone());
 });
 
-// B12: a questionnaire's form template, for the satisfaction survey whose notification names it (ExternalId).
+// A questionnaire's form template, for the satisfaction survey whose notification names it (ExternalId).
 app.MapGet("/hpalerts/AppsMobiles/patient/{patientId}/questionnaire/template/{templateId}", (HttpRequest r, string patientId, string templateId) =>
 {
     if (!Authorized(r)) return Results.Unauthorized();
@@ -258,7 +258,7 @@ app.MapGet("/hpalerts/AppsMobiles/patient/{patientId}/questionnaire/template/{te
     }
 });
 
-// B13: LIVE token for a video consultation; the session address opened with it is checked below.
+// LIVE token for a video consultation; the session address opened with it is checked below.
 app.MapPost("/live/token", async (HttpRequest r) =>
 {
     var body = await Body<JsonNode>(r);

@@ -14,7 +14,7 @@ using R = GalreTia.Resources.Resources;
 
 namespace GalreTia.Tests
 {
-    /// <summary>Issue 13: start, login, SMS code, PIN creation and unlock, logout; then the rules they rest on.</summary>
+    /// <summary>Start, login, SMS code, PIN creation and unlock, logout; then the rules they rest on.</summary>
     [Collection("app")]
     public class AuthTests
     {

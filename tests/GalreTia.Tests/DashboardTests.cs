@@ -13,7 +13,7 @@ using R = GalreTia.Resources.Resources;
 
 namespace GalreTia.Tests
 {
-    /// <summary>Issue 14: home, manual measurement, history, notifications, questionnaire, exercises, video consultation;
+    /// <summary>Home, manual measurement, history, notifications, questionnaire, exercises, video consultation;
     /// then the rules they rest on.</summary>
     [Collection("app")]
     public class DashboardTests

@@ -18,7 +18,7 @@ using Xunit;
 
 namespace GalreTia.Tests
 {
-    /// <summary>Issue 15 on the Android side: the program started through MainActivity (003's services registered),
+    /// <summary>On the Android side: the program started through MainActivity (003's services registered),
     /// push registration, a scan through 003, and 003's device callbacks turning the SDK's JSON into metrics.</summary>
     [Collection("app")]
     public class DroidTests : IDisposable

@@ -13,7 +13,7 @@ using R = GalreTia.Resources.Resources;
 
 namespace GalreTia.Tests
 {
-    /// <summary>Issue 15: profile (wearables management, dark mode, permissions) and the app-wide background popups.</summary>
+    /// <summary>Profile (wearables management, dark mode, permissions) and the app-wide background popups.</summary>
     [Collection("app")]
     public class ProfileTests
     {

@@ -16,7 +16,7 @@ using R = GalreTia.Resources.Resources;
 
 namespace GalreTia.Tests
 {
-    /// <summary>Issue 15: onboarding and wearables pairing; then the rules they rest on (device model choice,
+    /// <summary>Onboarding and wearables pairing; then the rules they rest on (device model choice,
     /// AttributedWearables from prescription device codes, RegisterWearables).</summary>
     [Collection("app")]
     public class WearablesTests
