@@ -189,10 +189,9 @@ namespace Xamarin.Forms.Platform.Android
                     foreach (var (mp, cur) in tabs)
                         foreach (var child in mp.Children)
                         {
-                            var c = child;
-                            Add(mp, $"tab \"{c.Title}\"{(c == cur ? " (selected)" : "")}", () => mp.CurrentPage = c);
+                            Add(mp, $"tab \"{child.Title}\"{(child == cur ? " (selected)" : "")}", () => mp.CurrentPage = child);
                         }
-                    foreach (var ti in page.ToolbarItems) { var t = ti; Add(t, "toolbar \"" + t.Text + "\"", () => ((IMenuItemController)t).Activate()); }
+                    foreach (var ti in page.ToolbarItems) { Add(ti, "toolbar \"" + ti.Text + "\"", () => ((IMenuItemController)ti).Activate()); }
                     Walk(page);
                 }
             }
@@ -398,11 +397,10 @@ namespace Xamarin.Forms.Platform.Android
                 foreach (var item in members)
                 {
                     var view = ItemView(iv, iv.ItemTemplate, item, cache, used);
-                    var it = item;
                     if (sel != null && sel.SelectionMode != SelectionMode.None)
                     {
                         bool selected = sel.SelectionMode == SelectionMode.Single ? Equals(sel.SelectedItem, item) : sel.SelectedItems?.Contains(item) == true;
-                        Add(iv, "item" + (selected ? " (selected)" : ""), () => Select(sel, it));
+                        Add(iv, "item" + (selected ? " (selected)" : ""), () => Select(sel, item));
                     }
                     else Line("-");
                     indent++;
