@@ -1,4 +1,4 @@
-// Main part of RX.Observable (rx/Observable), which Observable.cs, Observable.2.cs and RX.Observable.cs extend: the
+// Main part of RX.Observable (rx/Observable), which Observable.cs, Observable.TimerToWindow.cs and RX.Observable.cs extend: the
 // [Register] header, the _members table, the callback fields and the nested types those parts use.
 using System;
 using Android.Runtime;
