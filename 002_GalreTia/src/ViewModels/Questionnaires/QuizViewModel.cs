@@ -325,14 +325,14 @@ namespace GalreTia.ViewModels.Questionnaires
                     // DependsOnContentValue is a ';'-separated list of domain codes. The parent's
                     // code is matched against it, not its displayed description. For example,
                     // "1;3" shows the child when the parent's code is 1 or 3.
-                    var vaa = child.DependsOnContentValue.Split(';').ToList();
+                    var dependsOnCodes = child.DependsOnContentValue.Split(';').ToList();
 
-                    if (vaa.Contains(code) && !child.IsVisible)
+                    if (dependsOnCodes.Contains(code) && !child.IsVisible)
                     {
                         child.IsVisible = true;
                         indexChanged.Add(QuizAnswerModel.IndexOf(child));
                     }
-                    if (!vaa.Contains(code) && child.IsVisible)
+                    if (!dependsOnCodes.Contains(code) && child.IsVisible)
                     {
                         child.IsVisible = false;
                         // A row that becomes hidden has its answer cleared, so it goes out without
@@ -356,9 +356,9 @@ namespace GalreTia.ViewModels.Questionnaires
             // reinsertion do not change the order.
             foreach (var index in indexChanged)
             {
-                var se = QuizAnswerModel[index];
-                QuizAnswerModel.Remove(se);
-                QuizAnswerModel.Insert(index, se);
+                var changedRow = QuizAnswerModel[index];
+                QuizAnswerModel.Remove(changedRow);
+                QuizAnswerModel.Insert(index, changedRow);
             }
         }
 

@@ -96,10 +96,10 @@ namespace GalreTia.ViewModels.Dashboard.Exercises
         {
             var currentUser = AppViewModel.Instance.AppUsers.AppUsersInfo.FirstOrDefault(x => x.Guid == AppViewModel.Instance.AppUsers.CurrentUserGuid);
             var prescription = currentUser.AllPrescriptionList.FirstOrDefault();
-            var aa = currentUser.AllPrescriptionList.Where(t => t.GroupMeasurement != null).FirstOrDefault();
-            if (aa == null) return;
-            var q = aa.ToHealthPrescriptions();
-            await Navigation.PushAsync(new ManualMeasurementsPage(q, aa.GroupMeasurement.Code, false));
+            var measurementPrescription = currentUser.AllPrescriptionList.Where(t => t.GroupMeasurement != null).FirstOrDefault();
+            if (measurementPrescription == null) return;
+            var healthPrescription = measurementPrescription.ToHealthPrescriptions();
+            await Navigation.PushAsync(new ManualMeasurementsPage(healthPrescription, measurementPrescription.GroupMeasurement.Code, false));
             // IsDone is set once the page has been pushed, not when the measurement is completed.
             obj.IsDone = true;
         }

@@ -137,8 +137,8 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
         #region - Public Methods -
         public void SelectedElement(string dayOfWeek)
         {
-            object day1 = Enum.Parse(typeof(DaysOfWeekEnum), dayOfWeek);
-            string day = ((DaysOfWeekEnum) day1).GetEnumDescription();
+            object parsedDay = Enum.Parse(typeof(DaysOfWeekEnum), dayOfWeek);
+            string day = ((DaysOfWeekEnum) parsedDay).GetEnumDescription();
 
             // Selecting the day already shown does nothing, which keeps the session list from
             // being rebuilt.

@@ -200,7 +200,7 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
                 this.Measurements = user.PatientMeasurement.Where(x => x.Type == type && x.Date.Date > lastWeekDay).ToList(); ;
                 this.Measurements.OrderBy(x => x.Date);
                 List<DaysOfWeekEnum> DaysOfWeekEnum = new List<DaysOfWeekEnum>() { GalreTia.Infrastructure.Enums.DaysOfWeekEnum.SEG, GalreTia.Infrastructure.Enums.DaysOfWeekEnum.TER, GalreTia.Infrastructure.Enums.DaysOfWeekEnum.QUA, GalreTia.Infrastructure.Enums.DaysOfWeekEnum.QUI, GalreTia.Infrastructure.Enums.DaysOfWeekEnum.SEX, GalreTia.Infrastructure.Enums.DaysOfWeekEnum.SAB, GalreTia.Infrastructure.Enums.DaysOfWeekEnum.DOM };
-                Dictionary<DaysOfWeekEnum, DayOfWeek> dic = new Dictionary<DaysOfWeekEnum, DayOfWeek>()
+                Dictionary<DaysOfWeekEnum, DayOfWeek> dayOfWeekByEnum = new Dictionary<DaysOfWeekEnum, DayOfWeek>()
                 {
                     { GalreTia.Infrastructure.Enums.DaysOfWeekEnum.SEG, DayOfWeek.Monday },
                     { GalreTia.Infrastructure.Enums.DaysOfWeekEnum.TER, DayOfWeek.Tuesday},
@@ -216,17 +216,17 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
                 // gives QUI, SEX, SAB, DOM, SEG, TER, QUA, and Sunday (0) leaves SEG to DOM
                 // unrotated.
                 int indexOfDayToday = (int)DateTime.Now.DayOfWeek;
-                var rotedList = DaysOfWeekEnum.Skip(indexOfDayToday).Concat(DaysOfWeekEnum.Take(indexOfDayToday)).ToList();
+                var rotatedDays = DaysOfWeekEnum.Skip(indexOfDayToday).Concat(DaysOfWeekEnum.Take(indexOfDayToday)).ToList();
                 try
                 {
-                    foreach (var item in rotedList)
+                    foreach (var item in rotatedDays)
                     {
                         double amplitude = 0;
                         // The colour is reset for every day. Only today's bars switch to the
                         // highlight colour.
                         Color color = (Color)Application.Current.Resources["ChartBorderColor"];
 
-                        var day = dic[item];
+                        var day = dayOfWeekByEnum[item];
                         var measures = this.Measurements.Where(x => x.Date.DayOfWeek == day);
 
                         foreach (var m in measures)
@@ -300,9 +300,9 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
                         InformationDateAndDayOfWeek = "Não tem registos nos últimos 7 dias.";
                     }
                 }
-                catch (Exception ble)
+                catch (Exception ex)
                 {
-                    Console.WriteLine(ble.Message);
+                    Console.WriteLine(ex.Message);
                 }
             }
         }

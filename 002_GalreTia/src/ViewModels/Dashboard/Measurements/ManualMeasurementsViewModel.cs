@@ -391,7 +391,7 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
 
                     HideLoading();
                     
-                	PopPup(Resources.Resources.Success, Resources.Resources.InsertMeasurementSuccess, Resources.Resources.OK, new GenericErrorPopUp(), Resources.Images.Emoji_Success, SucPopupButtonAction);
+                	ShowPopup(Resources.Resources.Success, Resources.Resources.InsertMeasurementSuccess, Resources.Resources.OK, new GenericErrorPopUp(), Resources.Images.Emoji_Success, SucPopupButtonAction);
 
                     // The local save runs after the success popup is pushed, and only when the
                     // every send succeeded.
@@ -401,7 +401,7 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
                 {
                     HideLoading();
 
-                    PopPup(PopupModelHelper.MeasurementError.Title, PopupModelHelper.MeasurementError.Description, PopupModelHelper.MeasurementError.ActionButtonText, new GenericErrorPopUp(), PopupModelHelper.MeasurementError.Image, ErrorPopupButtonAction);
+                    ShowPopup(PopupModelHelper.MeasurementError.Title, PopupModelHelper.MeasurementError.Description, PopupModelHelper.MeasurementError.ActionButtonText, new GenericErrorPopUp(), PopupModelHelper.MeasurementError.Image, ErrorPopupButtonAction);
                 }
 
                 HideLoading();
@@ -410,11 +410,11 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
             {
                 HideLoading();
 
-                PopPup(Resources.Resources.Error, ex.Message, Resources.Resources.OK, new GenericErrorPopUp(), Resources.Images.Emoji_Error, ErrorPopupButtonAction);
+                ShowPopup(Resources.Resources.Error, ex.Message, Resources.Resources.OK, new GenericErrorPopUp(), Resources.Images.Emoji_Error, ErrorPopupButtonAction);
             }
         }
 
-        private async void PopPup(string title, string description, string buttonText, GenericErrorPopUp popUp, string resource, EventHandler eventClick)
+        private async void ShowPopup(string title, string description, string buttonText, GenericErrorPopUp popUp, string resource, EventHandler eventClick)
         {
             popUp.SetTitle(title);
             popUp.SetSubTitle(description);

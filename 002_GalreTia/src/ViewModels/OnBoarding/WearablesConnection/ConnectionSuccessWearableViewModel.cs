@@ -186,7 +186,7 @@ namespace GalreTia.ViewModels.OnBoarding.WearablesConnection
 
             await AppHelper.StoreUserInfo();
             
-            bool dasboardPage = Navigation.NavigationStack.Any(x => x is Views.Dashboard.DashboardPage);
+            bool hasDashboardPage = Navigation.NavigationStack.Any(x => x is Views.Dashboard.DashboardPage);
 
             List<Page> existingPages = Navigation.NavigationStack.ToList();
 
@@ -196,7 +196,7 @@ namespace GalreTia.ViewModels.OnBoarding.WearablesConnection
 
             // If the dashboard is already on the stack, the user came from the profile area, so
             // they return to the bound list rather than the scan list.
-            if (!dasboardPage)
+            if (!hasDashboardPage)
             {
                 await Navigation.PushAsync(new Views.Dashboard.Profile.WearablesManagement.WearablesScanListPage(true));
             }
@@ -289,9 +289,9 @@ namespace GalreTia.ViewModels.OnBoarding.WearablesConnection
                         await wearable.Disassociate();
                     }
                 }
-            } catch(Exception e1)
+            } catch(Exception ex)
             {
-                Console.WriteLine("Exception disassociating wearable: "+ e1.StackTrace);
+                Console.WriteLine("Exception disassociating wearable: "+ ex.StackTrace);
             }
 
             await Task.Delay(DELAY);
@@ -352,8 +352,8 @@ namespace GalreTia.ViewModels.OnBoarding.WearablesConnection
         /// </summary>
         private void UpdateIsBindedState(object sender, EventArgs e)
         {
-            var newVariable = (WearableModel)sender;
-            UpdateBindedState(newVariable, newVariable.IsBinded);
+            var wearable = (WearableModel)sender;
+            UpdateBindedState(wearable, wearable.IsBinded);
         }
 
         /// <summary>

@@ -586,7 +586,7 @@ namespace GalreTia.ViewModels.OnBoarding.WearablesConnection
 
         private void ShowPopupError()
         {
-            PopPup(PopupModelHelper.MeasurementError.Title, Resources.Resources.MeasuresPopupError, PopupModelHelper.MeasurementError.ActionButtonText, new GenericErrorPopUp(), PopupModelHelper.MeasurementError.Image, ErrorPopupButtonAction);
+            ShowPopup(PopupModelHelper.MeasurementError.Title, Resources.Resources.MeasuresPopupError, PopupModelHelper.MeasurementError.ActionButtonText, new GenericErrorPopUp(), PopupModelHelper.MeasurementError.Image, ErrorPopupButtonAction);
         }
 
         /// <summary>
@@ -622,7 +622,7 @@ namespace GalreTia.ViewModels.OnBoarding.WearablesConnection
         /// <summary>
         /// A new click handler is attached to each popup instance that is pushed.
         /// </summary>
-        private async void PopPup(string title, string description, string buttonText, GenericErrorPopUp popUp, String resource, EventHandler eventClick)
+        private async void ShowPopup(string title, string description, string buttonText, GenericErrorPopUp popUp, String resource, EventHandler eventClick)
         {
             popUp.SetTitle(title);
             popUp.SetSubTitle(description);
