@@ -151,7 +151,7 @@ namespace GalreTia
                     {
                         // Wearables are flagged before the popup is awaited, so they stay marked
                         // disconnected even if pushing the popup throws.
-                        DisconectAllWearables();
+                        DisconnectAllWearables();
                         await PopupNavigation.Instance.PushAsync(errorPopup);
                     }
                     if (ble.State == BluetoothState.On && PopupNavigation.Instance.PopupStack.Count > 0)
@@ -161,7 +161,7 @@ namespace GalreTia
             };
         }
 
-        private void DisconectAllWearables()
+        private void DisconnectAllWearables()
         {
             AppUserModel currentUserInformation = AppViewModel.Instance.AppUsers.AppUsersInfo.FirstOrDefault(x => x.Guid == AppViewModel.Instance.AppUsers.CurrentUserGuid);
             // A missing current user or an empty or null list leaves nothing to change.

@@ -37,8 +37,8 @@ namespace GalreTia.Views
             {
                 if (VersionTracking.PreviousVersion != null)
                 {
-                    string previusVersion = VersionTracking.PreviousVersion.ToString();
-                    if (Version.TryParse(previusVersion, out Version previous) && previous <= new Version(1, 2, 56) && VersionTracking.IsFirstLaunchForCurrentVersion)
+                    string previousVersion = VersionTracking.PreviousVersion.ToString();
+                    if (Version.TryParse(previousVersion, out Version previous) && previous <= new Version(1, 2, 56) && VersionTracking.IsFirstLaunchForCurrentVersion)
                     {
                         await Akavache.BlobCache.Secure.InvalidateAll();
                         await Akavache.BlobCache.Secure.Vacuum();

@@ -20,7 +20,7 @@ namespace GalreTia.Infrastructure.Helpers
         /// </summary>
         private static string X509RootCertPath = "ALVOVIK_Cert.cert";
 
-        private static ServiceProvider _sp;
+        private static ServiceProvider _serviceProvider;
 
         /*** Device Provisioning Service (DPS) variables ***/
         private static string ProvisioningConnectionString = "HostName=provisioning.example;SharedAccessKeyName=provisioningserviceowner;SharedAccessKey=<shared-access-key>";  // < your Device Provisioning Service connection string. Found on Portal ***
@@ -38,7 +38,7 @@ namespace GalreTia.Infrastructure.Helpers
             // Both certificate files are found through the platform-specific ICertificatePath
             // service, so this needs Xamarin.Forms DependencyService to be registered.
             pathToCerts = DependencyService.Get<ICertificatePath>().GetCertificatePath("IntermediateALVOVIK_PrivateKey", "pfx");
-            string teste = DependencyService.Get<ICertificatePath>().GetCertificatePath("RootALVOVIK_PrivateKey", "pfx");
+            string rootCertPath = DependencyService.Get<ICertificatePath>().GetCertificatePath("RootALVOVIK_PrivateKey", "pfx");
 
             // ReadAllBytes runs outside the try block, so a missing file throws to the caller. The
             // bytes themselves are not used.
@@ -49,7 +49,7 @@ namespace GalreTia.Infrastructure.Helpers
                 // The intermediate certificate must include its private key, because it signs the
                 // new device certificate.
                 X509Certificate2 dpsIntermediateCert = new X509Certificate2(pathToCerts, "<certificate-password>");
-                X509Certificate2 rootCert = new X509Certificate2(teste, "<certificate-password>");
+                X509Certificate2 rootCert = new X509Certificate2(rootCertPath, "<certificate-password>");
 
                 // The result and any exception are discarded, so callers cannot tell whether
                 // registration succeeded.
@@ -70,18 +70,18 @@ namespace GalreTia.Infrastructure.Helpers
             // The device id is lower-cased and used as the common name, so "Test1" and "test1" end
             // up as the same device identity.
             deviceId = deviceId.ToLower();
-            var cc = _sp.GetService<CreateCertificatesClientServerAuth>();
+            var certificatesClientServerAuth = _serviceProvider.GetService<CreateCertificatesClientServerAuth>();
 
-            var iec = _sp.GetService<ImportExportCertificate>();
-            DpsRegisterDevice dpsRegisterDevice = _sp.GetService<DpsRegisterDevice>();
+            var importExportCertificate = _serviceProvider.GetService<ImportExportCertificate>();
+            DpsRegisterDevice dpsRegisterDevice = _serviceProvider.GetService<DpsRegisterDevice>();
 
             try
             {
-                var device = cc.NewDeviceChainedCertificate(new DistinguishedName { CommonName = deviceId }, new ValidityPeriod { ValidFrom = DateTime.UtcNow, ValidTo = DateTime.UtcNow.AddYears(10) }, deviceId, parentCertificate);
+                var device = certificatesClientServerAuth.NewDeviceChainedCertificate(new DistinguishedName { CommonName = deviceId }, new ValidityPeriod { ValidFrom = DateTime.UtcNow, ValidTo = DateTime.UtcNow.AddYears(10) }, deviceId, parentCertificate);
 
                 // The leaf is exported as a PFX together with its parent and reloaded, so
                 // deviceCert carries a private key for TLS client authentication.
-                var deviceInPfxBytes = iec.ExportChainedCertificatePfx(password, device, parentCertificate);
+                var deviceInPfxBytes = importExportCertificate.ExportChainedCertificatePfx(password, device, parentCertificate);
 
                 X509Certificate2 deviceCert = new X509Certificate2(deviceInPfxBytes, password);
                 await dpsRegisterDevice.RegisterDeviceAsync(deviceCert, parentCertificate);
@@ -103,7 +103,7 @@ namespace GalreTia.Infrastructure.Helpers
 
         /// <summary>
         /// This builds a new provider on every call, replacing the previous one. CreateDeviceAsync
-        /// depends on _sp being set first.
+        /// depends on _serviceProvider being set first.
         /// </summary>
         public static void InitServices()
         {
@@ -114,7 +114,7 @@ namespace GalreTia.Infrastructure.Helpers
                 .AddSingleton<IConfiguration>(GetConfig())
                 .AddTransient<DpsRegisterDevice>();
 
-            _sp = services.BuildServiceProvider();
+            _serviceProvider = services.BuildServiceProvider();
         }
 
         private static IConfigurationRoot GetConfig()

@@ -24,7 +24,7 @@ namespace GalreTia.Infrastructure.Helpers
         }
 
         // Async method to send simulated telemetry
-        private static async void SendDeviceToCloudMessagesAsync(DeviceClient s_deviceClient)
+        private static async void SendDeviceToCloudMessagesAsync(DeviceClient deviceClient)
         {                        
             // Each reading is drawn at random: temperature between 20 and 35, humidity between 60
             // and 80.
@@ -55,7 +55,7 @@ namespace GalreTia.Infrastructure.Helpers
                 var message = new Microsoft.Azure.Devices.Client.Message(Encoding.ASCII.GetBytes(messageString));
 
                 // Send the telemetry message
-                await s_deviceClient.SendEventAsync(message);
+                await deviceClient.SendEventAsync(message);
                 Console.WriteLine("{0} > Sending message: {1}", DateTime.Now, _data);
 
                 // This sends one message every 10 seconds.

@@ -18,7 +18,7 @@ namespace GalreTia.Views.Dashboard
         /// Starts at 0, so the first appearance takes the home branch.
         /// </summary>
         private int selectedIndex;
-        private bool updatePrescptionsAgain = false;
+        private bool updatePrescriptionsAgain = false;
         /// <summary>
         /// Second back press must arrive within this many milliseconds of the first to open the
         /// close prompt.
@@ -35,9 +35,9 @@ namespace GalreTia.Views.Dashboard
             base.OnAppearing();
             if (selectedIndex == 0)
             {
-                if (updatePrescptionsAgain)
+                if (updatePrescriptionsAgain)
                 {
-                    updatePrescptionsAgain = !updatePrescptionsAgain;
+                    updatePrescriptionsAgain = !updatePrescriptionsAgain;
                     UpdatesOnBackground();
                 }
 
@@ -59,7 +59,7 @@ namespace GalreTia.Views.Dashboard
             base.OnDisappearing();
             // Flipped rather than set; the home branch of OnAppearing flips it back after
             // refreshing.
-            updatePrescptionsAgain = !updatePrescptionsAgain;
+            updatePrescriptionsAgain = !updatePrescriptionsAgain;
         }
 
         private void Handle_SelectionChanged(object sender, Syncfusion.XForms.TabView.SelectionChangedEventArgs e)

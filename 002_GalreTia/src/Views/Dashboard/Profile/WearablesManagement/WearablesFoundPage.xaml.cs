@@ -52,34 +52,34 @@ namespace GalreTia.Views.Dashboard.Profile.WearablesManagement
             }
 
             // Flags are rebuilt from scratch from the selection below.
-            foreach (var a in vm.WearablesFound)
+            foreach (var wearable in vm.WearablesFound)
             {
-                a.IsSelected = false;
+                wearable.IsSelected = false;
             }
 
             foreach (var item in currentSelection)
             {
-                var item1 = (item as WearableModel);
+                var currentWearable = (item as WearableModel);
                 // With nothing selected before, only the first current item gets the flag.
                 if (previousSelection.Count == 0)
                 {
-                    item1.IsSelected = true;
+                    currentWearable.IsSelected = true;
                     break;
                 }
 
-                foreach (var item2 in previousSelection)
+                foreach (var previousItem in previousSelection)
                 {
-                    var item2Convert = (item2 as WearableModel);
+                    var previousWearable = (previousItem as WearableModel);
                     // When a current item shares a WearableType with a previously selected item,
                     // the earlier item loses its flag. The pruning below then drops it from the
                     // selection.
-                    if (item1.WearableType == item2Convert.WearableType)
+                    if (currentWearable.WearableType == previousWearable.WearableType)
                     {
-                        item2Convert.IsSelected = false;
-                        item1.IsSelected = true;
+                        previousWearable.IsSelected = false;
+                        currentWearable.IsSelected = true;
                     }
                     else
-                        item1.IsSelected = true;
+                        currentWearable.IsSelected = true;
                 }
             }
 
@@ -88,15 +88,15 @@ namespace GalreTia.Views.Dashboard.Profile.WearablesManagement
             // recomputes the button state from the pruned selection.
             foreach (var item in list.SelectedItems.ToList())
             {
-                var item1 = (item as WearableModel);
+                var selectedWearable = (item as WearableModel);
                 foreach (var i in vm.WearablesFound)
                 {
-                    if (item1.MAC == i.MAC)
+                    if (selectedWearable.MAC == i.MAC)
                     {
-                        item1.IsSelected = i.IsSelected;
+                        selectedWearable.IsSelected = i.IsSelected;
                     }
                 }
-                if (!item1.IsSelected) list.SelectedItems.Remove(item);
+                if (!selectedWearable.IsSelected) list.SelectedItems.Remove(item);
             }
         }
 
