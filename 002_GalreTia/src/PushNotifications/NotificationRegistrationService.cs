@@ -57,8 +57,8 @@ namespace GalreTia.PushNotifications
         /// </summary>
         public async Task RefreshRegistrationAsync()
         {
-            var cachedToken = Preferences.Get(CachedTokenKey, (string)null);
-            var cachedTags = Preferences.Get(CachedTagsKey, (string)null);
+            var cachedToken = Preferences.Get(CachedTokenKey, null);
+            var cachedTags = Preferences.Get(CachedTagsKey, null);
             var token = DeviceInstallationService.Token;
 
             if (string.IsNullOrWhiteSpace(cachedToken) || string.IsNullOrWhiteSpace(cachedTags) || string.IsNullOrWhiteSpace(token) || cachedToken == token)

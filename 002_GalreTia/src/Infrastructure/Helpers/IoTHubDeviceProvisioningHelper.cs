@@ -53,7 +53,7 @@ namespace GalreTia.Infrastructure.Helpers
 
                 // The result and any exception are discarded, so callers cannot tell whether
                 // registration succeeded.
-                var deviceresult = await CreateDeviceAsync("test1", dpsIntermediateCert, "1234");
+                await CreateDeviceAsync("test1", dpsIntermediateCert, "1234");
             }
             catch (Exception e)
             {
@@ -122,8 +122,7 @@ namespace GalreTia.Infrastructure.Helpers
             var configBuilder = new ConfigurationBuilder();
 
             // No sources are added, so this configuration is always empty.
-            var configuration = configBuilder.Build();
-            return configuration;
+            return configBuilder.Build();
         }
     }
 }

@@ -46,9 +46,6 @@ namespace GalreTia.Infrastructure.Helpers
                     humidity = currentHumidity
                 };
 
-                var _data = "";
-                _data = JsonConvert.SerializeObject(telemetryDataPoint);
-
                 var messageString = JsonConvert.SerializeObject(telemetryDataPoint);
                 // The JSON holds only numbers and property names, so ASCII encoding does not lose
                 // any characters.
@@ -56,7 +53,7 @@ namespace GalreTia.Infrastructure.Helpers
 
                 // Send the telemetry message
                 await deviceClient.SendEventAsync(message);
-                Console.WriteLine("{0} > Sending message: {1}", DateTime.Now, _data);
+                Console.WriteLine("{0} > Sending message: {1}", DateTime.Now, messageString);
 
                 // This sends one message every 10 seconds.
                 await Task.Delay(10000);

@@ -13,10 +13,6 @@ namespace GalreTia.Infrastructure.Helpers
 
         public async void SendLogInfo(string HealthDeviceName, string LogMessage, string LogLevel)
         {
-            var HealthDevice = HealthDeviceName;
-            var Log = LogMessage;
-            var Level = LogLevel;
-
             LoginParameter loginParams = new LoginParameter();
             var DeviceName = loginParams.DeviceName;
             var DeviceModel = loginParams.Model;
@@ -35,9 +31,9 @@ namespace GalreTia.Infrastructure.Helpers
             _data.OperatingSystem = OperatingSystem;
             _data.OperatingSystemVersion = OperatingSystemVersion;
             _data.ApplicationVersion = ApplicationVersion;
-            _data.HealthDeviceName = HealthDevice;
-            _data.LogMessage = Log;
-            _data.LogLevel = Level;
+            _data.HealthDeviceName = HealthDeviceName;
+            _data.LogMessage = LogMessage;
+            _data.LogLevel = LogLevel;
 
             // Wait blocks the calling thread for one second, even though the method is async.
             Task.Delay(1000).Wait();

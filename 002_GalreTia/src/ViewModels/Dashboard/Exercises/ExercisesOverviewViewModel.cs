@@ -95,7 +95,6 @@ namespace GalreTia.ViewModels.Dashboard.Exercises
         private async Task OnMeasurementExecuted(HealthMeasurement obj)
         {
             var currentUser = AppViewModel.Instance.AppUsers.AppUsersInfo.FirstOrDefault(x => x.Guid == AppViewModel.Instance.AppUsers.CurrentUserGuid);
-            var prescription = currentUser.AllPrescriptionList.FirstOrDefault();
             var measurementPrescription = currentUser.AllPrescriptionList.Where(t => t.GroupMeasurement != null).FirstOrDefault();
             if (measurementPrescription == null) return;
             var healthPrescription = measurementPrescription.ToHealthPrescriptions();

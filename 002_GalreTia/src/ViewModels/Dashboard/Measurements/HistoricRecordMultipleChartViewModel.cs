@@ -546,13 +546,9 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
 
                     string maxValueofCurrentDay = measurements.Where(x => x.Date.DayOfWeek.ToString() == _currentDayOfWeek).OrderBy(x => double.Parse(x.MaxValue)).LastOrDefault().MaxValue;
 
-                    string firstMeasurement = fmeasurement;
-
-                    string secMeasurement = otherMeasurement;
-
                     AddToInformationList(measurementsOfDay);
 
-                    InformationMinAndMaxOfTheDay = $"{firstMeasurement + " "} {minValueofCurrentDay} {"/"} {secMeasurement + " "} {maxValueofCurrentDay}";
+                    InformationMinAndMaxOfTheDay = $"{fmeasurement + " "} {minValueofCurrentDay} {"/"} {otherMeasurement + " "} {maxValueofCurrentDay}";
                 }
             }
             catch (Exception ex)

@@ -184,8 +184,6 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
             DateTime dateLeft = measurementList.FirstOrDefault().Date;
             List<PatientMeasurement> arrayToCompare = new List<PatientMeasurement>();
 
-            List<PatientMeasurement> listOriginal = measurementList.ToList();
-
             foreach (PatientMeasurement item in measurementList)
             {                
                 if (arrayToCompare.Count == 0)

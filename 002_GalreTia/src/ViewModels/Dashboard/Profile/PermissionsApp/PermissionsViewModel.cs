@@ -77,11 +77,9 @@ namespace GalreTia.ViewModels.Dashboard.Profile.PermissionsApp
 						else return false;
 					}
 				case "PushNotifications":
-					var isNotificationEnabled = DependencyService.Get<IPermissionsRequest>().GetPushNotificationsStatus();
-					return isNotificationEnabled;
+					return DependencyService.Get<IPermissionsRequest>().GetPushNotificationsStatus();
 				case "NearbyDevices":
-					var isNearbyDevicesEnabled = DependencyService.Get<IPermissionsRequest>().GetNearbyDevicesStatus();
-					return await isNearbyDevicesEnabled;
+					return await DependencyService.Get<IPermissionsRequest>().GetNearbyDevicesStatus();
 				default:
 					break;
 			}
