@@ -22,12 +22,12 @@ namespace GalreTia.Views.Authentication
             public object LoadDataTemplate() => root.CreateBulletPointTemplate().CreateContent();
         }
 
-        class en : BulletLoader { }
-        class eo : BulletLoader { }
-        class ep : BulletLoader { }
-        class eq : BulletLoader { }
-        class er : BulletLoader { }
-        class es : BulletLoader { }
-        class et : BulletLoader { }
+        class ObjectSectionLoader : BulletLoader { }
+        class AdesaoSectionLoader : BulletLoader { }
+        class UsageSectionLoader : BulletLoader { }
+        class PrivacyPolicySectionLoader : BulletLoader { }
+        class UserSupportSectionLoader : BulletLoader { }
+        class ResponsibilitySectionLoader : BulletLoader { }
+        class IntelectualPropertySectionLoader : BulletLoader { }
     }
 }

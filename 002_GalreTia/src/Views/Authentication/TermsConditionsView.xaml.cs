@@ -59,25 +59,25 @@ namespace GalreTia.Views.Authentication
             contentLayout.Children.Add(descriptionLabel);
 
             contentLayout.Children.Add(CreateSectionTitle("1. ", AppResources.TermsAndConditions_Object_Title));
-            contentLayout.Children.Add(CreateSectionList("TermsObjectList", new DataTemplate(new en { root = this }.LoadDataTemplate)));
+            contentLayout.Children.Add(CreateSectionList("TermsObjectList", new DataTemplate(new ObjectSectionLoader { root = this }.LoadDataTemplate)));
 
             contentLayout.Children.Add(CreateSectionTitle("2. ", AppResources.TermsAndConditions_Adesao_Title));
-            contentLayout.Children.Add(CreateSectionList("TermsAdesaoList", new DataTemplate(new eo { root = this }.LoadDataTemplate)));
+            contentLayout.Children.Add(CreateSectionList("TermsAdesaoList", new DataTemplate(new AdesaoSectionLoader { root = this }.LoadDataTemplate)));
 
             contentLayout.Children.Add(CreateSectionTitle("3. ", AppResources.TermsAndConditions_Usage_Title));
-            contentLayout.Children.Add(CreateSectionList("TermsUsageList", new DataTemplate(new ep { root = this }.LoadDataTemplate)));
+            contentLayout.Children.Add(CreateSectionList("TermsUsageList", new DataTemplate(new UsageSectionLoader { root = this }.LoadDataTemplate)));
 
             contentLayout.Children.Add(CreateSectionTitle("4. ", AppResources.TermsAndConditions_PrivacyPolicy_Title));
-            contentLayout.Children.Add(CreateSectionList("TermsPrivacyPolicyList", new DataTemplate(new eq { root = this }.LoadDataTemplate)));
+            contentLayout.Children.Add(CreateSectionList("TermsPrivacyPolicyList", new DataTemplate(new PrivacyPolicySectionLoader { root = this }.LoadDataTemplate)));
 
             contentLayout.Children.Add(CreateSectionTitle("5. ", AppResources.TermsAndConditions_UserSupport_Title));
-            contentLayout.Children.Add(CreateSectionList("TermsUserSupportList", new DataTemplate(new er { root = this }.LoadDataTemplate)));
+            contentLayout.Children.Add(CreateSectionList("TermsUserSupportList", new DataTemplate(new UserSupportSectionLoader { root = this }.LoadDataTemplate)));
 
             contentLayout.Children.Add(CreateSectionTitle("6. ", AppResources.TermsAndConditions_Responsibility_Title));
-            contentLayout.Children.Add(CreateSectionList("TermsResponsibilityList", new DataTemplate(new es { root = this }.LoadDataTemplate)));
+            contentLayout.Children.Add(CreateSectionList("TermsResponsibilityList", new DataTemplate(new ResponsibilitySectionLoader { root = this }.LoadDataTemplate)));
 
             contentLayout.Children.Add(CreateSectionTitle("7. ", AppResources.TermsAndConditions_IntelectualProperty_Title));
-            contentLayout.Children.Add(CreateSectionList("TermsIntelectualPropertyList", new DataTemplate(new et { root = this }.LoadDataTemplate)));
+            contentLayout.Children.Add(CreateSectionList("TermsIntelectualPropertyList", new DataTemplate(new IntelectualPropertySectionLoader { root = this }.LoadDataTemplate)));
 
             var buttonsLayout = new StackLayout
             {

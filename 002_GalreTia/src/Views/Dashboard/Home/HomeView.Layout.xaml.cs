@@ -427,7 +427,7 @@ namespace GalreTia.Views.Dashboard.Home
                 FindResource<Color>("LightGray4"), FindResource<Color>("DarkPrimaryColor"));
 
             var prescriptionTemplate = new DataTemplate();
-            var prescriptionTemplateLoader = new ed
+            var prescriptionTemplateLoader = new PrescriptionTemplateLoader
             {
                 parentValues = new object[]
                 {

@@ -21,7 +21,7 @@ namespace GalreTia.Views.Dashboard.Home
 
         internal void PrescriptionClicked(object sender, EventArgs e) => Button_Clicked(sender, e);
 
-        class ed
+        class PrescriptionTemplateLoader
         {
             public object[] parentValues;
             public HomeView root;
