@@ -57,15 +57,15 @@ namespace GalreTia.Infrastructure.Helpers
                     }
 
                     //Get image from measurement code
-                    string _iconImage = MeasurementIcons.ResourceManager.GetString(measurementCode);
+                    string iconImage = MeasurementIcons.ResourceManager.GetString(measurementCode);
 
                     // If the measurement code has no entry in MeasurementIcons, GetString returns
                     // null, and the generic icon is used.
-                    if (_iconImage != null)
+                    if (iconImage != null)
                     {
                         // The resource value is a key into the application resources, not an icon
                         // itself. A missing key there throws.
-                        iconProperties.Icon = (string)Application.Current.Resources[_iconImage];
+                        iconProperties.Icon = (string)Application.Current.Resources[iconImage];
                         iconProperties.BackgroundColor = (Color)(Xamarin.Forms.Color)Application.Current.Resources["LightYellow"];
                         iconProperties.IconColor = (Color)(Xamarin.Forms.Color)Application.Current.Resources["Orange2"];
                         iconProperties.BorderColor = (Color)(Xamarin.Forms.Color)Application.Current.Resources["BorderYellow2"];

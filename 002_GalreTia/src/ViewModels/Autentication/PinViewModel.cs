@@ -110,14 +110,14 @@ namespace GalreTia.ViewModels.Autentication
             // The PIN is stored in the secure cache as a JSON string, so it is deserialized once
             // more to get the plain digits.
             string tempCodePin = await BlobCache.Secure.GetObject<string>("userPin");
-            string _dbUserCodePin = JsonConvert.DeserializeObject<string>(tempCodePin, new JsonSerializerSettings { TypeNameHandling = TypeNameHandling.Auto });
+            string dbUserCodePin = JsonConvert.DeserializeObject<string>(tempCodePin, new JsonSerializerSettings { TypeNameHandling = TypeNameHandling.Auto });
             NetworkAccess current = Connectivity.NetworkAccess;
             if (current == NetworkAccess.Internet)
             {
                 // Both conditions must hold: an exact ordinal match with the stored PIN, and a
                 // stored PIN of exactly 4 characters. A longer or shorter stored value is always
                 // rejected, even if the user types it exactly.
-                if (_dbUserCodePin.Equals(_code) && _dbUserCodePin.Length == 4)
+                if (dbUserCodePin.Equals(_code) && dbUserCodePin.Length == 4)
                 {
                     try
                     {

@@ -376,7 +376,7 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
             // once in the window.
             measurements = user.PatientMeasurement.Where(x => x.Name == Name && x.Date.Date > lastWeekDay).ToList();
 
-            string fmeasurement = "";
+            string firstMeasurement = "";
 
             string otherMeasurement = "";
 
@@ -447,15 +447,15 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
                         // type, then the first type that differs from it. The values set in this
                         // loop depend only on the day's set of readings, not on the current item,
                         // so every pass yields the same result.
-                        fmeasurement = dayOfWeekMeasurements.FirstOrDefault().Type;
+                        firstMeasurement = dayOfWeekMeasurements.FirstOrDefault().Type;
 
-                        otherMeasurement = dayOfWeekMeasurements.Where(x => x.Type != fmeasurement).FirstOrDefault().Type;
+                        otherMeasurement = dayOfWeekMeasurements.Where(x => x.Type != firstMeasurement).FirstOrDefault().Type;
 
                         // Uses each reading's MinValue and MaxValue rather than Value. This is why
                         // readings without them are filled in at construction.
-                        minValue = double.Parse(dayOfWeekMeasurements.Where(x => x.Type == fmeasurement).OrderBy(x => x.MinValue).FirstOrDefault().MinValue);
+                        minValue = double.Parse(dayOfWeekMeasurements.Where(x => x.Type == firstMeasurement).OrderBy(x => x.MinValue).FirstOrDefault().MinValue);
 
-                        maxValue = double.Parse(dayOfWeekMeasurements.Where(x => x.Type == fmeasurement).OrderBy(x => x.MaxValue).LastOrDefault().MaxValue);
+                        maxValue = double.Parse(dayOfWeekMeasurements.Where(x => x.Type == firstMeasurement).OrderBy(x => x.MaxValue).LastOrDefault().MaxValue);
 
                         otherMinValue = double.Parse(dayOfWeekMeasurements.Where(x => x.Type == otherMeasurement).OrderBy(x => x.MinValue).FirstOrDefault().MinValue);
 
@@ -470,18 +470,18 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
                             stopSetup = true;
                         }
 
-                        DayMeasurement = $"{double.Parse(dayOfWeekMeasurements.Where(x => x.Type == fmeasurement).LastOrDefault().Value)}";
+                        DayMeasurement = $"{double.Parse(dayOfWeekMeasurements.Where(x => x.Type == firstMeasurement).LastOrDefault().Value)}";
 
                         DayOtherMeasurement = $"{double.Parse(dayOfWeekMeasurements.Where(x => x.Type == otherMeasurement).LastOrDefault().Value)}";
                     }
 
-                    // fmeasurement and otherMeasurement are declared outside the day loop. A day
+                    // firstMeasurement and otherMeasurement are declared outside the day loop. A day
                     // with no readings therefore carries over the names from the previous day.
-                    fmeasurement = PatientMeasurementHelper.ReplaceValuesTypes(fmeasurement);
+                    firstMeasurement = PatientMeasurementHelper.ReplaceValuesTypes(firstMeasurement);
 
                     otherMeasurement = PatientMeasurementHelper.ReplaceValuesTypes(otherMeasurement);
 
-                    CollectedMeasurementName = fmeasurement;
+                    CollectedMeasurementName = firstMeasurement;
 
                     CollectedOtherMeasurementName = otherMeasurement;
 
@@ -515,7 +515,7 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
                 // Shown as day/month/year followed by the short time, joined by the literal "às".
                 LastMeasurementDate = $"{measurementDateTime.ToString("dd/MM/yyyy")} às {measurementDateTime.ToShortTimeString()}";
 
-                measurement1 = fmeasurement;
+                measurement1 = firstMeasurement;
 
                 measurement2 = otherMeasurement;
 
@@ -548,7 +548,7 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
 
                     AddToInformationList(measurementsOfDay);
 
-                    InformationMinAndMaxOfTheDay = $"{fmeasurement + " "} {minValueofCurrentDay} {"/"} {otherMeasurement + " "} {maxValueofCurrentDay}";
+                    InformationMinAndMaxOfTheDay = $"{firstMeasurement + " "} {minValueofCurrentDay} {"/"} {otherMeasurement + " "} {maxValueofCurrentDay}";
                 }
             }
             catch (Exception ex)

@@ -37,9 +37,9 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
             var user = AppViewModel.Instance.AppUsers.AppUsersInfo.FirstOrDefault(x => x.Guid == AppViewModel.Instance.AppUsers.CurrentUserGuid);
             QuizAnswerModel = new ObservableCollection<QuizAnswerModel>();
             // LastOrDefault takes the final matching entry in list order as the latest; with no
-            // match _lastQuiz is null and the next line throws.
-            var _lastQuiz = user.PatientMeasurement.LastOrDefault(x => x.PatientMeasurementType == Infrastructure.Enums.PatientMeasurementTypeEnum.QUIZ && x.Name == Name);
-            var total = JsonConvert.DeserializeObject<ObservableCollection<QuizAnswerModel>>(_lastQuiz.Value);
+            // match lastQuiz is null and the next line throws.
+            var lastQuiz = user.PatientMeasurement.LastOrDefault(x => x.PatientMeasurementType == Infrastructure.Enums.PatientMeasurementTypeEnum.QUIZ && x.Name == Name);
+            var total = JsonConvert.DeserializeObject<ObservableCollection<QuizAnswerModel>>(lastQuiz.Value);
             HeaderTitle = Name;
             // Set before QuizAnswerModel because HeaderTitle and ItemsCount raise no change
             // notification.
