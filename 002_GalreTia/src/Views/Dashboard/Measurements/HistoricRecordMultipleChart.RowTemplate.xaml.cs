@@ -16,7 +16,7 @@ namespace GalreTia.Views.Dashboard.Measurements
         {
             // The factory runs once per row, so each row gets its own views rather than sharing
             // one instance.
-            var datatemplate = new DataTemplate(() =>
+            return new DataTemplate(() =>
             {
                 var outerstack = new StackLayout()
                 {
@@ -96,7 +96,6 @@ namespace GalreTia.Views.Dashboard.Measurements
 
                 return outerstack;
             });
-            return datatemplate;
         }
 
         /// <summary>
