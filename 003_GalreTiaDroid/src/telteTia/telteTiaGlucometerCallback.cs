@@ -174,14 +174,14 @@ namespace GalreTia.Droid.telteTia
         public override void OnDeviceNotify(string mac, string deviceType, string action, string message)
         {
             var current = Connectivity.NetworkAccess;
-            JSONTokener JSONtokener;
+            JSONTokener jsonTokener;
             switch (action)
             {
                 case "action_get_status_info":
-                    JSONtokener = new JSONTokener(message);
+                    jsonTokener = new JSONTokener(message);
                     try
                     {
-                        JSONObject jsonObject = (JSONObject)JSONtokener.NextValue();
+                        JSONObject jsonObject = (JSONObject)jsonTokener.NextValue();
                         // Every key is read with GetInt or GetString, which throw JSONException if
                         // a key is absent. In that case the battery level is not updated.
                         int info_battery_level = jsonObject.GetInt("info_battery_level");
@@ -211,8 +211,8 @@ namespace GalreTia.Droid.telteTia
 
                     try
                     {
-                        JSONtokener = new JSONTokener(message);
-                        JSONObject jsonObject = (JSONObject)JSONtokener.NextValue();
+                        jsonTokener = new JSONTokener(message);
+                        JSONObject jsonObject = (JSONObject)jsonTokener.NextValue();
                         string data_value = jsonObject.GetString("offline_data");
                         // An empty array comes back as the literal string "[]" and means the meter
                         // holds no readings.

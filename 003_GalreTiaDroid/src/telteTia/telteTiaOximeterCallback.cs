@@ -194,7 +194,7 @@ namespace GalreTia.Droid.telteTia
         {
             // Network state is read once per notification. State messages change only while
             // internet access is available, so the previous message stays on screen when offline.
-            var con = Connectivity.NetworkAccess;
+            var networkAccess = Connectivity.NetworkAccess;
             // The tokener is created for every action, but only the actions that carry data read
             // from it.
             var jsonTokener = new JSONTokener(message);
@@ -209,7 +209,7 @@ namespace GalreTia.Droid.telteTia
                         // Blocks the callback thread before the state message is updated.
                         Task.Delay(100).Wait();
 
-                        if (con == NetworkAccess.Internet)
+                        if (networkAccess == NetworkAccess.Internet)
                         {
                             telteTiaInfo.State = AppResources.OximeterRightUsageWarning;
                         }
@@ -322,7 +322,7 @@ namespace GalreTia.Droid.telteTia
                             telteTiaInfo.IsReadingData = true;
                             // This message is shown only while transfer is off. When transfer is
                             // on, the state is set to the registration message below.
-                            if (con == NetworkAccess.Internet && !telteTiaInfo.IsDataTransferActive)
+                            if (networkAccess == NetworkAccess.Internet && !telteTiaInfo.IsDataTransferActive)
                             {
                                 telteTiaInfo.State = AppResources.DataBeingMeasuredCorrectly;
                             }
@@ -394,7 +394,7 @@ namespace GalreTia.Droid.telteTia
                             telteTiaInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.HEARTRATE).Value = string.Empty;
                             telteTiaInfo.IsReadingData = false;
                             telteTiaInfo.IsReadingDataForAzure = false;
-                            if (con == NetworkAccess.Internet)
+                            if (networkAccess == NetworkAccess.Internet)
                             {
                                 telteTiaInfo.State = AppResources.OximeterRightUsageWarning;
                             }

@@ -24,7 +24,7 @@ namespace GalreTia.Droid.telteTia
 
         public async Task ConnectToDevice(Models.Wearables.WearableModel wearableModel)
         {
-            Models.AppUserModel userMdel = ViewModels.AppViewModel.Instance.AppUsers.AppUsersInfo.FirstOrDefault(x => x.Guid == ViewModels.AppViewModel.Instance.AppUsers.CurrentUserGuid);
+            Models.AppUserModel currentUser = ViewModels.AppViewModel.Instance.AppUsers.AppUsersInfo.FirstOrDefault(x => x.Guid == ViewModels.AppViewModel.Instance.AppUsers.CurrentUserGuid);
 
             try
             {
@@ -48,10 +48,10 @@ namespace GalreTia.Droid.telteTia
 
         public async Task ConnectAutomaticallyToDevice()
         {
-            Models.AppUserModel userMdel = ViewModels.AppViewModel.Instance.AppUsers.AppUsersInfo.FirstOrDefault(x => x.Guid == ViewModels.AppViewModel.Instance.AppUsers.CurrentUserGuid);
+            Models.AppUserModel currentUser = ViewModels.AppViewModel.Instance.AppUsers.AppUsersInfo.FirstOrDefault(x => x.Guid == ViewModels.AppViewModel.Instance.AppUsers.CurrentUserGuid);
             // Clearing both lists first means the count check below sees only devices found during
             // this scan.
-            userMdel.ScannedWearablesList.Clear();
+            currentUser.ScannedWearablesList.Clear();
             telteTiaSingletonAndroid.Instance.DevicesFoundList.Clear();
 
             try
@@ -65,8 +65,8 @@ namespace GalreTia.Droid.telteTia
                 
                 if (telteTiaSingletonAndroid.Instance.DevicesFoundList.Count > 0)
                 {
-                    Models.Wearables.WearableModel _device = Infrastructure.Helpers.WearableHelper.GetWearableFromList(WearableTypeEnum.TELTETIAPODOMETER);
-                    await ConnectToDevice(_device);
+                    Models.Wearables.WearableModel device = Infrastructure.Helpers.WearableHelper.GetWearableFromList(WearableTypeEnum.TELTETIAPODOMETER);
+                    await ConnectToDevice(device);
                     // This gives the connection about 2 seconds to proceed before the scan is
                     // stopped. Stopping the scan does not wait for the connection result.
                     await Task.Delay(2000);

@@ -209,7 +209,7 @@ namespace GalreTia.Droid.telteTia
 
             // The tokener is only read in the branches that parse the message; the sync config
             // branch checks the raw text instead.
-            var jsonObject = new JSONTokener(message);
+            var jsonTokener = new JSONTokener(message);
 
             switch (action)
             {
@@ -232,7 +232,7 @@ namespace GalreTia.Droid.telteTia
                 case "action_basic_info":
                     try
                     {
-                        var jsonObj = (JSONObject)jsonObject.NextValue();
+                        var jsonObj = (JSONObject)jsonTokener.NextValue();
                         // "energe" is the key name as the SDK sends it, and it is stored as the
                         // battery value.
                         var energy = jsonObj.GetInt("energe");
@@ -252,7 +252,7 @@ namespace GalreTia.Droid.telteTia
                 case "action_live_data":
                     try
                     {
-                        var jsonObj = (JSONObject)jsonObject.NextValue();
+                        var jsonObj = (JSONObject)jsonTokener.NextValue();
                         var heartRate = jsonObj.GetInt("heartRate");
                         var totalActiveTime = jsonObj.GetInt("totalActiveTime");
                         var totalCalories = jsonObj.GetInt("totalCalories");

@@ -79,14 +79,14 @@ namespace GalreTia.Droid.telteTia
                         case TelteTiaDevicesManager.DeviceStateConnected:
                             // The control is stored on the singleton so later calls reach the same
                             // connected scale.
-                            Hs2sControl telteTiaDevice = telteTiaSingletonAndroid.Instance.TelteTiaDevicesManager.GetHs2sControl(mac);
-                            telteTiaSingletonAndroid.Instance.Hs2SControl = telteTiaDevice;
+                            Hs2sControl hs2sControl = telteTiaSingletonAndroid.Instance.TelteTiaDevicesManager.GetHs2sControl(mac);
+                            telteTiaSingletonAndroid.Instance.Hs2SControl = hs2sControl;
 
                             // Binding happens only on the first connection for this MAC;
                             // reconnects skip straight to refreshing battery and offline data.
                             if (!currentUser.BindedWearablesList.Any(item => item.MAC == mac))
                             {
-                                telteTiaScaleModel bindesWearable = new telteTiaScaleModel
+                                telteTiaScaleModel bindedWearable = new telteTiaScaleModel
                                 {
                                     Name = deviceType,
                                     MAC = mac,
@@ -96,15 +96,15 @@ namespace GalreTia.Droid.telteTia
                                 // The weight metric is attached before the model joins the bound
                                 // list, so lookups that find it there can rely on
                                 // MetricsListValues holding a Weight entry.
-                                WearableHelper.AddWearableMetric(bindesWearable, MeasurementValueTypeEnum.BODWEI);
+                                WearableHelper.AddWearableMetric(bindedWearable, MeasurementValueTypeEnum.BODWEI);
                                 // Blocks the SDK callback thread for 100 ms before the model
                                 // becomes visible in the bound list.
                                 Task.Delay(100).Wait();
-                                currentUser.BindedWearablesList.Add(bindesWearable);
+                                currentUser.BindedWearablesList.Add(bindedWearable);
 
                                 foreach (WearableModel item in currentUser.ScannedWearablesList)
                                 {
-                                    if (item.MAC == bindesWearable.MAC)
+                                    if (item.MAC == bindedWearable.MAC)
                                     {
                                         item.IsBinded = true;
                                     }
@@ -121,9 +121,9 @@ namespace GalreTia.Droid.telteTia
                             // Battery, offline count and offline data answer asynchronously
                             // through OnDeviceNotify as battery_hs, action_anonymous_data_num and
                             // action_anonymous_data.
-                            telteTiaDevice.GetBattery();
-                            telteTiaDevice.GetOfflineDataCount();
-                            telteTiaDevice.GetOfflineData("1");
+                            hs2sControl.GetBattery();
+                            hs2sControl.GetOfflineDataCount();
+                            hs2sControl.GetOfflineData("1");
 
                             Task.Delay(50).Wait();
                             vm.HideLoading();
@@ -236,10 +236,10 @@ namespace GalreTia.Droid.telteTia
                     {
                         // The count is kept as text; an empty value is treated the same as a parse
                         // failure and shows the no-measurements warning.
-                        string message2 = new JSONObject(message).GetString("anonymous_data_count");
-                        telteTiaScaleInfo.HistoricMeasurements = message2;
+                        string anonymousDataCount = new JSONObject(message).GetString("anonymous_data_count");
+                        telteTiaScaleInfo.HistoricMeasurements = anonymousDataCount;
 
-                        if (string.IsNullOrEmpty(message2))
+                        if (string.IsNullOrEmpty(anonymousDataCount))
                         {
                             telteTiaScaleInfo.State = Resources.Resources.SynchronizeNoMeasurementsFoundWarning;
                         }

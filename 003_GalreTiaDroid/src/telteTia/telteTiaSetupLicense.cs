@@ -94,47 +94,47 @@ namespace GalreTia.Droid.telteTia
             {
                 case "PO3":
                     telteTiaOximeterCallback oximeterCallback = new telteTiaOximeterCallback();
-                    var returnValue4 = Com.Teltetia.Communication.Manager.TelteTiaDevicesManager.Instance.RegisterClientCallback(oximeterCallback);
-                    string[] typeDevice4 = AddWearableTypeToList(wearableType);
+                    var oximeterCallbackId = Com.Teltetia.Communication.Manager.TelteTiaDevicesManager.Instance.RegisterClientCallback(oximeterCallback);
+                    string[] oximeterDeviceTypes = AddWearableTypeToList(wearableType);
                     // The filter ties the returned callback id to this one device type, so the
                     // oximeter callback receives only PO3 events.
-                    Com.Teltetia.Communication.Manager.TelteTiaDevicesManager.Instance.AddCallbackFilterForDeviceType(returnValue4, typeDevice4);
+                    Com.Teltetia.Communication.Manager.TelteTiaDevicesManager.Instance.AddCallbackFilterForDeviceType(oximeterCallbackId, oximeterDeviceTypes);
                     break;
                 case "BP3L":
                     telteTiaTensiometerCallback tensiometerCallback = new telteTiaTensiometerCallback();
-                    var returnValue = Com.Teltetia.Communication.Manager.TelteTiaDevicesManager.Instance.RegisterClientCallback(tensiometerCallback);
-                    string[] typeDevice1 = AddWearableTypeToList(wearableType);
-                    Com.Teltetia.Communication.Manager.TelteTiaDevicesManager.Instance.AddCallbackFilterForDeviceType(returnValue, typeDevice1);
+                    var tensiometerCallbackId = Com.Teltetia.Communication.Manager.TelteTiaDevicesManager.Instance.RegisterClientCallback(tensiometerCallback);
+                    string[] tensiometerDeviceTypes = AddWearableTypeToList(wearableType);
+                    Com.Teltetia.Communication.Manager.TelteTiaDevicesManager.Instance.AddCallbackFilterForDeviceType(tensiometerCallbackId, tensiometerDeviceTypes);
                     break;
                 case "NT13B":
                     telteTiaThermometerCallback thermometerCallback = new telteTiaThermometerCallback();
-                    var returnValue2 = Com.Teltetia.Communication.Manager.TelteTiaDevicesManager.Instance.RegisterClientCallback(thermometerCallback);
-                    string[] typeDevice2 = AddWearableTypeToList(wearableType);
-                    Com.Teltetia.Communication.Manager.TelteTiaDevicesManager.Instance.AddCallbackFilterForDeviceType(returnValue2, typeDevice2);
+                    var thermometerCallbackId = Com.Teltetia.Communication.Manager.TelteTiaDevicesManager.Instance.RegisterClientCallback(thermometerCallback);
+                    string[] thermometerDeviceTypes = AddWearableTypeToList(wearableType);
+                    Com.Teltetia.Communication.Manager.TelteTiaDevicesManager.Instance.AddCallbackFilterForDeviceType(thermometerCallbackId, thermometerDeviceTypes);
                     break;
                 case "BG5S":
                     telteTiaGlucometerCallback glucometerCallback = new telteTiaGlucometerCallback();
-                    var returnValue3 = Com.Teltetia.Communication.Manager.TelteTiaDevicesManager.Instance.RegisterClientCallback(glucometerCallback);
-                    string[] typeDevice3 = AddWearableTypeToList(wearableType);
-                    Com.Teltetia.Communication.Manager.TelteTiaDevicesManager.Instance.AddCallbackFilterForDeviceType(returnValue3, typeDevice3);
+                    var glucometerCallbackId = Com.Teltetia.Communication.Manager.TelteTiaDevicesManager.Instance.RegisterClientCallback(glucometerCallback);
+                    string[] glucometerDeviceTypes = AddWearableTypeToList(wearableType);
+                    Com.Teltetia.Communication.Manager.TelteTiaDevicesManager.Instance.AddCallbackFilterForDeviceType(glucometerCallbackId, glucometerDeviceTypes);
                     break;
                 case "KN-550BT":
                     telteTiaTensiometerBP550BTCallback tensiometerBP550BTCallback = new telteTiaTensiometerBP550BTCallback();
-                    var returnValue5 = Com.Teltetia.Communication.Manager.TelteTiaDevicesManager.Instance.RegisterClientCallback(tensiometerBP550BTCallback);
-                    string[] typeDevice5 = AddWearableTypeToList(wearableType);
-                    Com.Teltetia.Communication.Manager.TelteTiaDevicesManager.Instance.AddCallbackFilterForDeviceType(returnValue5, typeDevice5);
+                    var tensiometerBP550BTCallbackId = Com.Teltetia.Communication.Manager.TelteTiaDevicesManager.Instance.RegisterClientCallback(tensiometerBP550BTCallback);
+                    string[] tensiometerBP550BTDeviceTypes = AddWearableTypeToList(wearableType);
+                    Com.Teltetia.Communication.Manager.TelteTiaDevicesManager.Instance.AddCallbackFilterForDeviceType(tensiometerBP550BTCallbackId, tensiometerBP550BTDeviceTypes);
                     break;
                 case "HS2S":
                     telteTiaScaleCallback scaleCallback = new telteTiaScaleCallback();
-                    var returnValue6 = Com.Teltetia.Communication.Manager.TelteTiaDevicesManager.Instance.RegisterClientCallback(scaleCallback);
-                    string[] typeDevice6 = AddWearableTypeToList(wearableType);
-                    Com.Teltetia.Communication.Manager.TelteTiaDevicesManager.Instance.AddCallbackFilterForDeviceType(returnValue6, typeDevice6);
+                    var scaleCallbackId = Com.Teltetia.Communication.Manager.TelteTiaDevicesManager.Instance.RegisterClientCallback(scaleCallback);
+                    string[] scaleDeviceTypes = AddWearableTypeToList(wearableType);
+                    Com.Teltetia.Communication.Manager.TelteTiaDevicesManager.Instance.AddCallbackFilterForDeviceType(scaleCallbackId, scaleDeviceTypes);
                     break;
                 case "AM5":
-                    telteTiaPodometerAM5Callback telteTiaPodometerAM5Callback = new telteTiaPodometerAM5Callback();
-                    var returnValue7 = Com.Teltetia.Communication.Manager.TelteTiaDevicesManager.Instance.RegisterClientCallback(telteTiaPodometerAM5Callback);
-                    string[] typeDevice7 = AddWearableTypeToList(wearableType);
-                    Com.Teltetia.Communication.Manager.TelteTiaDevicesManager.Instance.AddCallbackFilterForDeviceType(returnValue7, typeDevice7);
+                    telteTiaPodometerAM5Callback podometerAM5Callback = new telteTiaPodometerAM5Callback();
+                    var podometerAM5CallbackId = Com.Teltetia.Communication.Manager.TelteTiaDevicesManager.Instance.RegisterClientCallback(podometerAM5Callback);
+                    string[] podometerAM5DeviceTypes = AddWearableTypeToList(wearableType);
+                    Com.Teltetia.Communication.Manager.TelteTiaDevicesManager.Instance.AddCallbackFilterForDeviceType(podometerAM5CallbackId, podometerAM5DeviceTypes);
                     break;
             }
         }

@@ -33,19 +33,19 @@ namespace GalreTia.Droid.telteTia
         {
             System.Console.WriteLine("telteTiaBP550BT: OnScanDevice: TENSIOMETER FOUND!!!!");
             // The current user is looked up again on every event. If no user matches
-            // CurrentUserGuid, userMdel is null and the MAC check below throws.
-            Models.AppUserModel userMdel = ViewModels.AppViewModel.Instance.AppUsers.AppUsersInfo.FirstOrDefault(x => x.Guid == ViewModels.AppViewModel.Instance.AppUsers.CurrentUserGuid);
-            Models.Wearables.telteTiaTensiometerBP550BTModel _newDeviceFound = new Models.Wearables.telteTiaTensiometerBP550BTModel
+            // CurrentUserGuid, currentUser is null and the MAC check below throws.
+            Models.AppUserModel currentUser = ViewModels.AppViewModel.Instance.AppUsers.AppUsersInfo.FirstOrDefault(x => x.Guid == ViewModels.AppViewModel.Instance.AppUsers.CurrentUserGuid);
+            Models.Wearables.telteTiaTensiometerBP550BTModel newDeviceFound = new Models.Wearables.telteTiaTensiometerBP550BTModel
             {
                 Name = deviceType,
                 MAC = mac,
             };
             // The same device is reported many times during a scan. Deduplicating by MAC keeps one
             // entry per device in both the user's scanned list and the singleton's found list.
-            if (!userMdel.ScannedWearablesList.Any(item => item.MAC == _newDeviceFound.MAC))
+            if (!currentUser.ScannedWearablesList.Any(item => item.MAC == newDeviceFound.MAC))
             {
-                userMdel.ScannedWearablesList.Add(_newDeviceFound);
-                telteTiaSingletonAndroid.Instance.DevicesFoundList.Add(_newDeviceFound);
+                currentUser.ScannedWearablesList.Add(newDeviceFound);
+                telteTiaSingletonAndroid.Instance.DevicesFoundList.Add(newDeviceFound);
             }
             System.Console.WriteLine("MAC: " + mac);
             System.Console.WriteLine("DeviceType: " + deviceType);
@@ -58,7 +58,7 @@ namespace GalreTia.Droid.telteTia
         /// </summary>
         public override void OnDeviceConnectionStateChange(string mac, string deviceType, int status, int errorID)
         {
-            Models.AppUserModel userMdel = ViewModels.AppViewModel.Instance.AppUsers.AppUsersInfo.FirstOrDefault(x => x.Guid == ViewModels.AppViewModel.Instance.AppUsers.CurrentUserGuid);
+            Models.AppUserModel currentUser = ViewModels.AppViewModel.Instance.AppUsers.AppUsersInfo.FirstOrDefault(x => x.Guid == ViewModels.AppViewModel.Instance.AppUsers.CurrentUserGuid);
             if (deviceType == "KN-550BT")
             {
                 System.Console.WriteLine("telteTiaBP550BT: OnDeviceConnectionStateChange: Connection " + status);
@@ -71,9 +71,9 @@ namespace GalreTia.Droid.telteTia
                     // Binding happens only on the first connection for this MAC. Reconnections
                     // skip creating the model and persisting it, but still refresh the battery and
                     // state below.
-                    if (!userMdel.BindedWearablesList.Any(item => item.MAC == mac))
+                    if (!currentUser.BindedWearablesList.Any(item => item.MAC == mac))
                     {
-                        Models.Wearables.telteTiaTensiometerBP550BTModel bp550bTModel = new Models.Wearables.telteTiaTensiometerBP550BTModel
+                        Models.Wearables.telteTiaTensiometerBP550BTModel bp550BTModel = new Models.Wearables.telteTiaTensiometerBP550BTModel
                         {
                             Name = deviceType,
                             MAC = mac,
@@ -83,14 +83,14 @@ namespace GalreTia.Droid.telteTia
                         // Each of the three metrics must be registered here. The resets and
                         // reading updates later look them up by type with FirstOrDefault and
                         // dereference the result, so a missing metric throws.
-                        Infrastructure.Helpers.WearableHelper.AddWearableMetric(bp550bTModel, Infrastructure.Enums.MeasurementValueTypeEnum.DIABLOPRE);
-                        Infrastructure.Helpers.WearableHelper.AddWearableMetric(bp550bTModel, Infrastructure.Enums.MeasurementValueTypeEnum.SYSBLOPRE);
-                        Infrastructure.Helpers.WearableHelper.AddWearableMetric(bp550bTModel, Infrastructure.Enums.MeasurementValueTypeEnum.HEARTRATE);
+                        Infrastructure.Helpers.WearableHelper.AddWearableMetric(bp550BTModel, Infrastructure.Enums.MeasurementValueTypeEnum.DIABLOPRE);
+                        Infrastructure.Helpers.WearableHelper.AddWearableMetric(bp550BTModel, Infrastructure.Enums.MeasurementValueTypeEnum.SYSBLOPRE);
+                        Infrastructure.Helpers.WearableHelper.AddWearableMetric(bp550BTModel, Infrastructure.Enums.MeasurementValueTypeEnum.HEARTRATE);
                         Task.Delay(100).Wait();
-                        userMdel.BindedWearablesList.Add(bp550bTModel);
-                        foreach (Models.Wearables.WearableModel wearable in userMdel.ScannedWearablesList)
+                        currentUser.BindedWearablesList.Add(bp550BTModel);
+                        foreach (Models.Wearables.WearableModel wearable in currentUser.ScannedWearablesList)
                         {
-                            if (wearable.MAC == bp550bTModel.MAC)
+                            if (wearable.MAC == bp550BTModel.MAC)
                                 wearable.IsBinded = true;
                         }
 
@@ -139,13 +139,13 @@ namespace GalreTia.Droid.telteTia
                             // After a failed connection, the scanned entry loses its bound flag
                             // unless the device is already bound. If no tensiometer was ever
                             // loaded, the MAC is null and the checks compare against null.
-                            if (userMdel.ScannedWearablesList.Any(x => x.WearableType == Infrastructure.Enums.WearableTypeEnum.TELTETIATENSIOMETER) &&
-                                !userMdel.BindedWearablesList.Any(x => x.MAC == telteTiaTensiometerInfo?.MAC))
+                            if (currentUser.ScannedWearablesList.Any(x => x.WearableType == Infrastructure.Enums.WearableTypeEnum.TELTETIATENSIOMETER) &&
+                                !currentUser.BindedWearablesList.Any(x => x.MAC == telteTiaTensiometerInfo?.MAC))
                             {
                                 System.Console.WriteLine("OnDeviceConnectionStateChange: Updating IsBinded property in scanned list...");
-                                foreach (Models.Wearables.WearableModel add in userMdel.ScannedWearablesList.Where(x => x.MAC == telteTiaTensiometerInfo?.MAC))
+                                foreach (Models.Wearables.WearableModel wearable in currentUser.ScannedWearablesList.Where(x => x.MAC == telteTiaTensiometerInfo?.MAC))
                                 {
-                                    add.IsBinded = false;
+                                    wearable.IsBinded = false;
                                 }
                             }
                             vm.HideLoading();
@@ -236,13 +236,13 @@ namespace GalreTia.Droid.telteTia
                     data = string.Empty;
                     try
                     {
-                        JSONObject historicMeasurmentObj = new JSONObject(message);
+                        JSONObject historicMeasurementObj = new JSONObject(message);
                         // HistoricMeasurements is set only by "offlinenum", so history is applied
                         // only after an offline count has arrived. An empty string still counts as
                         // non-null and passes this check.
                         if (telteTiaTensiometerInfo.HistoricMeasurements != null)
                         {
-                            JSONArray bpDataList = historicMeasurmentObj.GetJSONArray("data");
+                            JSONArray bpDataList = historicMeasurementObj.GetJSONArray("data");
                             // Only the last entry in "data" is shown. If the array is empty, the
                             // index is -1 and GetJSONObject throws a JSONException, which the
                             // catch reports as no measurements found.
@@ -250,12 +250,12 @@ namespace GalreTia.Droid.telteTia
                             string date = bpData.GetString("time");
                             string highPressure = bpData.GetString("sys");
                             string lowPressure = bpData.GetString("dia");
-                            string pulseWave = bpData.GetString("heartRate");
+                            string heartRate = bpData.GetString("heartRate");
                             string ahr = bpData.GetString("arrhythmia");
-                            data = "telteTiaBP550BT - ActionHistoricalDataBp: date:" + date + "hightPressure:" + highPressure + "\nlowPressure:" + lowPressure + "\npulseWave" + pulseWave + "\nahr:" + ahr + "\n";
+                            data = "telteTiaBP550BT - ActionHistoricalDataBp: date:" + date + "hightPressure:" + highPressure + "\nlowPressure:" + lowPressure + "\npulseWave" + heartRate + "\nahr:" + ahr + "\n";
                             telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == Infrastructure.Enums.MeasurementValueTypeEnum.SYSBLOPRE).Value = highPressure;
                             telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == Infrastructure.Enums.MeasurementValueTypeEnum.DIABLOPRE).Value = lowPressure;
-                            telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == Infrastructure.Enums.MeasurementValueTypeEnum.HEARTRATE).Value = pulseWave;
+                            telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == Infrastructure.Enums.MeasurementValueTypeEnum.HEARTRATE).Value = heartRate;
                             telteTiaTensiometerInfo.State = Resources.Resources.SendMeasurementsRegistry;
                             if (PopupNavigation.Instance.PopupStack.Count > 0)
                             {

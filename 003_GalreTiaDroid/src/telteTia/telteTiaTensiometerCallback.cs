@@ -94,8 +94,8 @@ namespace GalreTia.Droid.telteTia
                     // The control is stored on the singleton so other code can start measurements
                     // on this connection. It is also used right below to ask for the battery
                     // level.
-                    var telteTiaTensiometer = telteTiaSingletonAndroid.Instance.TelteTiaDevicesManager.GetBp3lControl(mac);
-                    telteTiaSingletonAndroid.Instance.Bp3lControl = telteTiaTensiometer;
+                    var bp3lControl = telteTiaSingletonAndroid.Instance.TelteTiaDevicesManager.GetBp3lControl(mac);
+                    telteTiaSingletonAndroid.Instance.Bp3lControl = bp3lControl;
 
 
                     // Binding happens only on the first connection of a given MAC. Later
@@ -144,7 +144,7 @@ namespace GalreTia.Droid.telteTia
                     this.telteTiaTensiometerInfo = (telteTiaTensiometerModel)WearableHelper.GetWearableFromList(WearableTypeEnum.TELTETIATENSIOMETER);
                     // The battery value comes back later, through the "battery_bp" notify action,
                     // not as a return value.
-                    telteTiaTensiometer.GetBattery();
+                    bp3lControl.GetBattery();
                     Task.Delay(100).Wait();
 
                     this.telteTiaTensiometerInfo.IsConnected = true;
@@ -384,20 +384,20 @@ namespace GalreTia.Droid.telteTia
                                 array = data.GetJSONArray("data");
                                 for (int i = 0; i < array.Length(); i++)
                                 {
-                                    JSONObject temp = array.GetJSONObject(i);
-                                    var time = temp.GetString("time");
-                                    var hightPressure = temp.GetString("sys");
-                                    var lowPressure = temp.GetString("dia");
-                                    var pulseWave = temp.GetString("heartRate");
-                                    var ahr = temp.GetString("arrhythmia");
-                                    var hsd = temp.GetString("hsd");
+                                    JSONObject record = array.GetJSONObject(i);
+                                    var time = record.GetString("time");
+                                    var highPressure = record.GetString("sys");
+                                    var lowPressure = record.GetString("dia");
+                                    var heartRate = record.GetString("heartRate");
+                                    var ahr = record.GetString("arrhythmia");
+                                    var hsd = record.GetString("hsd");
 
                                     // Each loop pass overwrites the text, so only the last record
                                     // is logged. With no "data" key the log line is empty.
                                     historicalData = "telteTiaBP3L - ActionHistoricalDataBp: date:" + time
-                                             + "hightPressure:" + hightPressure + "\n"
+                                             + "hightPressure:" + highPressure + "\n"
                                              + "lowPressure:" + lowPressure + "\n"
-                                             + "pulseWave" + pulseWave + "\n"
+                                             + "pulseWave" + heartRate + "\n"
                                              + "ahr:" + ahr + "\n"
                                              + "hsd:" + hsd + "\n";
                                 }

@@ -26,7 +26,7 @@ namespace GalreTia.Droid.telteTia
         /// so later notifications update that shared model rather than the one created in the
         /// constructor.
         /// </summary>
-        telteTiaThermometerModel telteTiaThermometer;
+        telteTiaThermometerModel telteTiaThermometerInfo;
 
         WearableDataModel wearableDataModel;
 
@@ -37,7 +37,7 @@ namespace GalreTia.Droid.telteTia
         public telteTiaThermometerCallback()
         {
             vm = AppViewModel.Instance;
-            telteTiaThermometer = new telteTiaThermometerModel();
+            telteTiaThermometerInfo = new telteTiaThermometerModel();
         }
 
         /// <summary>
@@ -138,10 +138,10 @@ namespace GalreTia.Droid.telteTia
 
                     // The cast assumes the wearable list returns an telteTiaThermometerModel for
                     // the Thermometer type, otherwise it throws.
-                    telteTiaThermometer = (telteTiaThermometerModel)GetWearableFromList(Infrastructure.Enums.WearableTypeEnum.TELTETIATHERMOMETER);
-                    telteTiaThermometer.State = Resources.Resources.ThermometerReady;
-                    telteTiaThermometer.IsConnected = true;
-                    telteTiaThermometer.Battery = string.Empty;
+                    telteTiaThermometerInfo = (telteTiaThermometerModel)GetWearableFromList(Infrastructure.Enums.WearableTypeEnum.TELTETIATHERMOMETER);
+                    telteTiaThermometerInfo.State = Resources.Resources.ThermometerReady;
+                    telteTiaThermometerInfo.IsConnected = true;
+                    telteTiaThermometerInfo.Battery = string.Empty;
 
                     // Asks the device for a measurement; the result arrives later as
                     // action_measurement_result in OnDeviceNotify.
@@ -154,29 +154,29 @@ namespace GalreTia.Droid.telteTia
                 {
                     Console.WriteLine("telteTia - OnDeviceConnectionStateChange: DeviceStateDisconnected");
 
-                    if (telteTiaThermometer != null)
+                    if (telteTiaThermometerInfo != null)
                     {
-                        telteTiaThermometer.IsConnected = false;
-                        telteTiaThermometer.Battery = string.Empty;
+                        telteTiaThermometerInfo.IsConnected = false;
+                        telteTiaThermometerInfo.Battery = string.Empty;
                     }
                 }
                 else if (status == 3)
                 {
                     Console.WriteLine("telteTia - OnDeviceConnectionStateChange: DeviceStateConnectionfail");
 
-                    if (telteTiaThermometer != null)
+                    if (telteTiaThermometerInfo != null)
                     {
-                        telteTiaThermometer.IsConnected = false;
-                        telteTiaThermometer.Battery = string.Empty;
+                        telteTiaThermometerInfo.IsConnected = false;
+                        telteTiaThermometerInfo.Battery = string.Empty;
                     }
 
                     // Only when a thermometer was scanned but this one never got bound is its
                     // scanned entry reset to unbound, so a failed first pairing can be retried.
                     if (currentUser.ScannedWearablesList.Any(x => x.WearableType == Infrastructure.Enums.WearableTypeEnum.TELTETIATHERMOMETER) &&
-                        !currentUser.BindedWearablesList.Any(x => x.MAC == telteTiaThermometer?.MAC))
+                        !currentUser.BindedWearablesList.Any(x => x.MAC == telteTiaThermometerInfo?.MAC))
                     {
                         Console.WriteLine("OnDeviceConnectionStateChange: Updating IsBinded property in scanned list...");
-                        foreach (var item in currentUser.ScannedWearablesList.Where(x => x.MAC == telteTiaThermometer?.MAC))
+                        foreach (var item in currentUser.ScannedWearablesList.Where(x => x.MAC == telteTiaThermometerInfo?.MAC))
                         {
                             item.IsBinded = false;
                         }
@@ -212,7 +212,7 @@ namespace GalreTia.Droid.telteTia
 
                     if (networkAccess == NetworkAccess.Internet)
                     {
-                        telteTiaThermometer.State = Resources.Resources.ThermometerReady;
+                        telteTiaThermometerInfo.State = Resources.Resources.ThermometerReady;
                     }
 
                     break;
@@ -234,17 +234,17 @@ namespace GalreTia.Droid.telteTia
                             float result = float.Parse(data, System.Globalization.CultureInfo.InvariantCulture.NumberFormat);
 
                             //Setting value
-                            telteTiaThermometer.MetricsListValues.FirstOrDefault(x => x.Type == Infrastructure.Enums.MeasurementValueTypeEnum.BODYTEMP).Value = result.ToString().Replace(",", ".");
+                            telteTiaThermometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == Infrastructure.Enums.MeasurementValueTypeEnum.BODYTEMP).Value = result.ToString().Replace(",", ".");
                             // State is cleared first so, without Internet, no "ready to send" text
                             // remains after a new reading.
-                            telteTiaThermometer.State = string.Empty;
+                            telteTiaThermometerInfo.State = string.Empty;
 
                             // Day-first local time, e.g. 05-03-2024 14:07:09.
-                            telteTiaThermometer.LastDataSentTime = DateTime.Now.ToString("dd-MM-yyyy HH:mm:ss");
+                            telteTiaThermometerInfo.LastDataSentTime = DateTime.Now.ToString("dd-MM-yyyy HH:mm:ss");
 
                             if (networkAccess == NetworkAccess.Internet)
                             {
-                                telteTiaThermometer.State = Resources.Resources.SpotMeasurementDateReadyToSend;
+                                telteTiaThermometerInfo.State = Resources.Resources.SpotMeasurementDateReadyToSend;
                             }
 
                             Console.WriteLine("telteTia - ActionMeasurementResult: Result:" + data);
