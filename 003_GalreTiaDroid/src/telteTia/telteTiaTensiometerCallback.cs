@@ -89,7 +89,7 @@ namespace GalreTia.Droid.telteTia
             {
                 System.Console.WriteLine("telteTia: OnDeviceConnectionStateChange: Connection " + status);
 
-                if (status == 1) //connected -> setting notification and data callbacks
+                if (status == TelteTiaDevicesManager.DeviceStateConnected) //connected -> setting notification and data callbacks
                 {
                     // The control is stored on the singleton so other code can start measurements
                     // on this connection. It is also used right below to ask for the battery
@@ -156,7 +156,7 @@ namespace GalreTia.Droid.telteTia
                     this.telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.DIABLOPRE).Value = string.Empty;
                     this.telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.HEARTRATE).Value = string.Empty;
                 }
-                else if (status == 2) //disconnected
+                else if (status == TelteTiaDevicesManager.DeviceStateDisconnected) //disconnected
                 {
                     System.Console.WriteLine("telteTia - OnDeviceConnectionStateChange: DeviceStateDisconnected");
 
@@ -172,7 +172,7 @@ namespace GalreTia.Droid.telteTia
                         this.telteTiaTensiometerInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.HEARTRATE).Value = string.Empty;
                     }
                 }
-                else if (status == 3) //connection failed
+                else if (status == TelteTiaDevicesManager.DeviceStateConnectionfail) //connection failed
                 {
                     System.Console.WriteLine("telteTia - OnDeviceConnectionStateChange: DeviceStateConnectionfail");
 
@@ -200,7 +200,7 @@ namespace GalreTia.Droid.telteTia
                     vm.HideLoading();
 
                 }
-                else if (status == 4) //device reconnecting
+                else if (status == TelteTiaDevicesManager.DeviceStateReconnecting) //device reconnecting
                 {
                     System.Console.WriteLine("telteTia - OnDeviceConnectionStateChange: DeviceStateReconnecting");
                 }

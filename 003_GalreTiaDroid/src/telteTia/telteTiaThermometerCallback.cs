@@ -90,7 +90,7 @@ namespace GalreTia.Droid.telteTia
 
                 // Status 1 is treated as connected, 2 as disconnected, 3 as connection failure and
                 // 4 as reconnecting; any other value does nothing.
-                if (status == 1)
+                if (status == TelteTiaDevicesManager.DeviceStateConnected)
                 {
                     NT13BControl nt13bControl = telteTiaSingletonAndroid.Instance.TelteTiaDevicesManager.GetNT13BControl(mac);
                     // Kept on the singleton so other code can reach the control of the most
@@ -150,7 +150,7 @@ namespace GalreTia.Droid.telteTia
                     Task.Delay(50).Wait();
                     vm.HideLoading();
                 }
-                else if (status == 2)
+                else if (status == TelteTiaDevicesManager.DeviceStateDisconnected)
                 {
                     Console.WriteLine("telteTia - OnDeviceConnectionStateChange: DeviceStateDisconnected");
 
@@ -160,7 +160,7 @@ namespace GalreTia.Droid.telteTia
                         telteTiaThermometerInfo.Battery = string.Empty;
                     }
                 }
-                else if (status == 3)
+                else if (status == TelteTiaDevicesManager.DeviceStateConnectionfail)
                 {
                     Console.WriteLine("telteTia - OnDeviceConnectionStateChange: DeviceStateConnectionfail");
 
@@ -184,7 +184,7 @@ namespace GalreTia.Droid.telteTia
 
                     vm.HideLoading();
                 }
-                else if (status == 4)
+                else if (status == TelteTiaDevicesManager.DeviceStateReconnecting)
                 {
                     Console.WriteLine("telteTia - OnDeviceConnectionStateChange: DeviceStateReconnecting");
                 }
