@@ -65,11 +65,11 @@ namespace GalreTia.Droid.CirculRing
         private static double INTERNAL_VALUES_SENT_TO_AZURE = WearableHelper.INTERVAL_VALUES_READ * EventHubHelper.INTERVAL_VALUES_SEND_TO_AZURE;
         private double counterAzure = 0;
 
-        public NorvedexBleCallback(Action SyncDataAction, Action<int> ringModeAction)
+        public NorvedexBleCallback(Action syncDataAction, Action<int> ringModeAction)
         {
             vm = AppViewModel.Instance;
             progressBarPopup = new ProgressBarPopup();
-            _syncData = SyncDataAction;
+            _syncData = syncDataAction;
             _ringMode = ringModeAction;
             circulInfo = new CirculModel();
         }
