@@ -83,7 +83,7 @@ namespace GalreTia.Droid.CirculRing
             // from circulInfo before a connection event has swapped it in.
             if (WearableHelper.GetWearableFromList(WearableTypeEnum.CIRCULRING) != null)
             {
-                ((CirculModel)WearableHelper.GetWearableFromList(WearableTypeEnum.CIRCULRING)).Battery = value.ToString();
+                WearableHelper.GetWearableFromList(WearableTypeEnum.CIRCULRING).Battery = value.ToString();
             }
         }
         public override async void OnConnectionStateChange(bool connected, NorvedexBleDevice device)
@@ -704,7 +704,7 @@ namespace GalreTia.Droid.CirculRing
         {
             // The serial number and prescription come from the stored Circul entry, and the values
             // from circulInfo. This throws if no Circul is stored.
-            var circulModel = (CirculModel)WearableHelper.GetWearableFromList(WearableTypeEnum.CIRCULRING);
+            var circulModel = WearableHelper.GetWearableFromList(WearableTypeEnum.CIRCULRING);
 
             // Created on first upload and then reused for all later uploads.
             if (eventHubHelper == null)
