@@ -359,8 +359,6 @@ namespace GalreTia.Droid.CirculRing
                         circulInfo.MetricsListValues.FirstOrDefault(x => x.Type == MeasurementValueTypeEnum.HEARTRATE).Value = live.Pr.ToString();
                         circulInfo.LastDataSentTime = DateTime.Now.ToString("dd-MM-yyyy HH:mm:ss");
                         circulInfo.IsReadingData = true;
-                        string pulseRate = live.Pr.ToString();
-                        string bloodOxygen = live.Spo.ToString();
                         // Counts only normal readings, so loss and no-wear packets do not bring
                         // the next upload closer.
                         counterAzure++;
