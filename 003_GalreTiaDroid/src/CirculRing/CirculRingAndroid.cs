@@ -58,7 +58,7 @@ namespace GalreTia.Droid.CirculRing
         {
             switch (mode)
             {
-                case 1:
+                case NorvedexBleConst.ModeMonitor:
                     try
                     {
                         // Monitoring is switched on only when data transfer is active and the user
@@ -80,7 +80,7 @@ namespace GalreTia.Droid.CirculRing
                         Console.WriteLine("CirculRingAndroid: RingMode: Error switching to mode 1: " + ex.StackTrace);
                     }
                     break;
-                case 3:
+                case NorvedexBleConst.ModeDaily:
                     try
                     {
                         CirculRingSingleton.Instance.Client.SyncData();

@@ -407,25 +407,25 @@ namespace GalreTia.Droid.CirculRing
             switch (mode.Mode)
             {
                 //If Circul is on monitor mode
-                case 1:
+                case NorvedexBleConst.ModeMonitor:
                     System.Console.WriteLine("NorvedexBleCallback : OnV2ModeReceived : Mode received: Monitor");
-                    ringMode = 1;
+                    ringMode = NorvedexBleConst.ModeMonitor;
                     break;
                 //If Circul is on live mode
-                case 4:
+                case NorvedexBleConst.ModeLive:
                     System.Console.WriteLine("NorvedexBleCallback : OnV2ModeReceived : Mode received: Live");
                     break;
-                case 2:
+                case NorvedexBleConst.ModeSport:
                     System.Console.WriteLine("NorvedexBleCallback : OnV2ModeReceived : Mode received: Sport");
                     break;
-                case 6:
+                case NorvedexBleConst.ModePulse:
                     System.Console.WriteLine("NorvedexBleCallback : OnV2ModeReceived : Mode received: Pulse");
                     break;
-                case 3:
+                case NorvedexBleConst.ModeDaily:
                     System.Console.WriteLine("NorvedexBleCallback : OnV2ModeReceived : Mode received: Daily");
-                    ringMode = 3;
+                    ringMode = NorvedexBleConst.ModeDaily;
                     break;
-                case 5:
+                case NorvedexBleConst.ModeBp:
                     break;
             }
         }
@@ -533,12 +533,12 @@ namespace GalreTia.Droid.CirculRing
             switch (status)
             {
                 //NorvedexOperationStatus.OK
-                case 0:
+                case NorvedexBleConst.StatusOk:
                     System.Console.WriteLine("NorvedexBleCallback : OnOperationStatus : Status - OK");
                     break;
 
                 //NorvedexOperationStatus.LowPower
-                case 161:
+                case NorvedexBleConst.StatusLowpower:
                     System.Console.WriteLine("NorvedexBleCallback : OnOperationStatus : Status - Low Power");
                     break;
 
@@ -549,7 +549,7 @@ namespace GalreTia.Droid.CirculRing
                     break;
 
                 //NorvedexOperationStatus.NoData
-                case 2:
+                case NorvedexBleConst.StatusNoData:
                     System.Console.WriteLine("NorvedexBleCallback : OnOperationStatus : Status - No Data");
                     // With nothing to sync, the owner's follow-up runs right away, just as it
                     // would after a completed sync.
@@ -557,7 +557,7 @@ namespace GalreTia.Droid.CirculRing
                     break;
 
                 //NorvedexOperationStatus.Refused
-                case 164:
+                case NorvedexBleConst.StatusRefused:
                     System.Console.WriteLine("NorvedexBleCallback : OnOperationStatus : Status - Refused");
 
                     break;
@@ -574,13 +574,13 @@ namespace GalreTia.Droid.CirculRing
             switch (ringMode)
             {
                 // Circul was on monitor mode
-                case 1:
-                    _ringMode(1);
+                case NorvedexBleConst.ModeMonitor:
+                    _ringMode(NorvedexBleConst.ModeMonitor);
                     break;
 
                 // Circul was on idle mode
-                case 3:
-                    _ringMode(3);
+                case NorvedexBleConst.ModeDaily:
+                    _ringMode(NorvedexBleConst.ModeDaily);
                     break;
             }
         }
