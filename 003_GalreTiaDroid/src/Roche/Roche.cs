@@ -194,7 +194,7 @@ namespace GalreTia.Droid.Roche
                             // Storing TRY_CONNECT here is what later lets ConnectDevice and
                             // DisconnectDevice act, since both only proceed when the stored status
                             // is TRY_CONNECT.
-                            ChangeGLucometerInfo(deviceInfo?.TypeId, deviceInfo?.Address, GlucometerStatus.PAIRED);
+                            ChangeGlucometerInfo(deviceInfo?.TypeId, deviceInfo?.Address, GlucometerStatus.PAIRED);
                             connectInterface?.PairResult(true);
                         }
                         taskCompletionSource.TrySetResult(true);
@@ -202,7 +202,7 @@ namespace GalreTia.Droid.Roche
                     else if (status.Value.Equals(PAIREDERROR))
                     {
                         connectInterface?.PairResult(false);
-                        ChangeGLucometerInfo(deviceInfo?.TypeId, deviceInfo?.Address, GlucometerStatus.UNPAIRED);
+                        ChangeGlucometerInfo(deviceInfo?.TypeId, deviceInfo?.Address, GlucometerStatus.UNPAIRED);
                         taskCompletionSource.TrySetResult(false);
                     }
                 }));
@@ -253,7 +253,7 @@ namespace GalreTia.Droid.Roche
                         // ready and paused callbacks then throw.
                         wearable.IsDataTransferActive = true;
                         DEBUG(TAG, "Glucometer is ready ------->  ");
-                        ChangeGLucometerInfo(deviceInformation?.TypeId, deviceInformation?.Address, GlucometerStatus.PAIREDCONNECT);
+                        ChangeGlucometerInfo(deviceInformation?.TypeId, deviceInformation?.Address, GlucometerStatus.PAIREDCONNECT);
                         glucometer?.Ready(true);
                     }), new Function0Impl(() =>
                     {
@@ -261,7 +261,7 @@ namespace GalreTia.Droid.Roche
                         DEBUG(TAG, "Glucometer paused ------->  ");
                         // Pausing returns the stored state to TRY_CONNECT so that a later
                         // ConnectDevice call will try again.
-                        ChangeGLucometerInfo(deviceInformation?.TypeId, deviceInformation?.Address, GlucometerStatus.PAIRED);
+                        ChangeGlucometerInfo(deviceInformation?.TypeId, deviceInformation?.Address, GlucometerStatus.PAIRED);
                         glucometer?.Ready(false);
                     }), new Function1Impl<Java.Lang.Object>(item =>
                     {
@@ -275,7 +275,7 @@ namespace GalreTia.Droid.Roche
                 DEBUG(TAG, "Glucometer isn't connect ------->  ");
                 // Any failure while connecting also leaves TRY_CONNECT stored, so the next
                 // ConnectDevice call retries instead of giving up.
-                ChangeGLucometerInfo(deviceInformation?.TypeId, deviceInformation?.Address, GlucometerStatus.PAIRED);
+                ChangeGlucometerInfo(deviceInformation?.TypeId, deviceInformation?.Address, GlucometerStatus.PAIRED);
             }
         }
 
@@ -295,7 +295,7 @@ namespace GalreTia.Droid.Roche
         public async void SetGlucometerPaired()
         {
             deviceInformation = await GetDeviceInformationAsync();
-            ChangeGLucometerInfo(deviceInformation?.TypeId, deviceInformation?.Address, GlucometerStatus.PAIRED);
+            ChangeGlucometerInfo(deviceInformation?.TypeId, deviceInformation?.Address, GlucometerStatus.PAIRED);
         }
 
         public async void DisconnectDevice()
@@ -422,7 +422,7 @@ namespace GalreTia.Droid.Roche
         /// The information are stored in the local storage
         /// The existing information are erase and new ones are saved
         /// </summary>
-        private void ChangeGLucometerInfo(String typeId, String address, GlucometerStatus glucometerStatus)
+        private void ChangeGlucometerInfo(String typeId, String address, GlucometerStatus glucometerStatus)
         {
             // Every state change replaces the single record under one fixed key, so only one
             // glucometer's state is kept per user account cache.
