@@ -388,7 +388,7 @@ namespace GalreTia.Droid.Roche
         {
             // The value is rounded to one decimal place and formatted with the current culture,
             // for example 104.26 gives "104.3", or "104,3" under a comma-decimal culture.
-            return Math.Round(Convert.ToDouble(value), 1).ToString();
+            return Math.Round(value, 1).ToString();
         }
 
         private void DEBUG(string tag, string message)
