@@ -437,8 +437,7 @@ namespace GalreTia.Droid.Roche
         {
             try
             {
-                var value = await BlobCache.UserAccount.GetObject<DeviceInformation>(key);
-                return value;
+                return await BlobCache.UserAccount.GetObject<DeviceInformation>(key);
             }
             catch
             {
