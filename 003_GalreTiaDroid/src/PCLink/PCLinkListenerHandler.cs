@@ -90,11 +90,11 @@ namespace GalreTia.Droid.PCLink
             {
                   // Assumes the current user exists in AppUsersInfo; a missing user makes
                   // FirstOrDefault return null and the next line throws.
-                  var User = AppViewModel.Instance.AppUsers.AppUsersInfo.FirstOrDefault(x => x.Guid == AppViewModel.Instance.AppUsers.CurrentUserGuid);
+                  var user = AppViewModel.Instance.AppUsers.AppUsersInfo.FirstOrDefault(x => x.Guid == AppViewModel.Instance.AppUsers.CurrentUserGuid);
 
                   // Binds the monitor only once per MAC; a later connect skips straight to
                   // resetting the shown values.
-                  if (!User.BindedWearablesList.Any(item => item.MAC == device.Address))
+                  if (!user.BindedWearablesList.Any(item => item.MAC == device.Address))
                   {
                         var deviceBind = new PCLinkTensiometerP30PlusModel()
                         {
@@ -113,11 +113,11 @@ namespace GalreTia.Droid.PCLink
                         // Blocks the main looper thread for 100 ms.
                         Task.Delay(100).Wait();
 
-                        User.BindedWearablesList.Add(deviceBind);
+                        user.BindedWearablesList.Add(deviceBind);
 
                         // Marks the matching scanned entry too, so both lists agree on the
                         // binding.
-                        foreach (var x in User.ScannedWearablesList)
+                        foreach (var x in user.ScannedWearablesList)
                         {
                               if (x.MAC == deviceBind.MAC)
                                     x.IsBinded = true;

@@ -31,7 +31,7 @@ namespace GalreTia.Droid.PCLink
 
                   System.Console.WriteLine("PCLINK OnScanned: TENSIOMETER FORA P30 FOUND!!!!");
 
-               AppUserModel User = AppViewModel.Instance.AppUsers.AppUsersInfo.FirstOrDefault(x => x.Guid == AppViewModel.Instance.AppUsers.CurrentUserGuid);
+               AppUserModel user = AppViewModel.Instance.AppUsers.AppUsersInfo.FirstOrDefault(x => x.Guid == AppViewModel.Instance.AppUsers.CurrentUserGuid);
 
                  var newDeviceFound = new PCLinkTensiometerP30PlusModel()
                   {
@@ -41,13 +41,13 @@ namespace GalreTia.Droid.PCLink
 
                   // The MAC de-duplicates repeated scan results, so the same monitor is added to
                   // the three lists only once.
-                  var wearableRecord = User.ScannedWearablesList.Any(item => item.MAC == newDeviceFound.MAC);
+                  var wearableRecord = user.ScannedWearablesList.Any(item => item.MAC == newDeviceFound.MAC);
 
                   if (!wearableRecord)
                   {
                         // The user list and both singleton lists are filled together; the
                         // singleton lists are only added to here when the user list lacks the MAC.
-                        User.ScannedWearablesList.Add(newDeviceFound);
+                        user.ScannedWearablesList.Add(newDeviceFound);
                         PCLinkSingletonAndroid.Instance.DevicesFoundList.Add(newDeviceFound);
                         PCLinkSingletonAndroid.Instance.PCLinkDevicesFoundList.Add(device);
 
