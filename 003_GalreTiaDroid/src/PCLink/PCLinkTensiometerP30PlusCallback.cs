@@ -41,9 +41,7 @@ namespace GalreTia.Droid.PCLink
 
                   // The MAC de-duplicates repeated scan results, so the same monitor is added to
                   // the three lists only once.
-                  var wearableRecord = user.ScannedWearablesList.Any(item => item.MAC == newDeviceFound.MAC);
-
-                  if (!wearableRecord)
+                  if (!user.ScannedWearablesList.Any(item => item.MAC == newDeviceFound.MAC))
                   {
                         // The user list and both singleton lists are filled together; the
                         // singleton lists are only added to here when the user list lacks the MAC.
