@@ -217,14 +217,14 @@ namespace GalreTia.Droid
         private void IsPlayServiceAvailable()
         {
             var serviceAvailable = DependencyService.Get<IServiceAvailable>(DependencyFetchTarget.GlobalInstance);
-            int ret = GoogleApiAvailability.Instance.IsGooglePlayServicesAvailable(this);
+            int resultCode = GoogleApiAvailability.Instance.IsGooglePlayServicesAvailable(this);
             // A user-resolvable Play Services error saves false and returns without showing any
             // dialog.
-            if (ret != ConnectionResult.Success)
+            if (resultCode != ConnectionResult.Success)
             {
-                if (GoogleApiAvailability.Instance.IsUserResolvableError(ret))
+                if (GoogleApiAvailability.Instance.IsUserResolvableError(resultCode))
                 {
-                    Android.Util.Log.Debug(AppConstants.DebugTag, GoogleApiAvailability.Instance.GetErrorString(ret));
+                    Android.Util.Log.Debug(AppConstants.DebugTag, GoogleApiAvailability.Instance.GetErrorString(resultCode));
                     serviceAvailable.SaveIfServiceIsAvailable(false);
                     return;
                 }
@@ -385,9 +385,9 @@ namespace GalreTia.Droid
         public void CancelNotification(string id)
         {
             // The stored notification id is cleared after the cancel broadcast is sent.
-            Intent iin = new Intent(PushNotificationUtils.FILTERNAME);
-            iin.PutExtra("id", id);
-            CurrentContext.SendBroadcast(iin);
+            Intent intent = new Intent(PushNotificationUtils.FILTERNAME);
+            intent.PutExtra("id", id);
+            CurrentContext.SendBroadcast(intent);
             SetNotificationId(string.Empty);
         }
 

@@ -21,17 +21,17 @@ namespace GalreTia.Droid.DependencyServices
             var filepath = Path.Combine(Application.Context.FilesDir.AbsolutePath, fileNameExtension);
             if (!File.Exists(filepath))
             {
-                using (BinaryReader br = new BinaryReader(Application.Context.Assets.Open(fileNameExtension)))
+                using (BinaryReader reader = new BinaryReader(Application.Context.Assets.Open(fileNameExtension)))
                 {
-                    using (BinaryWriter bw = new BinaryWriter(new FileStream(filepath, FileMode.Create)))
+                    using (BinaryWriter writer = new BinaryWriter(new FileStream(filepath, FileMode.Create)))
                     {
                         byte[] buffer = new byte[2048];
                         int length = 0;
                         // Read returns 0 at the end of the asset; short reads write only length
                         // bytes.
-                        while ((length = br.Read(buffer, 0, buffer.Length)) > 0)
+                        while ((length = reader.Read(buffer, 0, buffer.Length)) > 0)
                         {
-                            bw.Write(buffer, 0, length);
+                            writer.Write(buffer, 0, length);
                         }
                     }
                 }

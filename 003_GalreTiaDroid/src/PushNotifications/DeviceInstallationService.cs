@@ -36,7 +36,7 @@ namespace GalreTia.Droid.PushNotifications
 		/// </summary>
 		public GalreTia.DTO.PushDto.DeviceInstallation GetDeviceInstallation(params string[] tags)
 		{
-			var current_user =  AppViewModel.Instance.AppUsers.AppUsersInfo.FirstOrDefault(x => x.Guid == AppViewModel.Instance.AppUsers.CurrentUserGuid);
+			var currentUser =  AppViewModel.Instance.AppUsers.AppUsersInfo.FirstOrDefault(x => x.Guid == AppViewModel.Instance.AppUsers.CurrentUserGuid);
 			if (!NotificationsSupported)
 			{
 				throw new Exception(GetPlayServicesError());
@@ -48,7 +48,7 @@ namespace GalreTia.Droid.PushNotifications
 			}
 			// Expects a current user with patient information; the patient identifier becomes the
 			// user tag.
-			var user = current_user.PatientInformation.PatientIdentifier.ToString();
+			var patientIdentifier = currentUser.PatientInformation.PatientIdentifier.ToString();
 			var installation = new GalreTia.DTO.PushDto.DeviceInstallation
 			{
 				InstallationId = GetDeviceId(),
@@ -56,7 +56,7 @@ namespace GalreTia.Droid.PushNotifications
 				PushChannel = Token
 			};
 			// The user tag is always first, ahead of any caller-supplied tags.
-			installation.Tags.Add("user:" + user);
+			installation.Tags.Add("user:" + patientIdentifier);
 			installation.Tags.AddRange(tags);
 
 			return installation;

@@ -9,16 +9,16 @@ namespace GalreTia.Droid.PushNotifications
     public class PushNotificationBroadcastReceiver : BroadcastReceiver
     {
 
-        PushNotificationFirebaseMessagingService pNFMService;
+        PushNotificationFirebaseMessagingService messagingService;
         // Android uses this constructor for the manifest-declared receiver, which then has no
         // service set.
         public PushNotificationBroadcastReceiver()
         {
         }
 
-        public PushNotificationBroadcastReceiver(PushNotificationFirebaseMessagingService pNFMService)
+        public PushNotificationBroadcastReceiver(PushNotificationFirebaseMessagingService messagingService)
         {
-            this.pNFMService = pNFMService;
+            this.messagingService = messagingService;
         }
 
         // Any broadcast carrying a non-empty id cancels notification 0, the only id
@@ -29,7 +29,7 @@ namespace GalreTia.Droid.PushNotifications
             {
                 if (!string.IsNullOrEmpty(intent.GetStringExtra(PushNotificationUtils.ID)))
                 {
-                    pNFMService.RemovedNotification(0);
+                    messagingService.RemovedNotification(0);
 
                 }
             }

@@ -67,11 +67,11 @@ namespace GalreTia.Droid.PushNotifications
         {
             DeviceInstallationService.Token = token;
 
-            var app_user_model = AppViewModel.Instance.AppUsers.AppUsersInfo.FirstOrDefault(x => x.Guid == AppViewModel.Instance.AppUsers.CurrentUserGuid);
+            var currentUser = AppViewModel.Instance.AppUsers.AppUsersInfo.FirstOrDefault(x => x.Guid == AppViewModel.Instance.AppUsers.CurrentUserGuid);
 
             // Registers only when a current user with a patient name exists; otherwise the stored
             // token waits for a later registration.
-            if (app_user_model?.PatientInformation?.Name is not null)
+            if (currentUser?.PatientInformation?.Name is not null)
             {
                 NotificationRegistrationService.RegisterDeviceAsync()
                 .ContinueWith(task =>
@@ -107,7 +107,7 @@ namespace GalreTia.Droid.PushNotifications
             }
         }
 
-        void SendNotification(string body, string Header, string action, string id)
+        void SendNotification(string body, string header, string action, string id)
         {
             var intent = new Intent(this, typeof(MainActivity));
             // ClearTop brings an existing MainActivity forward instead of stacking another one.
@@ -127,7 +127,7 @@ namespace GalreTia.Droid.PushNotifications
             };
 
             var notificationBuilder = new NotificationCompat.Builder(this, notificationChannelName)
-                .SetContentTitle(Header)
+                .SetContentTitle(header)
                 .SetContentText(body)
                 .SetSmallIcon(Resource.Drawable.ic_logo_alvovik_telemonito)
                 .SetAutoCancel(true)
