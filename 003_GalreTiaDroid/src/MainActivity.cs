@@ -379,7 +379,7 @@ namespace GalreTia.Droid
 
         private void SetupRoche()
         {
-            InitializationManager im = new InitializationManager(this);
+            new InitializationManager(this);
         }
 
         public void CancelNotification(string id)
