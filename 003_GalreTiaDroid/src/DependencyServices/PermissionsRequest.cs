@@ -15,9 +15,7 @@ namespace GalreTia.Droid.DependencyServices
         public bool GetPushNotificationsStatus()
         {
             // Reflects the app's notification switch in system settings. No prompt is shown.
-            var areNotificationsEnabled = NotificationManagerCompat.From(Application.Context).AreNotificationsEnabled();
-
-            return areNotificationsEnabled;
+            return NotificationManagerCompat.From(Application.Context).AreNotificationsEnabled();
         }
 
         public async Task<bool> GetNearbyDevicesStatus()
