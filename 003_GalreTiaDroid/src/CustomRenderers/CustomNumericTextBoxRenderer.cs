@@ -26,8 +26,8 @@ namespace GalreTia.Droid.CustomRenderers
                 var editText = Control as Android.Widget.EditText;
                 if (editText != null)
                 {
-                    ((Android.Widget.TextView)editText).SetRawInputType(Android.Text.InputTypes.ClassPhone | Android.Text.InputTypes.NumberFlagDecimal);
-                    ((Android.Widget.TextView)editText).KeyListener = DigitsKeyListener.GetInstance("1234567890,.");
+                    editText.SetRawInputType(Android.Text.InputTypes.ClassPhone | Android.Text.InputTypes.NumberFlagDecimal);
+                    editText.KeyListener = DigitsKeyListener.GetInstance("1234567890,.");
                 }
             }
 
