@@ -82,7 +82,7 @@ namespace GalreTia.Droid.Roche
                     DEBUG(TAG, "---> AccuChekInstant SCAN Started");
                 });
 
-                leScanningManager.OnScanError = new Function1Impl<Java.Lang.Object>(Error =>
+                leScanningManager.OnScanError = new Function1Impl<Java.Lang.Object>(error =>
                 {
                     DEBUG(TAG, "---> AccuChekInstant SCAN ERROR");
                 });
