@@ -27,7 +27,7 @@ screen.Commands["bluetooth"] = arg => { if (OnOff(arg) is bool on) CrossBluetoot
 screen.Commands["home"] = _ => { activity.PerformPause(); activity.PerformStop(); };
 screen.Commands["open"] = _ => { activity.PerformStart(); activity.PerformResume(); };
 
-// Firebase's and Android's part in a push (`push ID`): the backend's message for notification ID reaches 003's messaging
+// Firebase's and Android's part in a push (`push ID`): the backend's message for notification ID reaches GalreTia.Droid's messaging
 // service, which shows it; the user taps it and Android hands its intent to MainActivity: OnNewIntent while the app is
 // in front, or, given as the host's arguments, the intent the activity is created with (a cold start).
 var backend = new System.Net.Http.HttpClient();

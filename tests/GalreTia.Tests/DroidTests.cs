@@ -18,8 +18,8 @@ using Xunit;
 
 namespace GalreTia.Tests
 {
-    /// <summary>On the Android side: the program started through MainActivity (003's services registered),
-    /// push registration, a scan through 003, and 003's device callbacks turning the SDK's JSON into metrics.</summary>
+    /// <summary>On the Android side: the program started through MainActivity (GalreTia.Droid's services registered),
+    /// push registration, a scan through GalreTia.Droid, and GalreTia.Droid's device callbacks turning the SDK's JSON into metrics.</summary>
     [Collection("app")]
     public class DroidTests : IDisposable
     {
@@ -64,7 +64,7 @@ namespace GalreTia.Tests
         }
 
         [Fact]
-        public void Push_delivered_through_003_and_tapped_while_the_app_is_in_front_opens_its_notification()
+        public void Push_delivered_through_the_Android_head_and_tapped_while_the_app_is_in_front_opens_its_notification()
         {
             StartAndSignIn();
             const string id = "27bfece4-1013-59ac-955b-8cb327ab6622"; // patient 1's MESSAGE in data.json (no ExternalId)
@@ -82,7 +82,7 @@ namespace GalreTia.Tests
         }
 
         [Fact]
-        public void Scan_page_calls_003_and_ends_with_no_device_found()
+        public void Scan_page_calls_the_Android_head_and_ends_with_no_device_found()
         {
             StartAndSignIn();
             var sdk = new Sdk();
@@ -96,7 +96,7 @@ namespace GalreTia.Tests
             Assert.Empty(f.User.ScannedWearablesList);
         }
 
-        // The vendor SDK as 003 sees it (the Android stand-in has no Java SDK): records discovery, hands back a control
+        // The vendor SDK as GalreTia.Droid sees it (the Android stand-in has no Java SDK): records discovery, hands back a control
         // for a connected device.
         sealed class Sdk : TelteTiaDevicesManager
         {

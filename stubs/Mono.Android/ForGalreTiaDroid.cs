@@ -1,4 +1,4 @@
-// Stand-in for the Android platform (Mono.Android): the members 003's own Android code uses beyond what the
+// Stand-in for the Android platform (Mono.Android): the members GalreTia.Droid's own Android code uses beyond what the
 // bindings need: the app hash (package and signature), the location state and settings pages, the SMS
 // Retriever, a scan result's signal strength. There is no package manager, no SMS service and no other
 // activity here; the phone's location setting counts as on, as its Bluetooth does.
@@ -12,7 +12,7 @@ namespace Android.Content
 	{
 		public const string LocationService = "location";
 
-		/// <summary>The package named in 003's AndroidManifest.xml.</summary>
+		/// <summary>The package named in GalreTia.Droid's AndroidManifest.xml.</summary>
 		public virtual string PackageName => "com.galretia.droid";
 		/// <summary>No package manager exists here (the app is not installed, nor signed).</summary>
 		public virtual PM.PackageManager PackageManager => null;

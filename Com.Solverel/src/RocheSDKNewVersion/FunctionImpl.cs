@@ -1,5 +1,5 @@
 // This binding's adapters from .NET delegates to Kotlin function objects (kotlin.jvm.functions.Function0/Function1),
-// for the SDK calls that take Kotlin lambdas (003's Roche.cs passes them as callbacks).
+// for the SDK calls that take Kotlin lambdas (GalreTia.Droid's Roche.cs passes them as callbacks).
 using System;
 
 namespace RocheSDKNewVersion.binding.Kotlin.Jvm.Functions {

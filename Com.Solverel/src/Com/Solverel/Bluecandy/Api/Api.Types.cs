@@ -1,5 +1,5 @@
 // Bindings of Java types that the files beside this one name but no file held (written from those callers: types
-// only, but BluetoothDeviceInfo and DeviceType carry what 003's Roche.cs calls), in the generated style of the files beside them.
+// only, but BluetoothDeviceInfo and DeviceType carry what GalreTia.Droid's Roche.cs calls), in the generated style of the files beside them.
 using System;
 using Android.Runtime;
 using Java.Interop;

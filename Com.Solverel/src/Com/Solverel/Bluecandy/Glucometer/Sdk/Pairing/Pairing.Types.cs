@@ -1,4 +1,4 @@
-// Bindings of the glucometer SDK types that 003's Roche.cs and MainActivity use (written from those callers, with
+// Bindings of the glucometer SDK types that GalreTia.Droid's Roche.cs and MainActivity use (written from those callers, with
 // only the members they call), in the generated style of the files beside them.
 // LeScanningManager is also named by LeScanningManager_MembersInjector and IBlueCandyComponent.
 using System;

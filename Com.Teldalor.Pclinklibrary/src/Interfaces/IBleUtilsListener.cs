@@ -1,5 +1,5 @@
-// Binding of com/teldalor/pclinklibrary/interfaces/BleUtilsListener (written from the callers: 005's BaseBleUtils and
-// 003's PCLinkTensiometerP30PlusCallback), in the generated style of IMeasurementListener.
+// Binding of com/teldalor/pclinklibrary/interfaces/BleUtilsListener (written from the callers: Com.Teldalor.Pclinklibrary's BaseBleUtils and
+// GalreTia.Droid's PCLinkTensiometerP30PlusCallback), in the generated style of IMeasurementListener.
 using System;
 using Android.Runtime;
 

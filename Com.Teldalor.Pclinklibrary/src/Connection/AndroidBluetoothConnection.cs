@@ -1,5 +1,5 @@
-// Binding of com/teldalor/pclinklibrary/connection/AndroidBluetoothConnection (written from the callers: 005's
-// ConnectionManager/MeterManager and 003's PCLink code), in the generated style of PL2303Connection.
+// Binding of com/teldalor/pclinklibrary/connection/AndroidBluetoothConnection (written from the callers: Com.Teldalor.Pclinklibrary's
+// ConnectionManager/MeterManager and GalreTia.Droid's PCLink code), in the generated style of PL2303Connection.
 using System;
 using Android.Runtime;
 using Java.Interop;
