@@ -9,7 +9,7 @@ namespace Com.Solverel.Bluecandy.Api.Gatt.Dataconverters {
 	public partial interface IDataConverterFactory : IJavaObject, IJavaPeerable {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.solverel.bluecandy.api.gatt.dataconverters']/interface[@name='DataConverterFactory']/method[@name='get' and count(parameter)=1 and parameter[1][@type='kotlin.reflect.KClass&lt;*&gt;']]"
-		[Register ("get", "(Lkotlin/reflect/KClass;)Lcom/solverel/bluecandy/api/gatt/dataconverters/DataConverter;", "")]
+		[Register ("get", "(Lkotlin/reflect/KClass;)Lcom/solverel/bluecandy/api/gatt/dataconverters/DataConverter;", "GetGet_Lkotlin_reflect_KClass_Handler:Com.Solverel.Bluecandy.Api.Gatt.Dataconverters.IDataConverterFactoryInvoker, TorteNex")]
 		global::Com.Solverel.Bluecandy.Api.Gatt.Dataconverters.IDataConverter Get (Kotlin.Reflect.IKClass valueType);
 	}
 

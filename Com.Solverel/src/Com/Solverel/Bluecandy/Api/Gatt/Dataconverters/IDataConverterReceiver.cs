@@ -9,7 +9,7 @@ namespace Com.Solverel.Bluecandy.Api.Gatt.Dataconverters {
 	public partial interface IDataConverterReceiver : IJavaObject, IJavaPeerable, global::Com.Solverel.Bluecandy.Api.Gatt.Dataconverters.IDataConverterFactory {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.solverel.bluecandy.api.gatt.dataconverters']/interface[@name='DataConverterReceiver']/method[@name='add' and count(parameter)=2 and parameter[1][@type='kotlin.reflect.KClass&lt;*&gt;'] and parameter[2][@type='com.solverel.bluecandy.api.gatt.dataconverters.DataConverter']]"
-		[Register ("add", "(Lkotlin/reflect/KClass;Lcom/solverel/bluecandy/api/gatt/dataconverters/DataConverter;)V", "")]
+		[Register ("add", "(Lkotlin/reflect/KClass;Lcom/solverel/bluecandy/api/gatt/dataconverters/DataConverter;)V", "GetAdd_Lkotlin_reflect_KClass_Lcom_solverel_bluecandy_api_gatt_dataconverters_DataConverter_Handler:Com.Solverel.Bluecandy.Api.Gatt.Dataconverters.IDataConverterReceiverInvoker, TorteNex")]
 		void Add (Kotlin.Reflect.IKClass type, global::Com.Solverel.Bluecandy.Api.Gatt.Dataconverters.IDataConverter dataConverter);
 	}
 
