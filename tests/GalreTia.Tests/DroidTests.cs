@@ -134,6 +134,7 @@ namespace GalreTia.Tests
             for (int i = 0; i <= WearableHelper.TELTETIA_VALUES_FREQUENCY; i++) cb.OnDeviceNotify(ox.MAC, "PO3", "liveData_po", live);
             Assert.Equal("97", Metric(ox, MeasurementValueTypeEnum.PEROXYSAT));
             Assert.Equal("72", Metric(ox, MeasurementValueTypeEnum.HEARTRATE));
+            cb.OnDeviceNotify(ox.MAC, "PO3", "offlineData_po", "{\"offlineData\":[{\"dataID\":\"1\",\"measureDate\":\"2026-12-13 08:00:00\",\"bloodoxygen\":96,\"heartrate\":70,\"pulseWave\":[10,20]}]}"); // a short wave
 
             int sent = f.Get("eventhubs/events").Count;
             ox.IsDataTransferActive = true;

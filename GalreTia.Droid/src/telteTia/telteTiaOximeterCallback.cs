@@ -251,10 +251,9 @@ namespace GalreTia.Droid.telteTia
                                 int bloodOxygen = obj.GetInt("bloodoxygen");
                                 int pulseRate = obj.GetInt("heartrate");
                                 JSONArray waveArray = obj.GetJSONArray("pulseWave");
-                                // The array is sized from the payload, but the log below reads the
-                                // first three entries. A record with fewer than three wave points
-                                // throws IndexOutOfRangeException.
-                                int[] wave = new int[waveArray.Length()];
+                                // The array holds at least the three entries that the log below
+                                // reads; a record with fewer wave points logs the missing ones as 0.
+                                int[] wave = new int[System.Math.Max(waveArray.Length(), 3)];
                                 for (int j = 0; j < waveArray.Length(); j++)
                                 {
                                     wave[j] = waveArray.GetInt(j);
