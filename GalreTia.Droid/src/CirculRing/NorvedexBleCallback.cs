@@ -587,8 +587,10 @@ namespace GalreTia.Droid.CirculRing
         public override void OnSetUserInfo()
         {
             base.OnSetUserInfo();
-            // Fixed profile values; Convert.ToSByte throws for anything outside -128..127.
-            int age = 30;
+            // The age comes from the user's birth date (30 without one); the app holds no sex, height or
+            // weight, so those are fixed. Convert.ToSByte throws for anything outside -128..127.
+            DateTime? birthDate = AppViewModel.Instance.AppUsers.AppUsersInfo.FirstOrDefault(x => x.Guid == AppViewModel.Instance.AppUsers.CurrentUserGuid)?.PatientInformation?.BirthDate;
+            int age = birthDate == null ? 30 : DateTime.Today.Year - birthDate.Value.Year - (birthDate.Value.Date > DateTime.Today.AddYears(birthDate.Value.Year - DateTime.Today.Year) ? 1 : 0);
 
             int sex = 1;
             int height = 17;

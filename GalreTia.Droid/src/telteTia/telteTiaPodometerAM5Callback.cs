@@ -130,10 +130,12 @@ namespace GalreTia.Droid.telteTia
                     vm.ShowLoading();
 
                     // The device commands are sent in this order, with short pauses between them,
-                    // and end with SyncConfigData.
+                    // and end with SyncConfigData. The user's birth date is sent; the app holds no
+                    // weight, height or sex, so those stay fixed.
+                    var birthDate = appUser.PatientInformation?.BirthDate ?? new System.DateTime(1991, 4, 4);
                     telteTiaAM5Control.BindDevice();
                     Task.Delay(50).Wait();
-                    telteTiaAM5Control.SetUserInfo(1991, 4, 4, 80, 175, 1);
+                    telteTiaAM5Control.SetUserInfo(birthDate.Year, birthDate.Month, birthDate.Day, 80, 175, 1);
                     Task.Delay(50).Wait();
                     telteTiaAM5Control.SetUnit(0, 1); //Currently set User's height unit in meter (Metric system)
                     telteTiaAM5Control.SetUnit(1, 1); //Currently set User's weight unit in kg (Metric system)
@@ -141,7 +143,7 @@ namespace GalreTia.Droid.telteTia
                     telteTiaAM5Control.SetUnit(4, 2); //Currently set Distance unit in Km (Metric system)
                     telteTiaAM5Control.SetUnit(5, 1); //Currently set Calories unit in Kcal (Metric system)
                     Task.Delay(50).Wait();
-                    telteTiaAM5Control.SetUserInfoPending(1991, 4, 4, 80, 175, 1);
+                    telteTiaAM5Control.SetUserInfoPending(birthDate.Year, birthDate.Month, birthDate.Day, 80, 175, 1);
                     Task.Delay(50).Wait();
                     telteTiaAM5Control.GetBasicInfo(); //No battery, Only firmware
                     Task.Delay(50).Wait();
