@@ -249,15 +249,15 @@ namespace GalreTia.Droid.Roche
                 {
                     deviceConnectionController = Connect(new Function0Impl(() =>
                     {
-                        // wearable is null when no bound wearable has the stored MAC, and the
-                        // ready and paused callbacks then throw.
-                        wearable.IsDataTransferActive = true;
+                        // wearable is null when no bound wearable has the stored MAC; then only the
+                        // stored state and the glucometer are told.
+                        if (wearable != null) wearable.IsDataTransferActive = true;
                         DEBUG(TAG, "Glucometer is ready ------->  ");
                         ChangeGlucometerInfo(deviceInformation?.TypeId, deviceInformation?.Address, GlucometerStatus.PAIREDCONNECT);
                         glucometer?.Ready(true);
                     }), new Function0Impl(() =>
                     {
-                        wearable.IsDataTransferActive = false;
+                        if (wearable != null) wearable.IsDataTransferActive = false;
                         DEBUG(TAG, "Glucometer paused ------->  ");
                         // Pausing returns the stored state to TRY_CONNECT so that a later
                         // ConnectDevice call will try again.
