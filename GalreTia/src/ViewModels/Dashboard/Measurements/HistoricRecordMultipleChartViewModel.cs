@@ -453,13 +453,13 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
 
                         // Uses each reading's MinValue and MaxValue rather than Value. This is why
                         // readings without them are filled in at construction.
-                        minValue = double.Parse(dayOfWeekMeasurements.Where(x => x.Type == firstMeasurement).OrderBy(x => x.MinValue).FirstOrDefault().MinValue);
+                        minValue = double.Parse(dayOfWeekMeasurements.Where(x => x.Type == firstMeasurement).OrderBy(x => double.Parse(x.MinValue)).FirstOrDefault().MinValue);
 
-                        maxValue = double.Parse(dayOfWeekMeasurements.Where(x => x.Type == firstMeasurement).OrderBy(x => x.MaxValue).LastOrDefault().MaxValue);
+                        maxValue = double.Parse(dayOfWeekMeasurements.Where(x => x.Type == firstMeasurement).OrderBy(x => double.Parse(x.MaxValue)).LastOrDefault().MaxValue);
 
-                        otherMinValue = double.Parse(dayOfWeekMeasurements.Where(x => x.Type == otherMeasurement).OrderBy(x => x.MinValue).FirstOrDefault().MinValue);
+                        otherMinValue = double.Parse(dayOfWeekMeasurements.Where(x => x.Type == otherMeasurement).OrderBy(x => double.Parse(x.MinValue)).FirstOrDefault().MinValue);
 
-                        otherMaxValue = double.Parse(dayOfWeekMeasurements.Where(x => x.Type == otherMeasurement).OrderBy(x => x.MaxValue).LastOrDefault().MaxValue);
+                        otherMaxValue = double.Parse(dayOfWeekMeasurements.Where(x => x.Type == otherMeasurement).OrderBy(x => double.Parse(x.MaxValue)).LastOrDefault().MaxValue);
 
                         // Today's slot gets the highlight colour. stopSetup records that today has
                         // readings, which gates the detail list built below.
