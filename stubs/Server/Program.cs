@@ -28,6 +28,10 @@ var dataFile = new[] { builder.Environment.ContentRootPath, AppContext.BaseDirec
     .Select(d => Path.Combine(d, "data.json")).First(File.Exists);
 var data = JsonNode.Parse(File.ReadAllText(dataFile))!.AsObject();
 var patients = data["patients"]!.AsArray().Select(p => p!.AsObject()).ToList();
+// The notifications' send dates are written as of data.json's "datesAsOf" day and move with today, so each keeps its age.
+var dateShift = DateTime.Today - DateTime.Parse((string)data["datesAsOf"]!);
+foreach (var n in patients.SelectMany(p => p["Notifications"]!.AsArray()))
+    n!["SendDateTime"] = (DateTime.Parse((string)n["SendDateTime"]!) + dateShift).ToString("s");
 var json = new JsonSerializerOptions { Encoder = JavaScriptEncoder.UnsafeRelaxedJsonEscaping, PropertyNameCaseInsensitive = true };
 var gate = new object();
 var tokens = new ConcurrentDictionary<string, DateTime>();          // bearer token -> expiry
@@ -138,15 +142,16 @@ app.MapGet("/hpalerts/AppsMobiles/patient/{userId}/prescriptions", (HttpRequest 
     lock (gate) return Json(new JsonObject { ["Prescriptions"] = p["Prescriptions"]!.DeepClone(), ["PhysicalRehabilitationPlans"] = new JsonArray() });
 });
 
-// Notifications not deleted, newest first.
+// Notifications not deleted, sent on or after the sendDateTime query date (yyyy-MM-dd) if given, newest first.
 app.MapGet("/hpSAGA/NotificationsAppsMobiles/patient", (HttpRequest r) =>
 {
     if (!Authorized(r)) return Results.Unauthorized();
     var number = r.Headers["number"].ToString();
     var p = ByNumber(number);
     if (p == null) return NotFound(number);
+    var since = r.Query["sendDateTime"].ToString();
     lock (gate)
-        return Json(new JsonArray(p["Notifications"]!.AsArray().Where(n => (string)n!["Status"] != "DELETED")
+        return Json(new JsonArray(p["Notifications"]!.AsArray().Where(n => (string)n!["Status"] != "DELETED" && string.CompareOrdinal((string)n["SendDateTime"], since) >= 0)
             .OrderByDescending(n => (string)n!["SendDateTime"]).Select(n => n!.DeepClone()).ToArray()));
 });
 

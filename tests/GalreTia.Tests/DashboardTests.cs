@@ -93,6 +93,7 @@ namespace GalreTia.Tests
                 h.SavePatientMeasurement(PatientMeasurementTypeEnum.SINGLE, "BODYTEMP", "Temperatura corporal", "36.6", "°C", "35", "38");
                 h.SavePatientMeasurement(PatientMeasurementTypeEnum.MULTIPLE, "SYSBLOPRE", "Pressão arterial", "120", "mmHg", "90", "140");
                 h.SavePatientMeasurement(PatientMeasurementTypeEnum.MULTIPLE, "DIABLOPRE", "Pressão arterial", "80", "mmHg", "60", "90");
+                h.SavePatientMeasurement(PatientMeasurementTypeEnum.MULTIPLE, "SYSBLOPRE", "Pressão arterial", "98", "mmHg", "98", "98");
                 h.SavePatientMeasurement(PatientMeasurementTypeEnum.RANGE, "HEARTRATE", "Frequência cardíaca", "72", "bpm", "60", "90");
                 h.SavePatientMeasurement(PatientMeasurementTypeEnum.QUIZ, "QUEST", "Qualidade do sono", "[]", null, null, null);
                 MeasurementsViewModel.UpdateView = true; // as the measurement and questionnaire pages flag it
@@ -103,7 +104,8 @@ namespace GalreTia.Tests
             Assert.IsType<HistoricRecordSingleChart>(f.Top);
             f.Back();
             f.Tap("Pressão arterial");
-            Assert.IsType<HistoricRecordMultipleChart>(f.Top);
+            var today = Assert.IsType<HistoricRecordMultipleChart>(f.Top).vm.HistoricRecordsList.Last();
+            Assert.Equal(new double?[] { 90, 140 }, new[] { today.MinValue, today.MaxValue }); // by number: "140" sorts before "98" as text
             f.Back();
             f.Tap("Frequência cardíaca");
             Assert.IsType<HistoricRecordRangeChart>(f.Top);
@@ -121,6 +123,7 @@ namespace GalreTia.Tests
         {
             f.Dashboard(1);
             f.Tap("notificationbell.png");
+            Assert.DoesNotContain(f.User.PatientNotificationsList, n => n.SendDateTime < DateTime.Today.AddDays(-30)); // data.json has one older
             f.Tap(R.MissedPrescriptions);
             var vm = (ViewModels.Dashboard.Notifications.NotificationDetailedViewModel)Assert.IsType<Views.Dashboard.Notifications.NotificationDetailedPage>(f.Top).BindingContext;
             f.Back();

@@ -210,7 +210,7 @@ namespace GalreTia.Services.PatientService
                 var request = CreateRequest("hpSAGA/NotificationsAppsMobiles/patient", Method.GET);
                 request.AddHeader("authorization", "bearer " + token.AccessToken);
                 request.AddHeader("number", snsNumber);
-                request.AddParameter("sendDateTime", sendDateTime, ParameterType.UrlSegment);
+                request.AddParameter("sendDateTime", sendDateTime, ParameterType.QueryString);
 
                 var response = await client.ExecuteAsync<List<NotificationPublicDTO>>(request);
 
