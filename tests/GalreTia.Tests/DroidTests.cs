@@ -160,6 +160,14 @@ namespace GalreTia.Tests
             cb.OnDeviceNotify(bp.MAC, "BP3L", "online_result_bp", "{\"sys\":\"130\"}");
             Assert.Equal("128", Metric(bp, MeasurementValueTypeEnum.SYSBLOPRE));
             Assert.Equal(Resources.Resources.MeasurementError, bp.State);
+
+            f.Ui(() => f.Top.Navigation.PushAsync(new Views.Dashboard.Measurements.SpotMeasurementRegistryPage(null, WearableTypeEnum.TELTETIATENSIOMETER, false)));
+            f.Settle();
+            cb.OnDeviceNotify(bp.MAC, "BP3L", "online_result_bp", "{\"sys\":\"128\",\"dia\":\"84\",\"arrhythmia\":\"0\",\"heartRate\":\"66\"}");
+            f.Ui(() => ((ViewModels.Dashboard.Measurements.SpotMeasurementRegistryViewModel)f.Top.BindingContext).RegisterMeasurementCommand.Execute(null));
+            f.Settle();
+            var today = f.Ui(() => new ViewModels.Dashboard.Measurements.HistoricRecordMultipleChartViewModel(bp.WearableTypeDescription).HistoricRecordsList.LastOrDefault());
+            Assert.Equal(new double?[] { 84, 128 }, new[] { today?.Value, today?.Value2 }); // the history chart's pair, the lower first
         }
 
         [Fact]
