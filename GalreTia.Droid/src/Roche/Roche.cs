@@ -154,6 +154,7 @@ namespace GalreTia.Droid.Roche
                 }), new Function1Impl<Java.Lang.Object>(item =>
                 {
                     DEBUG(TAG, "OnPairingFailed ----> Not found");
+                    connectInterface?.PairResult(false);
                     taskCompletionSource.TrySetResult(false);
                 }));
 
