@@ -118,15 +118,23 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
         /// </summary>
         public void SaveManualPatientMeasurement(List<RecordMeasurements> measurements, string name)
         {
+            SavePatientMeasurements(measurements.Select(m => (m.Code, m.Description, m.MeasurementValue, m.Unit)).ToList(), name);
+        }
+
+        /// <summary>
+        /// The rule above for any registered values (the manual page's and a device's spot reading).
+        /// </summary>
+        protected void SavePatientMeasurements(List<(string Code, string Description, string Value, string Unit)> measurements, string name)
+        {
             var type = measurements.Count > 1 ? PatientMeasurementTypeEnum.MULTIPLE : PatientMeasurementTypeEnum.SINGLE;
             var helper = new PatientMeasurementHelper();
-            foreach (var measurement in measurements.Take(2).OrderBy(m => double.Parse(m.MeasurementValue, CultureInfo.InvariantCulture)))
+            foreach (var measurement in measurements.Take(2).OrderBy(m => double.Parse(m.Value, CultureInfo.InvariantCulture)))
             {
-                helper.SavePatientMeasurement(type, measurement.Code, name, measurement.MeasurementValue, measurement.Unit, measurement.MeasurementValue, measurement.MeasurementValue);
+                helper.SavePatientMeasurement(type, measurement.Code, name, measurement.Value, measurement.Unit, measurement.Value, measurement.Value);
             }
             foreach (var measurement in measurements.Skip(2))
             {
-                helper.SavePatientMeasurement(PatientMeasurementTypeEnum.SINGLE, measurement.Code, measurement.Description, measurement.MeasurementValue, measurement.Unit, measurement.MeasurementValue, measurement.MeasurementValue);
+                helper.SavePatientMeasurement(PatientMeasurementTypeEnum.SINGLE, measurement.Code, measurement.Description, measurement.Value, measurement.Unit, measurement.Value, measurement.Value);
             }
             UpdateView = true;
         }

@@ -159,15 +159,8 @@ namespace GalreTia.ViewModels.Dashboard.Measurements
                 UpdatePeriodicity(periodicity, prescription, periodicity == null);
             }
 
-            var type = values.Count > 1 ? PatientMeasurementTypeEnum.MULTIPLE : PatientMeasurementTypeEnum.SINGLE;
-            var helper = new PatientMeasurementHelper();
-            // Kept as the manual registry keeps them: the first two values as the history chart's pair, the lower first,
-            // a further value (the heart rate) as SINGLE under its own description; a reading's min and max are its value.
-            foreach (var metric in values.Take(2).OrderBy(m => double.Parse(m.Value, System.Globalization.CultureInfo.InvariantCulture)))
-                helper.SavePatientMeasurement(type, metric.Code, Wearable.WearableTypeDescription, metric.Value, metric.MeasurementMetric, metric.Value, metric.Value);
-            foreach (var metric in values.Skip(2))
-                helper.SavePatientMeasurement(PatientMeasurementTypeEnum.SINGLE, metric.Code, metric.Description, metric.Value, metric.MeasurementMetric, metric.Value, metric.Value);
-            UpdateView = true;
+            // Kept in the history as the manual registry keeps its values.
+            SavePatientMeasurements(values.Select(m => (m.Code, m.Description, m.Value, m.MeasurementMetric)).ToList(), Wearable.WearableTypeDescription);
 
             DiscardMeasurementClicked();
             var popup = new GenericErrorPopUp(new PopupModel
